@@ -1,0 +1,623 @@
+/*
+ * Wraps one inner filter node and forwards every setting to it by writing to a fixed input pin of
+ * that node. Create builds an instance that holds the node. Each Set method and Update write one
+ * pin and return the same instance, so calls can be chained. GetTexture_ reads the result from
+ * output pin 0, and Dispose releases the node. The node reference in the single field is the only
+ * state, and copies and the With path share that reference instead of building a new node. Calls
+ * through the two interfaces first make the instance's app host current when none is, then run the
+ * same public methods.
+ */
+#pragma warning disable 109
+#pragma warning restore 108
+using System;
+using System.Collections.Generic;
+using VL.Core;
+using VL.AppServices;
+
+namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
+{
+
+#line 6 "./Filter/Stylize/Kuwahara.vl"
+    /// <summary>
+    /// Mutable node object: every method changes or reads the shared inner node and returns this,
+    /// so a caller works with one instance across a chain such as SetTexture_(t).SetOutputSize_(new
+    /// Int2(512, 512)).Update_(true).GetTexture_(out result).
+    /// </summary>
+    [System.Serializable]
+    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 29362u, PersistentId = "A4iJnRSGCRSNwoogloyCJk", DocumentId = "EYual6BsUeBMzgQyRuXppa", Name = "Kuwahara")]
+    [VL.Core.CompilerServices.NameAttribute("Kuwahara")]
+    public sealed class Kuwahara_C: VL.Core.PatchedObject<Kuwahara_C>, _VL_Addons_Stride_.Stride.TextureFX.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    {
+        
+        /// <summary>
+        /// Main factory: the returned instance holds a freshly created inner node, which the pin
+        /// methods need because they index into its Inputs and Outputs.
+        /// </summary>
+        [VL.Core.CompilerServices.CreateNewAttribute]
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LQwzgcq0PxtMUt0r7pbPst", Name = "Create")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        public static Kuwahara_C Create(VL.Core.NodeContext Node_Context)
+        {
+            // Tags the context with this definition's document and element ids and marks it as not
+            // immutable, matching the in-place updates made by every method below.
+            Node_Context = Node_Context.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "A4iJnRSGCRSNwoogloyCJk").WithIsImmutable(false);
+            Kuwahara_C this_ = new Kuwahara_C(Node_Context, PatchedObject.NewIdentity());
+            // The constructor alone leaves the node field at its default; __Create__ fills it and
+            // returns the same instance.
+            return this_.__Create__(Node_Context);
+        }
+        
+        /// <summary>
+        /// Fallback factory using the current root context; unlike Create it leaves the inner node
+        /// unset, so pin reads and writes need an instance made by Create.
+        /// </summary>
+        [VL.Core.CompilerServices.CreateDefaultAttribute]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
+        public static Kuwahara_C CreateDefault()
+        {
+            // If this thread is already inside CreateDefault for this type, construction has
+            // re-entered itself; the helper reports that, and its result is returned instead of
+            // building another instance.
+            if (__instanceBeingConstructed__ != null) return CompilationHelper.ReportRecursive<Kuwahara_C>(__instanceBeingConstructed__);
+            try
+            {
+                var Node_Context = NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "A4iJnRSGCRSNwoogloyCJk").WithIsImmutable(false);
+                Kuwahara_C this_;
+                this_ = new Kuwahara_C(Node_Context, PatchedObject.NewIdentity());
+                // Set before __CreateDefault__ runs, so any nested CreateDefault on the same
+                // thread hits the check above.
+                __instanceBeingConstructed__ = this_;
+                return this_.__CreateDefault__();
+            }
+            finally
+            {
+                // Cleared in finally so that an exception during construction does not leave the
+                // guard set and make every later call on this thread look recursive.
+                __instanceBeingConstructed__ = null;
+            }
+        }
+        
+        /// <summary>
+        /// Thread-static, so the recursion guard on one thread does not affect construction on
+        /// another; it is non-null only while CreateDefault is running on that thread.
+        /// </summary>
+        [System.ThreadStaticAttribute]
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        public static Kuwahara_C __instanceBeingConstructed__;
+        
+        #line default
+        /// <summary>
+        /// The inner filter node that does the work; it is the only state of this class and the one
+        /// field Dispose releases. The pin indices below follow this node's ordering: texture 0,
+        /// kernel size 2, control 3, output texture 4, output size 5, output format 6, render
+        /// format 7, enabled 8, result on output 0. If that order changes, values silently reach
+        /// the wrong pins.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 29373u, PersistentId = "FUem1tFCN2eQSAAacAgNMg", IsManaged = true, IsAutoGenerated = true, NodeName = "Kuwahara (Internal)", NodeCategory = "Stride.Textures.Filter", DocumentId = "EYual6BsUeBMzgQyRuXppa", Name = "Kuwahara")]
+        public VL.Core.IVLNode __p_FUem1tFCN2eQSAAacAgNMg = default;
+        
+        #line 11 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Leaves the node field at its default until __Create__ or __WITH__ assigns it.
+        /// </summary>
+        public Kuwahara_C() : base() { }
+        
+        #line default
+        
+        #line 11 "./Filter/Stylize/Kuwahara.vl"
+        public Kuwahara_C(VL.Core.NodeContext context, UInt32 identity): base(context, identity)  { }
+        
+        #line default
+        
+        #line 11 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Copies the reference, not the node, so pin writes through either instance reach the same
+        /// inner node.
+        /// </summary>
+        public Kuwahara_C(Kuwahara_C other): base(other)
+        { 
+            __p_FUem1tFCN2eQSAAacAgNMg = other.__p_FUem1tFCN2eQSAAacAgNMg;
+        }
+        
+        #line default
+        /// <summary>
+        /// Resolves the node for the field's key from values, falling back to the current field,
+        /// and hands it to __WITH__.
+        /// </summary>
+        protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_FUem1tFCN2eQSAAacAgNMg", ref __p_FUem1tFCN2eQSAAacAgNMg));
+        }
+        
+        /// <summary>
+        /// Changes this instance in place and returns it, rather than returning a modified copy, in
+        /// line with the mutable context set in Create.
+        /// </summary>
+        internal Kuwahara_C __WITH__(VL.Core.IVLNode __p_FUem1tFCN2eQSAAacAgNMg)
+        {
+            Kuwahara_C result = this;
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return result;
+        }
+        
+        /// <summary>
+        /// Only the node field is readable by key; any other key, including a misspelled one,
+        /// returns null rather than throwing.
+        /// </summary>
+        protected override object __ReadProperty__(string key)
+        {
+            if (key == "__p_FUem1tFCN2eQSAAacAgNMg")
+            {
+                return __p_FUem1tFCN2eQSAAacAgNMg;
+            }
+            return null;
+        }
+        
+        #region Node Members
+        
+        /// <summary>
+        /// Reads the filtered texture from output pin 0 into Output_Out and returns this for
+        /// chaining; this method writes no inputs and only reads the pin.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Siom79xi5qSNmGVOLEikjf", Name = "GetTexture")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("GetTexture")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        {
+            // Every pin method works on a local copy of the field and writes the same reference
+            // back afterwards; since nothing reassigns the local, the field ends up holding the
+            // same node.
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 22 "./Filter/Stylize/Kuwahara.vl"
+            CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(__p_FUem1tFCN2eQSAAacAgNMg.Outputs[0], out var Output);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            Output_Out = Output;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 27 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Interface entry point: makes the instance's app host current only when no host is
+        /// current, so calls from outside a running frame still have one, then defers to
+        /// GetTexture_.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        {
+            // The using block disposes the frame even if the inner call throws, ending whatever
+            // MakeCurrentIfNone set up.
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return GetTexture_(out Output_Out);
+            }
+        }
+        #line default
+        
+        #line 27 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Same path for the ITextureFX_I contract; both interfaces end at the one public method,
+        /// so a change to GetTexture_ affects both.
+        /// </summary>
+        ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return GetTexture_(out Output_Out);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Writes only the enabled flag, to input pin 8; when the patch gives no value the
+        /// serialized default is true. Other inputs are set by their own methods and are not
+        /// touched here.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "KgYR4sFiw2tQIb6PU9QWwW", Name = "Update")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("Update")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] System.Boolean Enabled_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 31 "./Filter/Stylize/Kuwahara.vl"
+            // Passing false still stores the flag on the pin and returns normally.
+            CompilationHelper.WritePin<System.Boolean>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[8], ref Enabled_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 33 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I form of Update_; wraps the call in the app host frame like every interface
+        /// method here.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(System.Boolean Enabled_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return Update_(Enabled_In);
+            }
+        }
+        #line default
+        
+        #line 33 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// ITextureFX_I form of Update_, with the same frame handling.
+        /// </summary>
+        ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(System.Boolean Enabled_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return Update_(Enabled_In);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Sets the texture to be filtered on input pin 0.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "D4JePyV9eDxMsWaxmXgudm", Name = "SetTexture")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("SetTexture")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetTexture_(global::Stride.Graphics.Texture Input_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 37 "./Filter/Stylize/Kuwahara.vl"
+            // The value goes straight to the node; no null check is made here, so a null texture
+            // is passed on as is.
+            CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[0], ref Input_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 38 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I route for SetTexture_, run inside an app host frame.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetTexture_(Input_In);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Sets the kernel size, a SetVar&lt;float&gt; whose serialized default is 8, on input pin
+        /// 2.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Rcnl2FmeX2ANoXy34BhwM5", Name = "SetParameters")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetParameters([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("8", false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Kernel_Size_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 42 "./Filter/Stylize/Kuwahara.vl"
+            // Stores the SetVar itself on the pin, not a float taken from it, so the node receives
+            // the shader variable as given.
+            CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<System.Single>>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[2], ref Kernel_Size_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line default
+        
+        /// <summary>
+        /// Sets the control colour, a SetVar&lt;Vector4&gt; whose serialized default is 1, 1, 1, 1,
+        /// on input pin 3.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "K4VWCS2F9ovQSK95nOKDfJ", Name = "SetControl")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("SetControl")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetControl_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 45 "./Filter/Stylize/Kuwahara.vl"
+            CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[3], ref Control_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 46 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I route for SetControl_, run inside an app host frame.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetControl_(Control_In);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Sets the output pixel format on input pin 6; the serialized default is None.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "ASJ56pT5FxRNBuP20nXDyP", Name = "SetOutputFormat")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 50 "./Filter/Stylize/Kuwahara.vl"
+            CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[6], ref Output_Format_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 51 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I route for SetOutputFormat_; this interface's member name keeps the trailing
+        /// underscore.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetOutputFormat_(Output_Format_In);
+            }
+        }
+        #line default
+        
+        #line 51 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// ITextureFX_I route for SetOutputFormat_, with the same frame handling.
+        /// </summary>
+        ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetOutputFormat_(Output_Format_In);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Sets the render pixel format on input pin 7, default None; it sits on a separate pin
+        /// from the output format on pin 6, so the two can be set to different values.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "E8TwKmXQACfMQDhmn6oSN7", Name = "SetRenderFormat")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 54 "./Filter/Stylize/Kuwahara.vl"
+            CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[7], ref Render_Format_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 55 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I route for SetRenderFormat_.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetRenderFormat_(Render_Format_In);
+            }
+        }
+        #line default
+        
+        #line 55 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// ITextureFX_I route for SetRenderFormat_.
+        /// </summary>
+        ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetRenderFormat_(Render_Format_In);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Sets a target texture for the output on input pin 4.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "R2IpSy6NccfMQcLYRF9e84", Name = "SetOutputTexture")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 58 "./Filter/Stylize/Kuwahara.vl"
+            CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[4], ref Output_Texture_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 59 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I route for SetOutputTexture_.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetOutputTexture_(Output_Texture_In);
+            }
+        }
+        #line default
+        
+        #line 59 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// ITextureFX_I route for SetOutputTexture_.
+        /// </summary>
+        ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetOutputTexture_(Output_Texture_In);
+            }
+        }
+        #line default
+        
+        /// <summary>
+        /// Sets the output size on input pin 5 as an Int2; the serialized default is 0, 0.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "V67IB7YtBiJQB1mFAJ3KXR", Name = "SetOutputSize")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
+        public _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        {
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            
+            #line 62 "./Filter/Stylize/Kuwahara.vl"
+            CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(__p_FUem1tFCN2eQSAAacAgNMg.Inputs[5], ref Output_Size_In);
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+            
+            #line default
+        }
+        
+        #line default
+        
+        #line 63 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IFilter_I route for SetOutputSize_.
+        /// </summary>
+        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetOutputSize_(Output_Size_In);
+            }
+        }
+        #line default
+        
+        #line 63 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// ITextureFX_I route for SetOutputSize_.
+        /// </summary>
+        ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                return SetOutputSize_(Output_Size_In);
+            }
+        }
+        #line default
+        
+        #line 65 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Builds the inner node; Create calls it right after the constructor, and the pin methods
+        /// assume it has run.
+        /// </summary>
+        public Kuwahara_C __Create__(VL.Core.NodeContext Node_Context)
+        {
+            var context = Node_Context;
+            // Throws InsufficientExecutionStackException when the stack is nearly exhausted, so
+            // deeply nested creation fails with a catchable exception instead of a stack overflow.
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            var __p_FUem1tFCN2eQSAAacAgNMg = this.__p_FUem1tFCN2eQSAAacAgNMg;
+            // Creates the node by its name "Kuwahara (Internal)" and category
+            // "Stride.Textures.Filter" in this context; renaming either in the node's definition
+            // would break this lookup.
+            __p_FUem1tFCN2eQSAAacAgNMg = CompilationHelper.CreateNodeById(context, "Kuwahara (Internal)", "Stride.Textures.Filter");
+            this.__p_FUem1tFCN2eQSAAacAgNMg = __p_FUem1tFCN2eQSAAacAgNMg;
+            return this;
+        }
+        
+        #line default
+        
+        #line 65 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Sets the node field to its default instead of creating a node, so an instance from
+        /// CreateDefault holds no inner node.
+        /// </summary>
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
+        public Kuwahara_C __CreateDefault__()
+        {
+            this.__p_FUem1tFCN2eQSAAacAgNMg = default;
+            return this;
+        }
+        
+        #line default
+        
+        #line 65 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// Releases the inner node; the release sits in the finally block, so it is the part of
+        /// this method that always runs.
+        /// </summary>
+        public void Dispose()
+        {
+            try
+            {
+            }
+            finally
+            {
+                {
+                    // Hands the node to the helper rather than calling Dispose on it directly; the
+                    // field is not cleared afterwards, so pin methods should not be used after
+                    // Dispose.
+                    CompilationHelper.ShieldedDisposeForManagedFields(__p_FUem1tFCN2eQSAAacAgNMg);
+                }
+            }
+        }
+        #line default
+        
+        #line 65 "./Filter/Stylize/Kuwahara.vl"
+        /// <summary>
+        /// IDisposable route: makes the app host current when none is, then runs the public
+        /// Dispose, so using statements and direct Dispose calls release the node the same way.
+        /// </summary>
+        void System.IDisposable.Dispose()
+        {
+            using (VL.Core.AppHost.Frame self = this.__GetAppHost__().MakeCurrentIfNone())
+            {
+                Dispose();
+            }
+        }
+        #line default
+        
+        #endregion Node Members
+    }
+
+#line default
+#pragma warning restore 109
+#pragma warning restore 108
+}
