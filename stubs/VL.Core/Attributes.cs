@@ -38,12 +38,6 @@ namespace VL.Core.CompilerServices
     }
 }
 
-namespace VL.Core
-{
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    public sealed partial class CreateNewAttribute : Attribute { }
-}
-
 namespace VL.Core.Import
 {
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
@@ -92,4 +86,24 @@ namespace VL.AppServices.CompilerServices
         public string Value { get; }
         public bool IsEnumLiteral { get; }
     }
+}
+
+namespace VL.AppServices.CompilerServices
+{
+    /// <summary>Marks a pin that may be left out where nothing uses it.</summary>
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    public sealed partial class OmitIfUnusedAttribute : Attribute
+    {
+        public OmitIfUnusedAttribute(bool omit) { Omit = omit; }
+        public bool Omit { get; }
+    }
+}
+
+namespace VL.Core.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public sealed partial class TypeInfoAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public sealed partial class ShowParametersAttribute : Attribute { }
 }
