@@ -27,6 +27,8 @@ namespace VL.Lib.Collections
 
         public ReadOnlySpan<T> AsSpan() => items;
 
+        public ReadOnlyMemory<T> AsMemory() => items;
+
         public SpreadBuilder<T> ToBuilder() => new SpreadBuilder<T>(this, items.Length);
 
         public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)items).GetEnumerator();
@@ -45,6 +47,13 @@ namespace VL.Lib.Collections
                     return false;
             return true;
         }
+    }
+
+    /// <summary>An enum whose entries are known only at run time; each entry carries a tag.</summary>
+    public partial interface IDynamicEnum
+    {
+        string Value { get; }
+        object Tag { get; }
     }
 
     public static partial class Spread
@@ -66,7 +75,7 @@ namespace VL.Lib.Collections
     }
 
     /// <summary>Builds a spread; Commit gives back the previous spread when nothing changed.</summary>
-    public sealed partial class SpreadBuilder<T> : IReadOnlyList<T>
+    public partial class SpreadBuilder<T> : IReadOnlyList<T>
     {
         readonly List<T> items;
         readonly Spread<T> previous;
@@ -121,6 +130,11 @@ namespace VL.Core.Utils
     {
         /// <summary>A builder for a spread that replaces the given one.</summary>
         public static SpreadBuilder<T> GetBuilder<T>(Spread<T> previous, int capacity) => new SpreadBuilder<T>(previous, capacity);
+
+        public sealed partial class SpreadBuilder<T> : VL.Lib.Collections.SpreadBuilder<T>
+        {
+            public SpreadBuilder(Spread<T> previous, int capacity) : base(previous, capacity) { }
+        }
     }
 }
 
@@ -133,5 +147,26 @@ namespace VL.Core.CompilerServices
         public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread<object>.FromArray(items is null ? Array.Empty<object>() : (object[])items.Clone());
 
         public static Spread<object> CreateSpreadOfObjects(object item) => Spread<object>.FromArray(new[] { item });
+    }
+}
+
+namespace VL.Lib
+{
+    public static partial class MemoryUtils
+    {
+        /// <summary>The items as memory: a spread's own array, or a copy of any other list.</summary>
+        public static ReadOnlyMemory<T> AsReadOnlyMemory<T>(IReadOnlyList<T> items)
+        {
+            if (items is null)
+                return ReadOnlyMemory<T>.Empty;
+            if (items is Spread<T> spread)
+                return spread.AsMemory();
+            if (items is T[] array)
+                return array;
+            var copy = new T[items.Count];
+            for (int i = 0; i < copy.Length; i++)
+                copy[i] = items[i];
+            return copy;
+        }
     }
 }

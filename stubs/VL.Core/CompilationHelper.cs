@@ -116,6 +116,9 @@ namespace VL.AppServices
                 monadic.GetProperty(nameof(IMonadicValue<int>.Value)).SetValue(m, Deserialize(inner, value));
                 return m;
             }
+            var fromString = type.GetConstructor(new[] { typeof(string) });
+            if (fromString != null)
+                return fromString.Invoke(new object[] { value });
             // Vectors, colors, sizes, rectangles and matrices: a constructor taking every number of the list.
             var numbers = value.Split(',').Select(s => s.Trim()).ToArray();
             foreach (var ctor in type.GetConstructors())

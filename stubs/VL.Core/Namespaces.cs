@@ -11,7 +11,6 @@ namespace VL.AppServices.UndoSystem { internal static partial class NamespaceMar
 namespace VL.Core.Bang { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Color { internal static partial class NamespaceMarker { } }
 namespace VL.Core.ColorSpace { internal static partial class NamespaceMarker { } }
-namespace VL.Core.Commands { internal static partial class NamespaceMarker { } }
 namespace VL.Core.CompilerServices.Marshalling { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Details { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Diagnostics { internal static partial class NamespaceMarker { } }
@@ -36,7 +35,6 @@ namespace VL.IO.Serialization { internal static partial class NamespaceMarker { 
 namespace VL.ImGui { internal static partial class NamespaceMarker { } }
 namespace VL.ImGui.Widgets { internal static partial class NamespaceMarker { } }
 namespace VL.Lang { internal static partial class NamespaceMarker { } }
-namespace VL.Lang.PublicAPI { internal static partial class NamespaceMarker { } }
 namespace VL.Lib { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Animations { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.BasicTypes { internal static partial class NamespaceMarker { } }
@@ -52,7 +50,6 @@ namespace VL.Lib.Basics.Performance { internal static partial class NamespaceMar
 namespace VL.Lib.Basics.Primitives { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Basics.Resources { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Basics.Streams { internal static partial class NamespaceMarker { } }
-namespace VL.Lib.Basics.Video { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Collections.Dataflow { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Collections.TableLight { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Collections.TimeSeries { internal static partial class NamespaceMarker { } }
