@@ -143,3 +143,39 @@ namespace _VL_CoreLib_
     {
     }
 }
+
+namespace _System_Reflection_.System.Reflection.NodeContext
+{
+    public static partial class _Operations_
+    {
+        public static global::VL.Core.NodeContext CreateDefault_H() => global::VL.Core.NodeContext.CurrentRoot;
+
+        /// <summary>The ids of the nodes from the root down to the node of this context.</summary>
+        public static void Path(global::VL.Core.NodeContext Input_In, out string[] Path_Out) => Path_Out = Input_In?.Path ?? global::System.Array.Empty<string>();
+    }
+}
+
+namespace _System_Reflection_.System.Reflection.NodePath
+{
+    public static partial class _Operations_
+    {
+        public static void Stack(string[] Input_In, out string[] Output_Out, out IEnumerable<string> Stack_Out)
+        {
+            Output_Out = Input_In;
+            Stack_Out = Input_In ?? global::System.Array.Empty<string>();
+        }
+    }
+}
+
+namespace _PublicAPI_.VL.ISolution
+{
+    public static partial class _Operations_
+    {
+        /// <summary>Sets the pin of the node at the path; the stand-in session keeps it.</summary>
+        public static void SetPinValue_OrFurtherOutwards(global::VL.Lang.PublicAPI.ISolution Input_In, IEnumerable<string> Path_Stack_In, string Pin_Name_In, object Value_In, out global::VL.Lang.PublicAPI.ISolution Output_Out)
+            => Output_Out = Input_In?.SetPinValue(Path_Stack_In, Pin_Name_In, Value_In);
+
+        public static void Confirm(global::VL.Lang.PublicAPI.ISolution Input_In, global::VL.Model.SolutionUpdateKind Update_Kind_In, out global::VL.Lang.PublicAPI.ISolution Output_Out)
+            => Output_Out = Input_In?.Confirm(Update_Kind_In);
+    }
+}
