@@ -252,11 +252,10 @@ namespace _CoreLibBasics_.Animation.FrameBased
 
 namespace _VL_Animation_.Animation
 {
-    /// <summary>Follows a goal smoothly (critically damped), reaching it in about the filter time (seconds) of its clock.</summary>
+    /// <summary>Follows a goal smoothly (critically damped) from 0, reaching it in about the filter time (seconds) of its clock.</summary>
     public partial class Damper_Qhw7aQNplhrMCum2sxpG8z
     {
         readonly global::VL.Lib.Animation.IClock clock;
-        bool initialized;
         float position, velocity, acceleration;
         double last = double.NaN;
 
@@ -273,12 +272,17 @@ namespace _VL_Animation_.Animation
             var dt = double.IsNaN(last) ? 0f : (float)(now - last);
             last = now;
             var wasRunning = velocity != 0f;
-            if (!initialized || Jump_In || Reset_In || Filter_Time_In <= 0f)
+            if (Reset_In)
+            {
+                position = 0f;
+                velocity = 0f;
+                acceleration = 0f;
+            }
+            if (Jump_In || Filter_Time_In <= 0f)
             {
                 position = Goal_In;
                 velocity = 0f;
                 acceleration = 0f;
-                initialized = true;
             }
             else if (dt > 0f)
             {
