@@ -9,6 +9,7 @@ namespace VL.Core
     {
         NodeContext Context { get; }
         uint Identity { get; }
+        NodeContext __GetContext__() => Context;
         IVLObject With(IReadOnlyDictionary<string, object> values);
         bool TryGetValue<TValue>(string key, TValue defaultValue, out TValue value);
     }
@@ -73,5 +74,7 @@ namespace VL.Core
         protected PatchedObject(NodeContext context, uint identity) : base(context, identity) { }
 
         protected PatchedObject(T other) : base(other) { }
+
+        protected PatchedObject(PatchedObject other) : base(other) { }
     }
 }
