@@ -27,7 +27,7 @@ namespace _CoreLibBasics_.Animation.IFrameClock
 
 namespace _CoreLibBasics_.Animation
 {
-    static class Clocks
+    static partial class Clocks
     {
         /// <summary>Seconds since the previous frame of the clock, or one frame at 60 per second if it gives none.</summary>
         internal static double Delta(global::VL.Lib.Animation.IClock clock)

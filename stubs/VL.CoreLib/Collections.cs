@@ -215,7 +215,7 @@ namespace _VL_Collections_.Collections.Spread
         }
     }
 
-    static class Generators
+    static partial class Generators
     {
         /// <summary>The i-th of count values over width around center; phase moves them (in widths) and wraps them into the range.</summary>
         internal static float Linear(float center, float width, Alignment alignment, float phase, int i, int count)
