@@ -48,14 +48,20 @@ namespace VL.Core.Import
     }
 }
 
-namespace VL.AppServices.CompilerServices
+namespace VL.Core
 {
+    /// <summary>What an element's tracing covers.</summary>
     public enum Tracing
     {
         None,
         Pin,
         Collection,
     }
+}
+
+namespace VL.AppServices.CompilerServices
+{
+    using VL.Core;
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class ElementAttribute : Attribute
