@@ -19,6 +19,7 @@ using VL.Audio;
 using VL.Lib.Collections.TimeSeries;
 using VL.CoreLib;
 using NAudio.Utils;
+using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using _CoreLibBasics_.Primitive.Float32;
 using _CoreLibBasics_.Primitive.Float64;

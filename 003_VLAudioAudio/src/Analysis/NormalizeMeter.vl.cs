@@ -17,6 +17,7 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Mathematics;
 using VL.CoreLib;
+using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using _CoreLibBasics_.Primitive.Float32;
 using _CoreLibBasics_.Math;
