@@ -230,7 +230,7 @@ namespace _VL_Audio_.Audio.Analysis
                     iterator.Update(state);
                     
                     energyBuilder.Add(delayed);
-                    delayInput = pow;
+                    delayInput = delayed;
                 }
             }
             finally

@@ -141,7 +141,7 @@ namespace _VL_Audio_.Audio.Utils
 
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, Object> values)
         {
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<PitchToChromeSpace_EWasOcrpoRpMbk1mtq7dQ3>(values, nameof(__p_PtQVM1UBm0AL3VfArv8DOY), ref this.__p_PtQVM1UBm0AL3VfArv8DOY));
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<PitchToChromeSpace_EWasOcrpoRpMbk1mtq7dQ3>(values, "__p_PtASX0XGt1LC2LyWlk7QRO", ref this.__p_PtQVM1UBm0AL3VfArv8DOY));
         }
 
         internal PitchToHSL_CJQzZgdTHJBNjWmaRQjjc9 __WITH__(PitchToChromeSpace_EWasOcrpoRpMbk1mtq7dQ3 __p_PtQVM1UBm0AL3VfArv8DOY)

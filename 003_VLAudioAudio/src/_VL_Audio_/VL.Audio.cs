@@ -41,11 +41,12 @@ public sealed class HTX4axw4uH5NDghqAqpe1FInitializer : VL.Core.CompilerServices
     }
 
     /// <summary>
-    /// Adds nothing of its own. It only forwards to the base so the default host configuration
-    /// still applies.
+    /// Registers the package's nodes that are created by name, then forwards to the base so the
+    /// default host configuration still applies.
     /// </summary>
     public sealed override void Configure(AppHost appHost)
     {
+        VL.Audio.AudioNode.RegisterNodes(appHost);
         base.Configure(appHost);
     }
 }
