@@ -20,16 +20,22 @@ namespace VL.Lib.Reactive
         T Value { get; set; }
     }
 
+    /// <summary>A value that can be set and watched: watchers get every value set after they subscribe.</summary>
     public sealed partial class Channel<T> : IChannel<T>
     {
-        readonly BehaviorSubject<T> subject;
+        readonly Subject<T> subject = new Subject<T>();
+        T value;
 
-        public Channel(T initial = default) { subject = new BehaviorSubject<T>(initial); }
+        public Channel(T initial = default) { value = initial; }
 
         public T Value
         {
-            get => subject.Value;
-            set => subject.OnNext(value);
+            get => value;
+            set
+            {
+                this.value = value;
+                subject.OnNext(value);
+            }
         }
 
         public object Object
