@@ -7,11 +7,16 @@ namespace VL.Core
 {
     public partial interface IVLObject
     {
-        NodeContext Context { get; }
-        uint Identity { get; }
+        NodeContext Context => NodeContext.CurrentRoot;
+        uint Identity => 0;
+        IVLObject With(IReadOnlyDictionary<string, object> values) => this;
         NodeContext __GetContext__() => Context;
-        IVLObject With(IReadOnlyDictionary<string, object> values);
-        bool TryGetValue<TValue>(string key, TValue defaultValue, out TValue value);
+
+        bool TryGetValue<TValue>(string key, TValue defaultValue, out TValue value)
+        {
+            value = defaultValue;
+            return false;
+        }
     }
 
     public abstract partial class PatchedObject : IVLObject
