@@ -10,7 +10,7 @@ namespace _CoreLibBasics_.Control
 {
     public static partial class _Operations_
     {
-        public static void Switch_Boolean<T>(bool Condition_In, T Input_In, T Input_2_In, out T Output_Out) => Output_Out = Condition_In ? Input_In : Input_2_In;
+        public static void Switch_Boolean<T>(bool Condition_In, T Input_In, T Input_2_In, out T Output_Out) => Output_Out = Condition_In ? Input_2_In : Input_In;
 
         /// <summary>Picks the input at the index, wrapping around; an empty input gives the default.</summary>
         public static void Switch<T, AdM>(int Index_In, Spread<T> Input_In, out T Output_Out) where AdM : struct, Primitive.IAdaptiveCreateDefault<T>
