@@ -453,11 +453,13 @@ namespace _VL_IO_Midi_
             _VL_IO_Midi_.IO.Midi.MidiClockState_C result_Out = _VL_IO_Midi_.IO.Midi.MidiClockState_C.CreateDefault();
             Output_Out = result_Out;
         }
+#if MIDI_CLOCK_GENERATOR // left out: MidiClockGenerator_C exists nowhere and nothing calls this entry
         public static void CreateDefault(out _VL_IO_Midi_.IO.Midi.MidiClockGenerator_C Output_Out)
         {
             _VL_IO_Midi_.IO.Midi.MidiClockGenerator_C result_Out = _VL_IO_Midi_.IO.Midi.MidiClockGenerator_C.CreateDefault();
             Output_Out = result_Out;
         }
+#endif
         public static void CreateDefault(out global::VL.Lib.IO.Midi.MidiIn Output_Out)
         {
             // MidiIn and MidiOut take the generic default, whereas the matching input and output

@@ -257,6 +257,7 @@ namespace _MIDIControllerModule_
 
     public static class __AdaptiveNodeLookup__Jynpo0iYAYaNdMJ3Fwpxdi
     {
+#if MIDI_CONTROLLER_MODULE // left out: the module, binding and lock classes named here exist nowhere and nothing calls these entries
         public static void CreateDefault(out IO.Midi.Modules.MidiControllerModule_C Output_Out)
         {
             var New_Out = IO.Midi.Modules.MidiControllerModule_C.CreateDefault();
@@ -285,6 +286,7 @@ namespace _MIDIControllerModule_
             Output_Out = New_Out;
         }
 
+#endif
         public static void CreateDefault(out IO.Midi.Modules.MidiControllerBindingModel_R Output_Out)
         {
             var New_Out = IO.Midi.Modules.MidiControllerBindingModel_R.CreateDefault();

@@ -17,6 +17,10 @@ namespace VL.IO.Midi.MessageFilter
         private bool initialized;
         private readonly ToObservableSwitch<ChannelMessage> toObservableSwitch = new ToObservableSwitch<ChannelMessage>();
 
+        public static ChannelFilter Create(VL.Core.NodeContext Node_Context) => new ChannelFilter();
+
+        public static ChannelFilter CreateDefault() => new ChannelFilter();
+
         public ChannelFilter Update(
             IObservable<IMidiMessage> Value_In,
             int Channel_In,
