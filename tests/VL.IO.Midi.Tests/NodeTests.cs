@@ -74,7 +74,8 @@ namespace VL.IO.Midi.Tests
             using var host = new Host();
             var input = new Subject<IMidiMessage>();
             var clock = _VL_IO_Midi_.IO.Midi.MidiClock_KdO7ExJsFGxMPtcN006qsi.Create(host.Context);
-            clock.Update(input, 4, 4, 24, out _, out _, out _, out _, out _);
+            clock.Update(input, 4, 4, 24, out _, out _, out _, out _, out var onClockUpdate);
+            var updates = Host.Collect(onClockUpdate); // the clock state follows the input while this stream is listened to
             input.OnNext(SysRealtimeMessage.StartMessage);
             // 120 BPM: 24 clocks a quarter, 500 ms a quarter
             for (int i = 1; i <= 48 + 12; i++)
