@@ -60,6 +60,8 @@ namespace _VL_IO_Midi_.IO.Midi
         /// <summary>The BPM over the clock ticks since the last call, from the message's timestamp.</summary>
         public MidiClockState_C UpdateClockBPM(S.SysRealtimeMessage message, int bpmUpdateTicks)
         {
+            if (ticksSinceBPM == 0 && lastBPMTimestamp >= 0)
+                return this; // no clock tick since the last reading
             var elapsed = message.Timestamp - lastBPMTimestamp;
             if (lastBPMTimestamp >= 0 && ticksSinceBPM > 0 && elapsed > 0)
                 bpm = 60000f * ticksSinceBPM / (TicksPerQuarter * elapsed);
