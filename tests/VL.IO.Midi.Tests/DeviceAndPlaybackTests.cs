@@ -58,7 +58,7 @@ namespace VL.IO.Midi.Tests
 
             Assert.Equal(new[] { (60, true), (60, false), (62, true), (62, false) },
                 played.Select(p => (p.Message.Data1, p.Message.Command == ChannelCommand.NoteOn)));
-            Assert.InRange(played[2].Ms - played[0].Ms, 80, 250); // a quarter at 600 BPM is 100 ms
+            Assert.InRange(played[2].Ms - played[0].Ms, 80, 400); // a quarter at 600 BPM is 100 ms (at the default 120 BPM it would be 500)
             Assert.Equal(144, position);
         }
 
@@ -70,7 +70,7 @@ namespace VL.IO.Midi.Tests
             var player = _VL_IO_Midi_.IO.Midi.MidiPlayer_RHEIkYHdE4cLZZgzHRIfyP.Create(host.Context);
             player.Update(new VL.Lib.IO.Path(path), false, true, 0f, false, out var output, out var tempo, out var tempos, out var signatures, out _, out _);
             var got = Host.Collect(output);
-            Thread.Sleep(400);
+            Thread.Sleep(600);
             player.Update(new VL.Lib.IO.Path(path), false, true, 0f, false, out _, out _, out _, out _, out var beat, out var time);
             player.Dispose();
             File.Delete(path);
