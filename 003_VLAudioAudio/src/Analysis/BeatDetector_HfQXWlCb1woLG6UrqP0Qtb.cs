@@ -198,6 +198,7 @@ namespace _VL_Audio_.Audio.Analysis
             var framesPerSecond = 60f;
             global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(one, framesPerSecond, out var frameTime);
             var delayInput = previousPow;
+            var stageInput = previousPow;
             var loopManager = __loop_PCEbphhVfsZNwYW9LZNWrF ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
             var iterator = loopManager.GetIterator(_context);
             var energyBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__cp_JVkHMZpfVxiM8WwpYUksfX, 16);
@@ -222,7 +223,7 @@ namespace _VL_Audio_.Audio.Analysis
                     var delay = state.__p_AytPwmaeYzkMjbMFU87OYq;
                     var delayEnabled = true;
                     var delayOffset = 0f;
-                    delay = delay.Update<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(delayInput, delayEnabled, delayTime, delayOffset, Reset_In, out var delayed, out _);
+                    delay = delay.Update<__AdaptiveImplementations__HTX4axw4uH5NDghqAqpe1F>(stageInput, delayEnabled, delayTime, delayOffset, Reset_In, out var delayed, out _);
                     if (_context.IsImmutable)
                         state = EqualityComparer<_VL_Animation_.Animation.Delay_Linear_PJK5DlkbAiFMqldihFJJpm<float>>.Default.Equals(delay, state.__p_AytPwmaeYzkMjbMFU87OYq) ? state : new __TkZKsVSq8yHLmCUzaLeA2p(state) { __p_AytPwmaeYzkMjbMFU87OYq = delay };
                     else
@@ -230,7 +231,8 @@ namespace _VL_Audio_.Audio.Analysis
                     iterator.Update(state);
                     
                     energyBuilder.Add(delayed);
-                    delayInput = delayed;
+                    stageInput = delayed;
+                    delayInput = pow;
                 }
             }
             finally
