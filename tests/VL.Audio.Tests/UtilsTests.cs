@@ -52,7 +52,8 @@ namespace VL.Audio.Tests
 
             var file = Path.Combine(Folder, "buffer.wav");
             var writer = WavWriter_Buffer_PbfQt5LL5H3P9IbVudA9jQ.Create(Context);
-            Await(() => { writer.Update(buffer, new VL.Lib.IO.Path(file), true, out _, out var completed); return completed; }, c => c);
+            int frame = 0;
+            Await(() => { writer.Update(buffer, new VL.Lib.IO.Path(file), frame++ == 0, out _, out var completed); return completed; }, c => c);
             using var reader = new AudioFileReaderVVVV(file);
             var read = new float[44100];
             Assert.Equal(44100, reader.Read(read, 0, read.Length));

@@ -119,7 +119,9 @@ namespace VL.Audio
                 blockNumber++;
                 foreach (var sink in sinks.ToArray())
                     sink.Pull(frames);
-                Array.Clear(buffer, offset, frames * channels);
+                // A loop, not Array.Clear: the sound card hands a byte buffer seen as floats.
+                for (int i = 0; i < frames * channels; i++)
+                    buffer[offset + i] = 0;
                 if (channelBuffer.Length < frames)
                     channelBuffer = new float[frames];
                 foreach (var (signals, start) in outputs.Values)
