@@ -1,0 +1,146 @@
+// Stand-in of the engine's graphics types: textures and buffers without a GPU, formats and pipeline state descriptions.
+using System;
+
+namespace Stride.Graphics
+{
+    /// <summary>A texture description without pixels: its size and format.</summary>
+    public partial class Texture : IDisposable
+    {
+        public Texture(int width, int height, PixelFormat format)
+        {
+            Width = width;
+            Height = height;
+            Format = format;
+        }
+
+        public int Width { get; }
+
+        public int Height { get; }
+
+        public int ViewWidth => Width;
+
+        public int ViewHeight => Height;
+
+        public PixelFormat Format { get; }
+
+        public void Dispose() { }
+    }
+
+    public partial class Buffer : IDisposable
+    {
+        public Buffer(int elementCount, int structureByteStride)
+        {
+            ElementCount = elementCount;
+            StructureByteStride = structureByteStride;
+        }
+
+        public int ElementCount { get; }
+
+        public int StructureByteStride { get; }
+
+        public void Dispose() { }
+    }
+
+    public partial class SamplerState
+    {
+    }
+
+    public enum PixelFormat
+    {
+        None = 0,
+        R32G32B32A32_Float = 2,
+        R16G16B16A16_Float = 10,
+        R32G32_Float = 16,
+        R8G8B8A8_UNorm = 28,
+        R8G8B8A8_UNorm_SRgb = 29,
+        R32_Float = 41,
+        D24_UNorm_S8_UInt = 45,
+    }
+
+    [Flags]
+    public enum TextureFlags
+    {
+        None = 0,
+        ShaderResource = 1,
+        RenderTarget = 2,
+        UnorderedAccess = 4,
+        DepthStencil = 8,
+    }
+
+    public enum ImageFileType
+    {
+        Png,
+    }
+
+    public enum Blend
+    {
+        Zero = 1,
+        One = 2,
+        SourceAlpha = 5,
+        InverseSourceAlpha = 6,
+        DestinationAlpha = 7,
+        DestinationColor = 9,
+    }
+
+    public enum BlendFunction
+    {
+        Add = 1,
+    }
+
+    [Flags]
+    public enum ColorWriteChannels
+    {
+        None = 0,
+        Red = 1,
+        Green = 2,
+        Blue = 4,
+        Alpha = 8,
+        All = Red | Green | Blue | Alpha,
+    }
+
+    public partial struct BlendStateRenderTargetDescription
+    {
+        public bool BlendEnable;
+        public Blend ColorSourceBlend;
+        public Blend ColorDestinationBlend;
+        public BlendFunction ColorBlendFunction;
+        public Blend AlphaSourceBlend;
+        public Blend AlphaDestinationBlend;
+        public BlendFunction AlphaBlendFunction;
+        public ColorWriteChannels ColorWriteChannels;
+    }
+
+    public partial struct BlendStateDescription
+    {
+        public bool AlphaToCoverageEnable;
+        public bool IndependentBlendEnable;
+        public BlendStateRenderTargetDescription RenderTarget0;
+
+        public BlendStateDescription(Blend sourceBlend, Blend destinationBlend) : this()
+        {
+            RenderTarget0 = new BlendStateRenderTargetDescription
+            {
+                BlendEnable = true,
+                ColorSourceBlend = sourceBlend,
+                ColorDestinationBlend = destinationBlend,
+                ColorBlendFunction = BlendFunction.Add,
+                AlphaSourceBlend = sourceBlend,
+                AlphaDestinationBlend = destinationBlend,
+                AlphaBlendFunction = BlendFunction.Add,
+                ColorWriteChannels = ColorWriteChannels.All,
+            };
+        }
+
+        public static BlendStateDescription Default => new BlendStateDescription(Blend.One, Blend.Zero) { RenderTarget0 = { BlendEnable = false } };
+    }
+
+    public partial struct RasterizerStateDescription
+    {
+        public static RasterizerStateDescription Default => new RasterizerStateDescription();
+    }
+
+    public partial struct DepthStencilStateDescription
+    {
+        public static DepthStencilStateDescription Default => new DepthStencilStateDescription();
+    }
+}
