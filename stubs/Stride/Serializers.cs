@@ -1,8 +1,6 @@
 // Stand-in of the serializer registries that the engine generates per assembly; the program names them when it registers its own.
 namespace Stride.Core.DataSerializers
 {
-    public static partial class VL_CoreSerializerFactory { }
-
     public static partial class VL_Stride_TextureFXSerializerFactory { }
 
     public static partial class Stride_GraphicsSerializerFactory { }
