@@ -217,22 +217,16 @@ namespace VL.Stride.Rendering
     /// texture) and whose format is the written output format (else the input texture's); with neither, a source
     /// gives 512x512 and a filter gives no texture.
     /// </summary>
-    sealed partial class EffectNode : IVLNode
+    sealed partial class EffectNode : PatchedObject, IVLNode
     {
         readonly InputPins inputs = new InputPins();
         readonly IVLPin[] outputs;
         Texture texture;
 
-        public EffectNode(NodeContext context, Func<EffectNode, object> output)
+        public EffectNode(NodeContext context, Func<EffectNode, object> output) : base(context, NewIdentity())
         {
-            Context = context;
-            Identity = PatchedObject.NewIdentity();
             outputs = new IVLPin[] { new OutputPin(() => output(this)) };
         }
-
-        public NodeContext Context { get; }
-
-        public uint Identity { get; }
 
         public IReadOnlyList<IVLPin> Inputs => inputs;
 
@@ -241,14 +235,6 @@ namespace VL.Stride.Rendering
         public void Update() { }
 
         public void Dispose() { }
-
-        public IVLObject With(IReadOnlyDictionary<string, object> values) => this;
-
-        public bool TryGetValue<TValue>(string key, TValue defaultValue, out TValue value)
-        {
-            value = defaultValue;
-            return false;
-        }
 
         T In<T>(int index, T defaultValue = default) => index < inputs.Count && inputs[index].Value is T value ? value : defaultValue;
 
@@ -281,7 +267,7 @@ namespace VL.Stride.Rendering
                     };
                 case "DirectDispatcher":
                     var dispatcher = new DirectDispatcher();
-                    return node => { dispatcher.ThreadGroupCount = node.In<Int3>(0); return dispatcher; };
+                    return node => dispatcher;
                 case "PlaneMesh":
                     var mesh = new Mesh();
                     return node => mesh;
@@ -356,10 +342,9 @@ namespace VL.Stride.Rendering
         }
     }
 
-    /// <summary>Dispatches a compute shader with a fixed thread group count.</summary>
+    /// <summary>Dispatches a compute shader with the thread group count written to it.</summary>
     sealed partial class DirectDispatcher : IComputeEffectDispatcher
     {
-        public Int3 ThreadGroupCount { get; set; }
     }
 
     /// <summary>A shader that draws or computes when the renderer runs it.</summary>

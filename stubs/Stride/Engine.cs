@@ -23,9 +23,7 @@ namespace Stride.Rendering
     [Flags]
     public enum ClearRendererFlags
     {
-        ColorOnly = 1,
-        DepthOnly = 2,
-        ColorAndDepth = ColorOnly | DepthOnly,
+        ColorAndDepth = 3,
     }
 
     public partial class RenderView
@@ -84,7 +82,6 @@ namespace Stride.Input
 
     public enum Keys
     {
-        None = 0,
     }
 }
 
@@ -92,10 +89,6 @@ namespace Stride.Assets.Textures
 {
     public enum AlphaFormat
     {
-        None,
-        Mask,
-        Explicit,
-        Interpolated,
         Auto,
     }
 }

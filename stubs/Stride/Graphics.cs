@@ -61,10 +61,6 @@ namespace Stride.Graphics
     public enum TextureFlags
     {
         None = 0,
-        ShaderResource = 1,
-        RenderTarget = 2,
-        UnorderedAccess = 4,
-        DepthStencil = 8,
     }
 
     public enum ImageFileType
@@ -90,12 +86,7 @@ namespace Stride.Graphics
     [Flags]
     public enum ColorWriteChannels
     {
-        None = 0,
-        Red = 1,
-        Green = 2,
-        Blue = 4,
-        Alpha = 8,
-        All = Red | Green | Blue | Alpha,
+        All = 15,
     }
 
     public partial struct BlendStateRenderTargetDescription
@@ -130,17 +121,13 @@ namespace Stride.Graphics
                 ColorWriteChannels = ColorWriteChannels.All,
             };
         }
-
-        public static BlendStateDescription Default => new BlendStateDescription(Blend.One, Blend.Zero) { RenderTarget0 = { BlendEnable = false } };
     }
 
     public partial struct RasterizerStateDescription
     {
-        public static RasterizerStateDescription Default => new RasterizerStateDescription();
     }
 
     public partial struct DepthStencilStateDescription
     {
-        public static DepthStencilStateDescription Default => new DepthStencilStateDescription();
     }
 }

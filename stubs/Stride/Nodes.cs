@@ -46,7 +46,6 @@ namespace _VL_Stride_Engine_.Stride
         public RenderTexture_IYQobGzVbWEQYcMFud8H4J Update(IGraphicsRendererBase Input, Int2 Size, RenderView RenderView, PixelFormat Format, bool Always_Create, PixelFormat Depth_Format, bool Always_Create_Depth, ClearRendererFlags Clear_Flags, Color4 Clear_Color, float Clear_Depth, byte Clear_Stencil, bool Update, bool Blocks,
             out WithRenderTargetAndViewPort Output, out Texture Texture, out Texture Depth_Texture)
         {
-            renderer.Input = Input;
             Output = renderer;
             Texture = Resources.Texture(ref color, Size, Format);
             Depth_Texture = Depth_Format == PixelFormat.None ? null : Resources.Texture(ref depth, Size, Depth_Format);
@@ -68,12 +67,9 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering
 
         public static FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE CreateDefault() => new FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE();
 
-        public Texture Texture { get; private set; }
-
         public FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE Update(Matrix Transformation, Texture Texture, DeclSampler Sampler, SampleMode Sample_Mode, BlendStateDescription Blend_State, Color4 Color, RasterizerStateDescription Rasterizer_State, DepthStencilStateDescription Depth_Stencil_State,
             out _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C Output)
         {
-            this.Texture = Texture;
             Output = renderer;
             return this;
         }
@@ -113,21 +109,9 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
 
         public static MeshRenderer_C CreateDefault() => new MeshRenderer_C();
 
-        public IEffect Effect { get; private set; }
+        public MeshRenderer_C SetEffect(IEffect Effect) => this;
 
-        public Mesh Mesh { get; private set; }
-
-        public MeshRenderer_C SetEffect(IEffect Effect)
-        {
-            this.Effect = Effect;
-            return this;
-        }
-
-        public MeshRenderer_C Update(Mesh Mesh, int Instance_Count, string Profiling_Name)
-        {
-            this.Mesh = Mesh;
-            return this;
-        }
+        public MeshRenderer_C Update(Mesh Mesh, int Instance_Count, string Profiling_Name) => this;
 
         public void Dispose() { }
     }
@@ -148,7 +132,6 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
 
         public Group_JjpUJ7D6yd9L6tZwkMXdAR Update(Spread<IGraphicsRendererBase> Input, out GraphicsRendererGroup Output)
         {
-            group.Renderers = Input ?? Spread<IGraphicsRendererBase>.Empty;
             Output = group;
             return this;
         }
@@ -162,11 +145,7 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
         {
             public static void Create(NodeContext Node_Context, out GraphicsRendererGroup Output) => Output = new GraphicsRendererGroup();
 
-            public static void Update(GraphicsRendererGroup Input, Spread<IGraphicsRendererBase> Input_2, out GraphicsRendererGroup Output)
-            {
-                Input.Renderers = Input_2 ?? Spread<IGraphicsRendererBase>.Empty;
-                Output = Input;
-            }
+            public static void Update(GraphicsRendererGroup Input, Spread<IGraphicsRendererBase> Input_2, out GraphicsRendererGroup Output) => Output = Input;
         }
     }
 }
@@ -270,12 +249,9 @@ namespace _VL_Stride_Rendering_.Stride.Models.Meshes
 
         public static QuadRenderer_THN6uQm7kG3OaRum91XHwL CreateDefault() => new QuadRenderer_THN6uQm7kG3OaRum91XHwL();
 
-        public Texture Texture { get; private set; }
-
         public QuadRenderer_THN6uQm7kG3OaRum91XHwL Update(Matrix Transformation, Texture Texture, Color4 Color, BlendStateDescription Blend_State, RasterizerStateDescription Rasterizer_State, DepthStencilStateDescription Depth_Stencil_State, VL.Lib.Mathematics.SizeMode Size_Mode, VL.Lib.Mathematics.RectangleAnchor Anchor,
             out _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C Output)
         {
-            this.Texture = Texture;
             Output = renderer;
             return this;
         }
@@ -373,11 +349,10 @@ namespace _VL_Stride_Graphics_.Stride.Utils
 
     public static partial class _Operations_
     {
-        /// <summary>Hands the data to the provider (a new one when none is given).</summary>
+        /// <summary>Hands the data to the provider (a new one when none is given); the stand-in keeps no data.</summary>
         public static void SetGraphicsData<TSpread, T, TAdaptive>(MemoryDataProvider Input, TSpread Data, int Offset_In_Bytes, int Size_In_Bytes, int Element_Size_In_Bytes, int Row_Size_In_Bytes, int Slice_Size_In_Bytes, out MemoryDataProvider Output)
         {
             Output = Input ?? new MemoryDataProvider();
-            Output.Data = Data;
         }
     }
 }
@@ -391,13 +366,7 @@ namespace _VL_Stride_Games_.Stride.Utils
 
         public static RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D CreateDefault() => new RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D();
 
-        public IGraphicsRendererBase Scheduled { get; private set; }
-
-        public RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D Schedule(IGraphicsRendererBase Input)
-        {
-            Scheduled = Input;
-            return this;
-        }
+        public RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D Schedule(IGraphicsRendererBase Input) => this;
 
         public void Dispose() { }
     }
@@ -426,7 +395,7 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescrip
 {
     public static partial class _Operations_
     {
-        public static global::Stride.Graphics.BlendStateDescription CreateDefault_H() => global::Stride.Graphics.BlendStateDescription.Default;
+        public static global::Stride.Graphics.BlendStateDescription CreateDefault_H() => new global::Stride.Graphics.BlendStateDescription(Blend.One, Blend.Zero) { RenderTarget0 = { BlendEnable = false } };
 
         public static void Additive(out global::Stride.Graphics.BlendStateDescription Output) => Output = new global::Stride.Graphics.BlendStateDescription(Blend.SourceAlpha, Blend.One);
 
@@ -438,7 +407,7 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.RasterizerStateDe
 {
     public static partial class _Operations_
     {
-        public static global::Stride.Graphics.RasterizerStateDescription CreateDefault_H() => global::Stride.Graphics.RasterizerStateDescription.Default;
+        public static global::Stride.Graphics.RasterizerStateDescription CreateDefault_H() => default;
     }
 }
 
@@ -446,7 +415,7 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.DepthStencilState
 {
     public static partial class _Operations_
     {
-        public static global::Stride.Graphics.DepthStencilStateDescription CreateDefault_H() => global::Stride.Graphics.DepthStencilStateDescription.Default;
+        public static global::Stride.Graphics.DepthStencilStateDescription CreateDefault_H() => default;
     }
 }
 

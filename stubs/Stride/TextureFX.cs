@@ -20,15 +20,10 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
 
         public static Blend_AFu86hoz4AgPNxFpUGXY6q CreateDefault() => new Blend_AFu86hoz4AgPNxFpUGXY6q();
 
-        public BlendOperator Operator { get; private set; }
-
-        public SetVar<float> Fader { get; private set; }
-
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetInput(Texture Input, SamplerState Sampler, Texture Input_2, SamplerState Sampler_2, BlendOperator Operator)
         {
             input = Input;
             input2 = Input_2;
-            this.Operator = Operator;
             return this;
         }
 
@@ -38,11 +33,7 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
             return this;
         }
 
-        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(SetVar<float> Fader)
-        {
-            this.Fader = Fader;
-            return this;
-        }
+        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(SetVar<float> Fader) => this;
 
         public Blend_AFu86hoz4AgPNxFpUGXY6q GetOutput(out Texture Output)
         {
@@ -70,29 +61,17 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Source
 
         public static Electricity_C CreateDefault() => new Electricity_C();
 
-        public float Speed { get; private set; }
+        public Electricity_C SetSpeed(float Speed) => this;
 
-        public SetVar<Color4> BackgroundColor { get; private set; }
+        public Electricity_C SetBackgroundColor(SetVar<Color4> Background_Color) => this;
 
-        public SetVar<Color4> ElectricityColor { get; private set; }
+        public Electricity_C SetElectricityColor4(SetVar<Color4> Electricity_Color) => this;
 
-        public float Height { get; private set; }
+        public Electricity_C SetHeight(float Height) => this;
 
-        public float VertexNoise { get; private set; }
+        public Electricity_C SetVertexNoise(float Vertex_Noise) => this;
 
-        public float GlowStrength { get; private set; }
-
-        public Electricity_C SetSpeed(float Speed) { this.Speed = Speed; return this; }
-
-        public Electricity_C SetBackgroundColor(SetVar<Color4> Background_Color) { BackgroundColor = Background_Color; return this; }
-
-        public Electricity_C SetElectricityColor4(SetVar<Color4> Electricity_Color) { ElectricityColor = Electricity_Color; return this; }
-
-        public Electricity_C SetHeight(float Height) { this.Height = Height; return this; }
-
-        public Electricity_C SetVertexNoise(float Vertex_Noise) { VertexNoise = Vertex_Noise; return this; }
-
-        public Electricity_C SetGlowStrength(float Glow_Strength) { GlowStrength = Glow_Strength; return this; }
+        public Electricity_C SetGlowStrength(float Glow_Strength) => this;
 
         public Electricity_C SetOutputSize(Int2 Output_Size) { outputSize = Output_Size; return this; }
 

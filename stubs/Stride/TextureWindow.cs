@@ -39,12 +39,9 @@ namespace _VL_Stride_Engine_.Stride.Textures
         /// <summary>The size of the last texture presented.</summary>
         public Int2 LastTextureSize { get; private set; }
 
-        public string Title { get; private set; }
-
         public TextureWindow_GIWyn63DIiaNrp8jRqD5z0 Update(Texture Input, string Title, Color4 Clear_Color, bool Clear, bool Vertical_Sync, ResizeInterpolationType Interpolation_Mode, bool Enabled, bool Show_Cursor, bool Enable_Screen_Saver, out RectangleF Client_Bounds)
         {
             Client_Bounds = bounds;
-            this.Title = Title;
             if (isClosed || !Enabled)
                 return this;
             FramesPresented++;

@@ -1,6 +1,4 @@
 // Stand-in of the rendering library's shader values, renderers, graphics data and effect enums (no GPU behind them).
-using System;
-using System.Collections.Generic;
 using Stride.Rendering;
 
 namespace VL.Stride.Shaders.ShaderFX
@@ -45,13 +43,11 @@ namespace VL.Stride.Rendering
     /// <summary>Renderers drawn one after the other.</summary>
     public partial class GraphicsRendererGroup : IGraphicsRendererBase
     {
-        public IReadOnlyList<IGraphicsRendererBase> Renderers { get; set; } = Array.Empty<IGraphicsRendererBase>();
     }
 
     /// <summary>A renderer drawn into a render target of a given size.</summary>
     public partial class WithRenderTargetAndViewPort : IGraphicsRendererBase
     {
-        public IGraphicsRendererBase Input { get; set; }
     }
 }
 
@@ -68,10 +64,9 @@ namespace VL.Stride.Graphics
     {
     }
 
-    /// <summary>Data handed to a buffer or texture: it keeps what was set.</summary>
+    /// <summary>Data handed to a buffer or texture.</summary>
     public partial class MemoryDataProvider : IGraphicsDataProvider
     {
-        public object Data { get; set; }
     }
 
     public enum StructuredBufferType
