@@ -15,7 +15,7 @@ using Buffer = Stride.Graphics.Buffer;
 
 namespace VL.Stride.Graphics
 {
-    /// <summary>Textures and buffers of the stand-in: a new one only when the description changes.</summary>
+    /// <summary>Textures of the stand-in: a new one only when the size or format changes; none for an empty size.</summary>
     static partial class Resources
     {
         public static Texture Texture(ref Texture current, Int2 size, PixelFormat format)
