@@ -318,7 +318,7 @@ namespace _VL_Stride_Graphics_.Stride.Textures
 
         public static ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy CreateDefault() => new ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy();
 
-        public ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy Update(Int2 Size, VL.Lib.Collections.MutableArray<IGraphicsDataProvider> Initial_Data, int Mip_Levels, int Array_Size, PixelFormat Format, bool Shader_Resource, bool Unordered_Access, bool Render_Target, bool Recreate, bool Apply, out Texture Output, out bool Changed)
+        public ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy Update(Int2 Size, IGraphicsDataProvider[] Initial_Data, int Array_Size, int Mip_Levels, PixelFormat Format, bool Shader_Resource, bool Unordered_Access, bool Render_Target, bool Recreate, bool Apply, out Texture Output, out bool Changed)
         {
             var before = texture;
             Output = Resources.Texture(ref texture, Size, Format);
