@@ -25,7 +25,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     [System.Serializable]
     [ElementAttribute(TracingId = 39919u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "F9RVM7xx8TQTHYKcsmuYfq", Name = "Grain (Source)")]
     [NameAttribute("Grain (Source)")]
-    public sealed class Grain_Source_C : PatchedObject<Grain_Source_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I
+    public sealed class Grain_Source_C : PatchedObject<Grain_Source_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance that CreateDefault is building on this thread, so a nested
@@ -292,7 +292,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         /// The ITextureFX_I members forward to the same public methods as the ISource_I ones, and
         /// their names simply lack the trailing underscore.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -300,7 +300,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -316,7 +316,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -324,7 +324,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -332,7 +332,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {

@@ -23,7 +23,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     [System.Serializable]
     [ElementAttribute(TracingId = 39985u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "RsWoiAprm5qOyxjwWku6Oy", Name = "TexCoord")]
     [NameAttribute("TexCoord")]
-    public sealed class TexCoord_C : PatchedObject<TexCoord_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I
+    public sealed class TexCoord_C : PatchedObject<TexCoord_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance that CreateDefault is building on this thread, so a nested
@@ -274,7 +274,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         /// The ITextureFX_I members forward to the same public methods, so both interfaces reach
         /// one node and one set of pins.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -282,7 +282,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -290,7 +290,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -298,7 +298,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -306,7 +306,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -314,7 +314,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {

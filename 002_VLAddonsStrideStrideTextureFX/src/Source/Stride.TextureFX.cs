@@ -21,7 +21,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=38728U, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="Viz8ioq5mS6WRjR3AWPfyv", Name="Hex")]
     [global::VL.Core.CompilerServices.NameAttribute("Hex")]
     [global::System.Serializable()]
-    public sealed class Hex_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Source.Hex_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Hex_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Source.Hex_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Marks, per thread, the instance that CreateDefault is currently building. A non-null
@@ -294,7 +294,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
         /// same public method as the matching ISource_I member, so both interfaces drive the one
         /// inner node.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -302,7 +302,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -310,7 +310,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -318,7 +318,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -326,7 +326,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -334,7 +334,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {

@@ -45,7 +45,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     [VL.Core.CompilerServices.NameAttribute(@"Voronoi (Border)")]
     [VL.AppServices.CompilerServices.ElementAttribute(PersistentId=@"DK2LxYcfktVPHdDwqYAPay", Name=@"Voronoi (Border)", DocumentId=@"EYual6BsUeBMzgQyRuXppa", TracingId=39428u)]
     [System.Serializable()]
-    public sealed class Voronoi_Border_C : VL.Core.PatchedObject<Voronoi_Border_C>, ISource_I, ITextureFX_I
+    public sealed class Voronoi_Border_C : VL.Core.PatchedObject<Voronoi_Border_C>, ISource_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker for the instance CreateDefault is building. A nested CreateDefault on

@@ -20,7 +20,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 38636u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "S2hmysreL5eXt8UhhIl6An", Name = "Halo (Gradient)")]
     [global::VL.Core.CompilerServices.NameAttribute("Halo (Gradient)")]
-    public sealed class Halo_Gradient_C: global::VL.Core.PatchedObject<Halo_Gradient_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Halo_Gradient_C: global::VL.Core.PatchedObject<Halo_Gradient_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Per thread, this holds the instance CreateDefault is building, so a re-entrant

@@ -18,7 +18,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 20165u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "L7NjIcWbPVcNjFBU1RGHwQ", Name = "GetChannel")]
     [VL.Core.CompilerServices.NameAttribute("GetChannel")]
-    public sealed class GetChannel_C : VL.Core.PatchedObject<GetChannel_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class GetChannel_C : VL.Core.PatchedObject<GetChannel_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// Per-thread guard for CreateDefault. It is non-null only while a default instance is
@@ -230,7 +230,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // MakeCurrentIfNone makes this object's app host current only if none is, and the
             // using disposes that frame when the call ends. The method then forwards to the public
@@ -239,43 +239,43 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
             return GetTexture_(out Output_Out);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return Update_(Enabled_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetTexture_(Input_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetControl_(Control_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(Output_Format_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(Render_Format_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(Output_Texture_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(Output_Size_In);
@@ -294,37 +294,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         /// ITextureFX_I members forward to the same public methods as the IFilter_I ones, so both
         /// interfaces drive the one node. This interface has no texture-input or control setter.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return GetTexture_(out Output_Out);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return Update_(Enabled_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(Output_Format_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(Render_Format_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(Output_Texture_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(Output_Size_In);

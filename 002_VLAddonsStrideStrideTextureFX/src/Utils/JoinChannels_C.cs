@@ -12,6 +12,7 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
+using _VL_Addons_Stride_.Stride.TextureFX.Source;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
 {

@@ -21,7 +21,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
     /// field below, and every member reads or writes that node's pins by fixed index.
     /// </summary>
     [Serializable, global::VL.Core.CompilerServices.NameAttribute(@"SetAlpha"), global::VL.AppServices.CompilerServices.ElementAttribute(Name = "SetAlpha", TracingId = 20377u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "SJELpWL6VVFOajhucMRBmL")]
-    public sealed class SetAlpha_C : global::VL.Core.PatchedObject<SetAlpha_C>, IFilter_I, ITextureFX_I
+    public sealed class SetAlpha_C : global::VL.Core.PatchedObject<SetAlpha_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// The inner node that does the work. Create fills it through __Create__, CreateDefault
@@ -90,10 +90,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         /// Passes the enabled flag to input 12 of the inner node; the declared default is true.
         /// </summary>
         [global::VL.Core.CompilerServices.NameAttribute("Update"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.AppServices.CompilerServices.ElementAttribute(Name = "Update", DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "AdrFijWkJVsNWtDXnAxRF3")]
-        public SetAlpha_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] in bool Enabled_In)
+        public SetAlpha_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<bool>(_chain.Inputs[12], Enabled_In);
+            global::VL.AppServices.CompilationHelper.WritePin<bool>(_chain.Inputs[12], ref Enabled_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref38 = this;
@@ -107,7 +107,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         public SetAlpha_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(_chain.Inputs[0], Input_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(_chain.Inputs[0], ref Input_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref35 = this;
@@ -120,21 +120,21 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         /// rather than plain numbers, with defaults of 1, 1, 1, 1 and 1.
         /// </summary>
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.AppServices.CompilerServices.ElementAttribute(Name = "SetParameters", DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Lg2H2aJfJPsNek6jX5AEpY")]
-        public SetAlpha_C SetParameters(global::VL.Stride.Effects.TextureFX.AlphaChannel Alpha_Channel_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] in bool Invert_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] in bool Keep_Original_Alpha_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Alpha_Mask_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<float> Opacity_In)
+        public SetAlpha_C SetParameters(global::VL.Stride.Effects.TextureFX.AlphaChannel Alpha_Channel_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Invert_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Keep_Original_Alpha_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Alpha_Mask_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<float> Opacity_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
             // The channel pin takes an int, so the AlphaChannel enum is passed as its underlying
             // integer value rather than as the enum type.
             var _enum0 = (int)Alpha_Channel_In;
-            global::VL.AppServices.CompilationHelper.WritePin<int>(_chain.Inputs[2], _enum0);
+            global::VL.AppServices.CompilationHelper.WritePin<int>(_chain.Inputs[2], ref _enum0);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
-            global::VL.AppServices.CompilationHelper.WritePin<bool>(_chain.Inputs[3], Invert_In);
+            global::VL.AppServices.CompilationHelper.WritePin<bool>(_chain.Inputs[3], ref Invert_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
-            global::VL.AppServices.CompilationHelper.WritePin<bool>(_chain.Inputs[4], Keep_Original_Alpha_In);
+            global::VL.AppServices.CompilationHelper.WritePin<bool>(_chain.Inputs[4], ref Keep_Original_Alpha_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
-            global::VL.AppServices.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(_chain.Inputs[5], Alpha_Mask_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(_chain.Inputs[5], ref Alpha_Mask_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
-            global::VL.AppServices.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<float>>(_chain.Inputs[6], Opacity_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<float>>(_chain.Inputs[6], ref Opacity_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref41 = this;
@@ -149,7 +149,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         public SetAlpha_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(_chain.Inputs[7], Control_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>>(_chain.Inputs[7], ref Control_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref36 = this;
@@ -160,10 +160,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         /// Writes the output pixel format to input 10; the declared default is PixelFormat.None.
         /// </summary>
         [global::VL.Core.CompilerServices.NameAttribute("SetOutputFormat"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.AppServices.CompilerServices.ElementAttribute(Name = "SetOutputFormat", DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "PA87lh4AnfNONzDHBc1gjr")]
-        public SetAlpha_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] in global::Stride.Graphics.PixelFormat Output_Format_In)
+        public SetAlpha_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(_chain.Inputs[10], Output_Format_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(_chain.Inputs[10], ref Output_Format_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref39 = this;
@@ -175,10 +175,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         /// input 10; its default is also None.
         /// </summary>
         [global::VL.Core.CompilerServices.NameAttribute("SetRenderFormat"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.AppServices.CompilerServices.ElementAttribute(Name = "SetRenderFormat", DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "BcswInW3rgNQKMeHCaUkom")]
-        public SetAlpha_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] in global::Stride.Graphics.PixelFormat Render_Format_In)
+        public SetAlpha_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(_chain.Inputs[11], Render_Format_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.PixelFormat>(_chain.Inputs[11], ref Render_Format_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref40 = this;
@@ -193,7 +193,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         public SetAlpha_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(_chain.Inputs[8], Output_Texture_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(_chain.Inputs[8], ref Output_Texture_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref33 = this;
@@ -204,10 +204,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         /// Writes the output size to input 9; the declared default is 0, 0.
         /// </summary>
         [global::VL.Core.CompilerServices.NameAttribute("SetOutputSize"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.AppServices.CompilerServices.ElementAttribute(Name = "SetOutputSize", DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "MwUVcI98AT5NgcyLPG2WjV")]
-        public SetAlpha_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] in global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        public SetAlpha_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             var _chain = __p_RglaNy3qeG3PpNtJnTfSxZ;
-            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(_chain.Inputs[9], Output_Size_In);
+            global::VL.AppServices.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Int2>(_chain.Inputs[9], ref Output_Size_In);
             __p_RglaNy3qeG3PpNtJnTfSxZ = _chain;
 
             var fselfref34 = this;

@@ -32,7 +32,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
     [Serializable]
     [global::VL.Core.CompilerServices.NameAttribute("UnPremultiply")]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 20628u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "MzPqGQICD0qVXGmEQoyuhI", Name = "UnPremultiply")]
-    public sealed class UnPremultiply_C : PatchedObject<UnPremultiply_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Utils.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Utils.ITextureFX_I, IDisposable
+    public sealed class UnPremultiply_C : PatchedObject<UnPremultiply_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, IDisposable
     {
         /// <summary>
         /// Thread-local marker set only while CreateDefault builds an instance. It lets a nested

@@ -23,7 +23,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
 
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 34441U, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "KYbavabz6X4NQi7k7O1amu", Name = "OpticalFlow")]
     [VL.Core.CompilerServices.NameAttribute("OpticalFlow")]
-    public sealed class OpticalFlow_C : VL.Core.PatchedObject<_VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.OpticalFlow_C>, _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class OpticalFlow_C : VL.Core.PatchedObject<_VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.OpticalFlow_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// Set for the current thread only while CreateDefault is building an instance. A nested
@@ -338,7 +338,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
         /// Explicit IFilter_I member. It makes this object's app host current only when none is
         /// current, forwards to GetTexture_, and disposes the returned scope when the call returns.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -346,7 +346,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.Update_(bool Enabled_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -358,7 +358,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
         /// The interface's SetTexture maps to SetTexture_, so the queue and pin 2 are updated the
         /// same way when the node is driven through IFilter_I.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -366,7 +366,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<Vector4> Control_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -374,7 +374,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -382,7 +382,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -390,7 +390,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -398,7 +398,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -422,7 +422,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
         /// ITextureFX_I members forward to the same methods as the IFilter_I members, so both
         /// interfaces drive one node and one queue.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -430,7 +430,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -438,7 +438,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -446,7 +446,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -454,7 +454,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -462,7 +462,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Analysis.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var __ = base.__GetAppHost__().MakeCurrentIfNone())
             {

@@ -17,7 +17,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
     [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 31571u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DvYxIztTJF8R4kLdHGaDgg", Name = "Blur (Mips)")]
     [VL.Core.CompilerServices.NameAttribute("Blur (Mips)")]
-    public sealed class Blur_Mips_C : VL.Core.PatchedObject<Blur_Mips_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I, global::System.IDisposable
+    public sealed class Blur_Mips_C : VL.Core.PatchedObject<Blur_Mips_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker for the instance CreateDefault is building. While it is set, a nested
@@ -241,7 +241,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.GetTexture_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(
             out global::Stride.Graphics.Texture Output_Out)
         {
             // Makes the app host current for the duration of the forwarded call if no host is
@@ -256,7 +256,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         /// Uses the same forwarding pattern as above. The IFilter_I and ITextureFX_I members differ
         /// only in the interface type they return.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.Update_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(
             global::System.Boolean Enabled_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -268,7 +268,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         /// The interface names this member SetTexture while the public method is SetTexture_. Both
         /// reach input slot 0.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.SetTexture(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(
             global::Stride.Graphics.Texture Input_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -280,7 +280,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         /// Only IFilter_I exposes the control vector. This class implements no ITextureFX_I member
         /// for slot 5, and none for slot 0 or strength either.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.SetControl(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(
             VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -288,7 +288,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Control_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.SetOutputFormat_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(
             global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -296,7 +296,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.SetRenderFormat_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(
             global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -304,7 +304,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.SetOutputTexture_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(
             global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -312,7 +312,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.IFilter_I.SetOutputSize_(
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(
             global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -333,7 +333,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         /// <summary>
         /// The ITextureFX_I view of GetTexture reads the same output slot 0 as the IFilter_I view.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.GetTexture(
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(
             out global::Stride.Graphics.Texture Output_Out)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -344,7 +344,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         /// <summary>
         /// Update through ITextureFX_I writes the same enable slot 10 as the IFilter_I view.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.Update(
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(
             global::System.Boolean Enabled_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -352,7 +352,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Enabled_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetOutputFormat(
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(
             global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -360,7 +360,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetRenderFormat(
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(
             global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -368,7 +368,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetOutputTexture(
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(
             global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();
@@ -376,7 +376,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
                 Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetOutputSize(
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(
             global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = this.__GetAppHost__().MakeCurrentIfNone();

@@ -36,7 +36,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=31280u, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="ADK4AMjjOBHLH9RVtMzKPt", Name="Blur (Flow)")]
     [VL.Core.CompilerServices.NameAttribute("Blur (Flow)")]
-    public sealed class Blur_Flow_C : VL.Core.PatchedObject<Blur_Flow_C>, IFilter_I, ITextureFX_I
+    public sealed class Blur_Flow_C : VL.Core.PatchedObject<Blur_Flow_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Set on the current thread only while CreateDefault is building an instance, so a nested

@@ -28,7 +28,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 	[System.Serializable]
 	[VL.AppServices.CompilerServices.Element(TracingId = 32020u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "HtuHwEKtTKLU9QjJ9REwez", Name = "Blur (Noise)")]
     [VL.Core.CompilerServices.Name("Blur (Noise)")]
-	public sealed class Blur_Noise_C : PatchedObject<Blur_Noise_C>, VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I, VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I, IDisposable
+	public sealed class Blur_Noise_C : PatchedObject<Blur_Noise_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, IDisposable
 	{
 		/// <summary>
 		/// Holds the instance that CreateDefault is building on the current thread, so a re-entrant
@@ -253,7 +253,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
             }
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.GetTexture_(out Texture Output_Out)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out Texture Output_Out)
 		{
 			// Makes the app host current only if no host is current, and the using block ends that
 			// scope after the call. The call then goes to the public method, so both routes write
@@ -264,7 +264,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.Update_(bool Enabled_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
 		{
 			using (var v1 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -272,7 +272,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.SetTexture(Texture Input_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(Texture Input_In)
 		{
 			using (var v2 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -280,7 +280,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.SetControl(SetVar<Vector4> Control_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(SetVar<Vector4> Control_In)
 		{
 			using (var v3 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -288,7 +288,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.SetOutputFormat_(PixelFormat Output_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(PixelFormat Output_Format_In)
 		{
 			using (var v4 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -296,7 +296,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.SetRenderFormat_(PixelFormat Render_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(PixelFormat Render_Format_In)
 		{
 			using (var v5 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -304,7 +304,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.SetOutputTexture_(Texture Output_Texture_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(Texture Output_Texture_In)
 		{
 			using (var v6 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -312,7 +312,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I VL._VL_Addons_Stride_.Stride.TextureFX.IFilter.API.IFilter_I.SetOutputSize_(Int2 Output_Size_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(Int2 Output_Size_In)
 		{
 			using (var v7 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -337,7 +337,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		/// The texture-effect interface reuses the same public methods as the filter interface, so
 		/// either interface reaches the same inner node.
 		/// </summary>
-		VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I.GetTexture(out Texture Output_Out)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out Texture Output_Out)
 		{
 			using (var v9 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -345,7 +345,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I.Update(bool Enabled_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
 		{
 			using (var v10 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -353,7 +353,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I.SetOutputFormat(PixelFormat Output_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(PixelFormat Output_Format_In)
 		{
 			using (var v11 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -361,7 +361,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I.SetRenderFormat(PixelFormat Render_Format_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(PixelFormat Render_Format_In)
 		{
 			using (var v12 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -369,7 +369,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I.SetOutputTexture(Texture Output_Texture_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(Texture Output_Texture_In)
 		{
 			using (var v13 = __GetAppHost__().MakeCurrentIfNone())
 			{
@@ -377,7 +377,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 			}
 		}
 		
-		VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I VL._VL_Addons_Stride_.Stride.TextureFX.ITextureFX.API.ITextureFX_I.SetOutputSize(Int2 Output_Size_In)
+		global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(Int2 Output_Size_In)
 		{
 			using (var v14 = __GetAppHost__().MakeCurrentIfNone())
 			{

@@ -18,7 +18,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 [System.Serializable]
 [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 31193u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DVoX1XdJ6IqV3maYzOtuAz", Name = "Blur (Glow)")]
 [global::VL.Core.CompilerServices.NameAttribute("Blur (Glow)")]
-public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.Blur_Glow_C>, global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I, global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
+public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Blur.Blur_Glow_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
 {
 
     ///<summary>
@@ -435,7 +435,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// Each explicit interface member below wraps its call in the same app-host scope, then returns
     /// this object typed as the interface.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -446,7 +446,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// <summary>
     /// Forwards to Update_, so the enable flag lands on input 12 whichever interface is used.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.Update_(bool Enabled_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -457,7 +457,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// <summary>
     /// The interface name SetTexture maps onto SetTexture_, which writes input 0.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -468,7 +468,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// <summary>
     /// Only IFilter_I exposes the tint; ITextureFX_I has no member for input 7.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -480,7 +480,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// Output and render formats go to inputs 10 and 11 through either interface, since both
     /// forward to the same public methods.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -488,7 +488,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
         }
     }
 
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -499,7 +499,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// <summary>
     /// Forwards the preallocated texture to input 8 through SetOutputTexture_.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -511,7 +511,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// Forwards the size to input 9; a texture set through SetOutputTexture_ still takes
     /// precedence, as the pin text states.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -522,7 +522,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// <summary>
     /// Like the IFilter_I version, this returns the texture read from output 0 of the inner node.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -534,7 +534,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// The ITextureFX_I members have no underscore suffix, but they call the same public methods as
     /// the IFilter_I ones.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I.Update(bool Enabled_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -542,7 +542,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
         }
     }
 
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -550,7 +550,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
         }
     }
 
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -558,7 +558,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
         }
     }
 
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {
@@ -570,7 +570,7 @@ public sealed class Blur_Glow_C : global::VL.Core.PatchedObject<global::_VL_Addo
     /// Last of the forwarders; none of them checks its arguments, so a null texture or a zero size
     /// reaches the inner node's pins as given.
     /// </summary>
-    global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I global::VL.Stride.TextureFX.Pipeline.PipelineFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+    global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
     {
         using(var instance = (__GetAppHost__()).MakeCurrentIfNone())
         {

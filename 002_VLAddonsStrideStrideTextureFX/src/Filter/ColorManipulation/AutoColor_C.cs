@@ -20,7 +20,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.SerializableAttribute()]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=20983,DocumentId="EYual6BsUeBMzgQyRuXppa",PersistentId="RjE0bVQDZYGRoEp1xVzOY2",Name="AutoColor")]
     [VL.Core.CompilerServices.NameAttribute(@"AutoColor")]
-    public sealed class AutoColor_C : VL.Core.PatchedObject<AutoColor_C>, IFilter_I, ITextureFX_I
+    public sealed class AutoColor_C : VL.Core.PatchedObject<AutoColor_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance that CreateDefault is building on the current thread. Because it is

@@ -29,7 +29,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [global::System.SerializableAttribute()]
     [VLE(TracingId=21114u, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="K7qq9iPLaLNWUV9fjNos3v", Name="Bias")]
     [VLN("Bias")]
-    public sealed class Bias_C : global::VL.Core.PatchedObject<Bias_C> , global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I
+    public sealed class Bias_C : global::VL.Core.PatchedObject<Bias_C> , global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker for the instance CreateDefault is building. It is non-null only while

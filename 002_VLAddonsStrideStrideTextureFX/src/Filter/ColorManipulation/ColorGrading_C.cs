@@ -15,7 +15,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [global::System.SerializableAttribute()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 21185, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DaN3AZYEPmVNFNOiTA5gY8", Name = "ColorGrading")]
     [global::VL.Core.CompilerServices.NameAttribute(@"ColorGrading")]
-    public sealed class ColorGrading_C : global::VL.Core.PatchedObject<ColorGrading_C>, IFilter_I, ITextureFX_I
+    public sealed class ColorGrading_C : global::VL.Core.PatchedObject<ColorGrading_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance that CreateDefault is building on this thread; a non-null value tells

@@ -24,7 +24,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 21506u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DGItnom19NyOMZUOluhKgo", Name = "Colorize")]
     [global::VL.Core.CompilerServices.NameAttribute("Colorize")]
-    public sealed class Colorize_C : global::VL.Core.PatchedObject<Colorize_C>, IFilter_I, ITextureFX_I
+    public sealed class Colorize_C : global::VL.Core.PatchedObject<Colorize_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker for the instance that CreateDefault is building right now. A nested

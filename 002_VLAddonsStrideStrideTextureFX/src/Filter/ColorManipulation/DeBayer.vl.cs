@@ -19,7 +19,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=21752u, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="FtWX1fHUtkzSjJMe3hk18q", Name="DeBayer")]
     [VL.Core.CompilerServices.NameAttribute("DeBayer")]
-    public sealed class DeBayer_C : VL.Core.PatchedObject<DeBayer_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I
+    public sealed class DeBayer_C : VL.Core.PatchedObject<DeBayer_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance that CreateDefault is building on the current thread. A nested
@@ -251,7 +251,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // The using declaration makes the app host current only if none is current, for the
             // length of this call. That context is then in place while the node's pins are read.
@@ -259,7 +259,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             return this.GetTexture_(out Output_Out);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             // Same host scoping as above, forwarding the interface Update_ to the public Update_
             // and its pin 12 write.
@@ -267,7 +267,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             return this.Update_(Enabled_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             // The IFilter_I member is named SetTexture but calls SetTexture_, which writes input
             // pin 0.
@@ -275,32 +275,32 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             return this.SetTexture_(Input_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             // The interface member forwards to SetControl_, which writes input pin 7.
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             return this.SetControl_(Control_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputFormat_(Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             return this.SetRenderFormat_(Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputSize_(Output_Size_In);

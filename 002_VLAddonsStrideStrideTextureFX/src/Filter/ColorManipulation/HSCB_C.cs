@@ -41,7 +41,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [Element(Name = "HSCB", TracingId = 22003, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FLzr6dg6DQ2Cz9ZA36dmrW")]
     [Name("HSCB")]
-    public sealed class HSCB_C : PatchedObject<HSCB_C>, IFilter_I, ITextureFX_I
+    public sealed class HSCB_C : PatchedObject<HSCB_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Thread-static so each thread tracks only its own CreateDefault in progress; a non-null

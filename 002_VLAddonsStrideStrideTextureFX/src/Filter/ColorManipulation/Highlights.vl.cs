@@ -19,7 +19,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 22099u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UVcm4wJhEOGJCbtrt7Ek05", Name = "Highlights")]
     [global::VL.Core.CompilerServices.Name("Highlights")]
     [global::System.SerializableAttribute()]
-    public sealed class Highlights_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.Highlights_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Highlights_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.Highlights_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// The guard against recursion in CreateDefault. It is not null only while CreateDefault
@@ -341,17 +341,17 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// from MakeCurrentIfNone on this object's app host, the call runs, and the frame is
         /// disposed when the member returns, even if the call throws.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return GetTexture_(out Output_Out);;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return Update_(Enabled_In);;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetTexture_(Input_In);;
@@ -361,31 +361,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// The interface's SetControl maps to SetControl_, so a control set through IFilter_I still
         /// lands on input pin 2.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetControl_(Control_In);;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(Output_Format_In);;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(Render_Format_In);;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(Output_Texture_In);;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(Output_Size_In);;
@@ -406,31 +406,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// ITextureFX_I reaches the same GetTexture_ as IFilter_I, so both interfaces read output
         /// pin 0 of the one inner node.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return GetTexture_(out Output_Out);;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return Update_(Enabled_In);;
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputFormat_(Output_Format_In);;
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetRenderFormat_(Render_Format_In);;
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputTexture_(Output_Texture_In);;
@@ -440,7 +440,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// Forwards to SetOutputSize_, which writes input pin 4. The same public setters serve both
         /// interfaces, so a change to a pin index affects callers through either interface.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var appFrame = this.__GetAppHost__().MakeCurrentIfNone();
             return SetOutputSize_(Output_Size_In);;

@@ -29,7 +29,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
 	[System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=22246U, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="J4g78W6MY5HEzC8ZIO0iSb", Name="Levels")]
     [VL.Core.CompilerServices.NameAttribute("Levels")]
-    public sealed class @Levels_C : VL.Core.PatchedObject<Levels_C> , IFilter_I, ITextureFX_I
+    public sealed class @Levels_C : VL.Core.PatchedObject<Levels_C> , IFilter_I, ITextureFX_I , global::System.IDisposable
     {
 	    /// <summary>
 	    /// Marks an instance that CreateDefault is still building on the current thread. Because it

@@ -139,7 +139,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // Enabled goes to pin 7 and defaults to true when not set.
-            CompilationHelper.WritePin(myNode.Inputs[7], Enabled_In);
+            CompilationHelper.WritePin(myNode.Inputs[7], ref Enabled_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }
@@ -151,7 +151,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // The source texture is written to pin 0, the first input of the inner node.
-            CompilationHelper.WritePin(myNode.Inputs[0], Input_In);
+            CompilationHelper.WritePin(myNode.Inputs[0], ref Input_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }
@@ -171,7 +171,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // The control value is written as a SetVar wrapper rather than a plain Vector4. Its
             // serialized default is 1, 1, 1, 1 for all four components.
-            CompilationHelper.WritePin(myNode.Inputs[2], Control_In);
+            CompilationHelper.WritePin(myNode.Inputs[2], ref Control_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }
@@ -183,7 +183,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // Pin 5 takes the output pixel format, with None as the serialized default.
-            CompilationHelper.WritePin(myNode.Inputs[5], Output_Format_In);
+            CompilationHelper.WritePin(myNode.Inputs[5], ref Output_Format_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }
@@ -196,7 +196,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // Pin 6 takes the render pixel format, which is separate from the output format on pin
             // 5.
-            CompilationHelper.WritePin(myNode.Inputs[6], Render_Format_In);
+            CompilationHelper.WritePin(myNode.Inputs[6], ref Render_Format_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }
@@ -208,7 +208,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // Pin 3 takes a caller-supplied output texture.
-            CompilationHelper.WritePin(myNode.Inputs[3], Output_Texture_In);
+            CompilationHelper.WritePin(myNode.Inputs[3], ref Output_Texture_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }
@@ -220,7 +220,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var myNode = @__p_BYZiNqGYdyZMVZLkVKZzjt!;
             // Pin 4 takes the output size, with 0, 0 as the serialized default.
-            CompilationHelper.WritePin(myNode.Inputs[4], Output_Size_In);
+            CompilationHelper.WritePin(myNode.Inputs[4], ref Output_Size_In);
             @__p_BYZiNqGYdyZMVZLkVKZzjt = myNode;
             return this;
         }

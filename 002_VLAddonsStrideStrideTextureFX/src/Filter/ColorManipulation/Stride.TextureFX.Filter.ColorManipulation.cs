@@ -11,7 +11,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation;
 [System.Serializable]
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 21839u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "BJcbdVAra0eTuiJFacyukQ", Name = "FrameDifference")]
 [VL.Core.CompilerServices.NameAttribute("FrameDifference")]
-public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>, global::IFilter_I, global::ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
 {
 	/// <summary>
 	/// Recursion guard for CreateDefault. It is thread-static, so a default being built on one
@@ -232,7 +232,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 
 	// ----- Implemented VL interfaces ----- //
 
-	global::IFilter_I global::IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
 	{
 		// MakeCurrentIfNone makes this object's app host current only when no host is current, and
 		// disposing the frame at the end of the using block ends that scope. The result is this
@@ -246,7 +246,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Same host-frame wrapping as above, delegating to Update_ and therefore to pin 12.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.Update_(bool Enabled_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -257,7 +257,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Delegates to SetTexture_, which writes pin 0.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -268,7 +268,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Delegates to SetControl_, which writes pin 7.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -279,7 +279,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Delegates to SetOutputFormat_, which writes pin 10.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -290,7 +290,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Delegates to SetRenderFormat_, which writes pin 11.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -301,7 +301,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Delegates to SetOutputTexture_, which writes pin 8.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -312,7 +312,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Delegates to SetOutputSize_, which writes pin 9.
 	/// </summary>
-	global::IFilter_I global::IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -337,7 +337,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// interfaces share one set of pins. A value set through either interface is what the other one
 	/// reads.
 	/// </summary>
-	global::ITextureFX_I global::ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+	global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -348,7 +348,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Writes pin 12 through Update_.
 	/// </summary>
-	global::ITextureFX_I global::ITextureFX_I.Update(bool Enabled_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -359,7 +359,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Writes pin 10 through SetOutputFormat_.
 	/// </summary>
-	global::ITextureFX_I global::ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -370,7 +370,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Writes pin 11 through SetRenderFormat_.
 	/// </summary>
-	global::ITextureFX_I global::ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -381,7 +381,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Writes pin 8 through SetOutputTexture_.
 	/// </summary>
-	global::ITextureFX_I global::ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{
@@ -392,7 +392,7 @@ public sealed class FrameDifference_C : VL.Core.PatchedObject<FrameDifference_C>
 	/// <summary>
 	/// Writes pin 9 through SetOutputSize_.
 	/// </summary>
-	global::ITextureFX_I global::ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+	global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
 	{
 		using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
 		{

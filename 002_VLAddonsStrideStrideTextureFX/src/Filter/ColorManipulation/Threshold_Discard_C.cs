@@ -17,7 +17,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 23118u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "G0xrYihOMY1RWDNi8X3S18", Name = "Threshold (Discard)")]
     [VL.Core.CompilerServices.NameAttribute("Threshold (Discard)")]
-    public sealed class Threshold_Discard_C : VL.Core.PatchedObject<Threshold_Discard_C>, Stride.TextureFX.Filter.ColorManipulation.IFilter_I, Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class Threshold_Discard_C : VL.Core.PatchedObject<Threshold_Discard_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// Thread-static guard set only while CreateDefault runs. A nested CreateDefault of this
@@ -278,7 +278,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// frame returned by MakeCurrentIfNone on this object's app host. The using block disposes
         /// the frame on exit, even when the call throws.
         /// </summary>
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -288,7 +288,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -299,7 +299,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// <summary>
         /// The interface name SetTexture maps onto SetTexture_, so both write input pin 0.
         /// </summary>
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -307,7 +307,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -315,7 +315,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -323,7 +323,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -331,7 +331,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -339,7 +339,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = __GetAppHost__().MakeCurrentIfNone())
             {

@@ -25,7 +25,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 23567, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FHwhDzTwh41E5xRr6NelXJ", Name = "ToneMap (Exponential)")]
     [VL.Core.CompilerServices.NameAttribute("ToneMap (Exponential)")]
-    public sealed class ToneMap_Exponential_C : VL.Core.PatchedObject<ToneMap_Exponential_C>, IFilter_I, ITextureFX_I
+    public sealed class ToneMap_Exponential_C : VL.Core.PatchedObject<ToneMap_Exponential_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds, per thread, the instance that CreateDefault is still building, so a nested

@@ -100,10 +100,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_TONG7Xxz0ZSMLAiEJFXNZX;
             // The same flag goes to pin 10 of the average node and to pin 15 of the tone mapping
             // node, so both are switched on or off together.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[10], Enabled_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[10], ref Enabled_In);
             __p_TONG7Xxz0ZSMLAiEJFXNZX = __p__;
             var __p__1 = __p_PmEU3tp6R6QOYqblEMaGdd;
-            VL.AppServices.CompilationHelper.WritePin(__p__1.Inputs[15], Enabled_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__1.Inputs[15], ref Enabled_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__1;
             return this;
         }
@@ -116,10 +116,10 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             // The tone mapping node gets the source texture on input 0 first; the average node
             // then gets the same texture.
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[0], Input_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[0], ref Input_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             var __p__1 = __p_TONG7Xxz0ZSMLAiEJFXNZX;
-            VL.AppServices.CompilationHelper.WritePin(__p__1.Inputs[0], Input_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__1.Inputs[0], ref Input_In);
             __p_TONG7Xxz0ZSMLAiEJFXNZX = __p__1;
             // This read comes after the write on input 0, so the value taken is the average node's
             // output once it has seen the new texture.
@@ -127,7 +127,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             __p_TONG7Xxz0ZSMLAiEJFXNZX = __p__1;
             // Input 2 of the tone mapping node receives the average texture, which connects the
             // measured brightness to the tone mapping.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[2], __v_TONG7Xxz0ZSMLAiEJFXNZX);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[2], ref __v_TONG7Xxz0ZSMLAiEJFXNZX);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }
@@ -139,23 +139,23 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // Each parameter goes to its own pin of the tone mapping node. Parameter order differs
             // from pin order: bloom threshold is the first argument but pin 8.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[4], Exposure_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[4], ref Exposure_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             // The exposure mode enum is cast to its int value before writing, so pin 5 receives a
             // number rather than the enum. For an enum member with underlying value 1, the pin
             // gets 1.
             var __v_PmEU3tp6R6QOYqblEMaGdd1 = (int)Exposure_Mode_In;
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[5], __v_PmEU3tp6R6QOYqblEMaGdd1);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[5], ref __v_PmEU3tp6R6QOYqblEMaGdd1);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             // The auto-exposure reaction value is written unchanged, with a declared default of 1.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[6], Auto_Exp_React_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[6], ref Auto_Exp_React_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[7], Key_Value_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[7], ref Key_Value_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[8], Bloom_Threshold_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[8], ref Bloom_Threshold_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             // The max value goes to pin 9 unchanged, with a declared default of 1.25.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[9], Max_Value_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[9], ref Max_Value_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }
@@ -168,7 +168,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // The control value is passed through to pin 10 of the tone mapping node; the average
             // node gets no control value.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[10], Control_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[10], ref Control_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }
@@ -181,7 +181,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // Only the tone mapping node receives the output format; the average node keeps its
             // own settings.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[13], Output_Format_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[13], ref Output_Format_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }
@@ -194,7 +194,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // The render format is written to pin 14 of the tone mapping node, next to the output
             // format on pin 13.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[14], Render_Format_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[14], ref Render_Format_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }
@@ -206,7 +206,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // The target texture goes to pin 11 of the tone mapping node.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[11], Output_Texture_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[11], ref Output_Texture_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }
@@ -219,7 +219,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // The Int2 size is written as given to pin 12; a value such as the declared default
             // "0, 0" is passed through without any check here.
-            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[12], Output_Size_In);
+            VL.AppServices.CompilationHelper.WritePin(__p__.Inputs[12], ref Output_Size_In);
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             return this;
         }

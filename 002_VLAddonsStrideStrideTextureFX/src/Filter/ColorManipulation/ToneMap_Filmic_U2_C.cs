@@ -66,7 +66,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             return instance;
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -74,7 +74,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.Update_(bool Enabled_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -82,7 +82,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -90,7 +90,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -98,7 +98,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -106,7 +106,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -114,7 +114,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -122,7 +122,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -138,7 +138,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -146,7 +146,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.Update(bool Enabled_In)
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -154,7 +154,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -162,7 +162,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -170,7 +170,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -178,7 +178,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
         
-        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
             {

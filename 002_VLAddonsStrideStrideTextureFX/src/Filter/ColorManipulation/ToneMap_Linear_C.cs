@@ -24,7 +24,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [VL.AppServices.CompilerServices.Element(Name = "ToneMap (Linear)", DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "AqVaPDFBH7MM1OyM7jmfLm", TracingId = 23200u)]
     [VL.Core.CompilerServices.NameAttribute("ToneMap (Linear)")]
     [System.Serializable]
-    public sealed class ToneMap_Linear_C : global::VL.Core.PatchedObject<ToneMap_Linear_C>, IFilter_I, ITextureFX_I
+    public sealed class ToneMap_Linear_C : global::VL.Core.PatchedObject<ToneMap_Linear_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance that CreateDefault is building on this thread, so a nested

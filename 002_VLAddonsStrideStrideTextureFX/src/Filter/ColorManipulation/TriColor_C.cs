@@ -18,7 +18,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [System.Serializable()]
     [VL.Core.CompilerServices.NameAttribute("TriColor")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 24197u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "AtlMvtXhheWJ91ISlbxs8R", Name = "TriColor")]
-    public sealed class TriColor_C : VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.TriColor_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I
+    public sealed class TriColor_C : VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.TriColor_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// ID: LqaS9em8jLQP7zWQzAGIWC (TriColor)
@@ -385,7 +385,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// Each explicit interface member calls MakeCurrentIfNone on the app host, forwards to the
         /// public method, and disposes the returned handle when that call returns.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return GetTexture_(out Output_Out);
@@ -394,7 +394,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// IFilter_I.Update_ and ITextureFX_I.Update both reach Update_, so Enabled lands on input
         /// 14 whichever interface is used.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return Update_(Enabled_In);
@@ -403,12 +403,12 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// SetTexture and SetControl exist only on IFilter_I; the ITextureFX_I members here have no
         /// way to reach input 0 or input 4.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return SetTexture_(Input_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return SetControl_(Control_In);
@@ -417,22 +417,22 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// The format, texture and size members of IFilter_I forward to the same methods as their
         /// ITextureFX_I counterparts further down, writing inputs 12, 13, 10 and 11.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return SetOutputFormat_(Output_Format_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return SetRenderFormat_(Render_Format_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return SetOutputTexture_(Output_Texture_In);
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var _ = (__GetAppHost__()).MakeCurrentIfNone())
             return SetOutputSize_(Output_Size_In);

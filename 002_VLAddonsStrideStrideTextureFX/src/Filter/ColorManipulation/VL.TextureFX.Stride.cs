@@ -244,7 +244,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Every explicit interface member runs inside MakeCurrentIfNone. This makes this
             // object's app host current for the call when the thread has none, and the using
@@ -256,7 +256,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -268,7 +268,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// The interface names SetTexture and SetControl have no trailing underscore, but they map
         /// to SetTexture_ and SetControl_.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -276,7 +276,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -284,7 +284,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -292,7 +292,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -300,7 +300,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.IFilter_I Stride.TextureFX.Filter.ColorManipulation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -333,7 +333,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// SetTexture, SetControl or SetParameters. Each one maps to the same method as its
         /// IFilter_I counterpart.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -341,7 +341,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -349,7 +349,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -357,7 +357,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -365,7 +365,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -373,7 +373,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {

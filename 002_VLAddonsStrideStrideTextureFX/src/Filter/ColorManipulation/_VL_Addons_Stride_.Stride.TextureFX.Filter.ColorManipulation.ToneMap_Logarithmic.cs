@@ -16,7 +16,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 23314u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OtasgmjZNiUM4XR55MvCoN", Name = "ToneMap (Logarithmic)")]
     [global::VL.Core.CompilerServices.NameAttribute("ToneMap (Logarithmic)")]
-    public sealed class ToneMap_Logarithmic_C : global::VL.Core.PatchedObject<ToneMap_Logarithmic_C>, global::IFilter_I, global::ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class ToneMap_Logarithmic_C : global::VL.Core.PatchedObject<ToneMap_Logarithmic_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Creates a new instance of <see cref="ToneMap_Logarithmic_C"/>
@@ -395,14 +395,14 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// call returns or throws. The result is this same instance, typed as the interface, so
         /// chaining continues through IFilter_I.
         /// </summary>
-        global::IFilter_I global::IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return GetTexture_(out Output_Out);
             }
         }
-        global::IFilter_I global::IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -413,7 +413,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// Maps to SetTexture_, so through the interface the average node is wired into the tone
         /// mapping node in the same way as a direct call.
         /// </summary>
-        global::IFilter_I global::IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -423,35 +423,35 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// <summary>
         /// Forwards to SetControl_, so the value reaches input 12 just as in a direct call.
         /// </summary>
-        global::IFilter_I global::IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetControl_(Control_In);
             }
         }
-        global::IFilter_I global::IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputFormat_(Output_Format_In);
             }
         }
-        global::IFilter_I global::IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetRenderFormat_(Render_Format_In);
             }
         }
-        global::IFilter_I global::IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputTexture_(Output_Texture_In);
             }
         }
-        global::IFilter_I global::IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -470,42 +470,42 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         /// ITextureFX_I members delegate to the same methods as their IFilter_I counterparts, so
         /// both interfaces drive one shared pair of nodes and return this same instance.
         /// </summary>
-        global::ITextureFX_I global::ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return GetTexture_(out Output_Out);
             }
         }
-        global::ITextureFX_I global::ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return Update_(Enabled_In);
             }
         }
-        global::ITextureFX_I global::ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputFormat_(Output_Format_In);
             }
         }
-        global::ITextureFX_I global::ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetRenderFormat_(Render_Format_In);
             }
         }
-        global::ITextureFX_I global::ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputTexture_(Output_Texture_In);
             }
         }
-        global::ITextureFX_I global::ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(global::VL.Core.AppHost.Frame frame = this.__GetAppHost__().MakeCurrentIfNone())
             {

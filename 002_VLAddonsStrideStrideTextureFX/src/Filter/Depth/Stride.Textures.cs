@@ -17,7 +17,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Depth
     [global::System.SerializableAttribute()]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=(uint)34261U, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="M8Ho4olfLrJKo3EbafG3bp", Name="LinearDepth")]
     [global::VL.Core.CompilerServices.NameAttribute("LinearDepth")]
-    public sealed class LinearDepth_C : global::VL.Core.PatchedObject<LinearDepth_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I
+    public sealed class LinearDepth_C : global::VL.Core.PatchedObject<LinearDepth_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
     
         /// <summary>
@@ -271,13 +271,13 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Depth
         /// calling thread, then forwards to the public method. The frame from the using statement
         /// is disposed once the call returns.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.GetTexture_(out Output_Out);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
@@ -287,37 +287,37 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Depth
         /// The interface method is named SetTexture while the class method is SetTexture_; both
         /// write input pin 0.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetTexture_(Input_In);
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetControl_(Control_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(var appHostFrame = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);

@@ -26,7 +26,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", TracingId = 24924u, PersistentId = "J5zMlXonH8IKsMWt6uM7Ec", Name = "Displace (Echo)")]
     [VL.Core.CompilerServices.NameAttribute("Displace (Echo)")]
-    public sealed class Displace_Echo_C : global::VL.Core.PatchedObject<Displace_Echo_C>, _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Displace_Echo_C : global::VL.Core.PatchedObject<Displace_Echo_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread record of the instance CreateDefault is currently building. Because it is
@@ -365,7 +365,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         
         #region VL.Lang interface implementation
         // _PatchedObject Type Casts
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Makes this object's app host current for the call if none is current; the using
             // block ends that when the call returns. Every explicit interface member below follows
@@ -378,7 +378,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// IFilter_I's Update forwards to Update_, which drives input 12.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -388,7 +388,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// IFilter_I's SetTexture forwards to SetTexture_, which drives input 0.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -399,7 +399,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// IFilter_I's SetControl forwards to SetControl_, so the stored reset flag also applies
         /// when the node is called through the interface.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -409,7 +409,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the output format to input 10.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -419,7 +419,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the render format to input 11.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -429,7 +429,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the output texture to input 8.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -439,7 +439,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the output size to input 9.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -456,7 +456,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             // ITextureFX_I's GetTexture shares the same feedback step as IFilter_I, so calling
             // both interfaces in one frame advances the echo twice.
@@ -466,7 +466,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             // Forwards to Update_ and input 12.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -475,7 +475,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             // Forwards to SetOutputFormat_ and input 10.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -484,7 +484,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             // Forwards to SetRenderFormat_ and input 11.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -493,7 +493,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             // Forwards to SetOutputTexture_ and input 8.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -502,7 +502,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             // Forwards to SetOutputSize_ and input 9.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())

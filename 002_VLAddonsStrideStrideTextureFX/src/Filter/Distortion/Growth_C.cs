@@ -387,7 +387,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// IFilter_I and ITextureFX_I both route to the same methods, so the two views drive one
         /// shared state.
         /// </summary>
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -399,7 +399,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Frame, then the same Update_ as above, so a caller outside a running app still gets a
         /// current app host while the nodes are written and read.
         /// </summary>
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -407,7 +407,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -415,7 +415,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -423,7 +423,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -431,7 +431,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -439,7 +439,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -447,7 +447,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -472,7 +472,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// and control vector keep whatever values were last written through IFilter_I or the
         /// public methods.
         /// </summary>
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -480,7 +480,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -488,7 +488,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -496,7 +496,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -504,7 +504,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -512,7 +512,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I @_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (VL.Core.AppHost.Frame frame = __GetAppHost__().MakeCurrentIfNone())
             {

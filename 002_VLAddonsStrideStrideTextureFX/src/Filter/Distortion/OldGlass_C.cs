@@ -16,7 +16,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 25948u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DJoLR5uSuBkGKGcwHZO6IU", Name = "OldGlass")]
     [global::VL.Core.CompilerServices.NameAttribute("OldGlass")]
-    public sealed class OldGlass_C : global::VL.Core.PatchedObject<OldGlass_C>, global::_Stride_TextureFX_.IFilter_I, global::_Stride_TextureFX_.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class OldGlass_C : global::VL.Core.PatchedObject<OldGlass_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker for the instance that CreateDefault is building right now, so a nested
@@ -248,7 +248,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// only if none is current yet, calls the matching public method, and releases the frame
         /// when the using block ends, even if the call throws.
         /// </summary>
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // The result is the same instance as the concrete method returns, typed as the
             // interface.
@@ -256,7 +256,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
                 return this.GetTexture_(out Output_Out);
         }
         
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
@@ -265,13 +265,13 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// The interface name SetTexture maps to the concrete SetTexture_ method.
         /// </summary>
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetTexture_(Input_In);
         }
         
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetControl_(Control_In);
@@ -281,25 +281,25 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// SetOutputFormat_ on the filter interface and SetOutputFormat on the texture interface
         /// both reach the same pin-9 write.
         /// </summary>
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
         }
         
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
         
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
         }
         
-        global::_Stride_TextureFX_.IFilter_I global::_Stride_TextureFX_.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);
@@ -319,7 +319,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// ITextureFX_I's GetTexture shares its implementation with IFilter_I's GetTexture_,
         /// reading the same output pin 0.
         /// </summary>
-        global::_Stride_TextureFX_.ITextureFX_I global::_Stride_TextureFX_.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.GetTexture_(out Output_Out);
@@ -328,13 +328,13 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Both interfaces' Update members write the same Enabled pin.
         /// </summary>
-        global::_Stride_TextureFX_.ITextureFX_I global::_Stride_TextureFX_.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.Update_(Enabled_In);
         }
         
-        global::_Stride_TextureFX_.ITextureFX_I global::_Stride_TextureFX_.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputFormat_(Output_Format_In);
@@ -343,13 +343,13 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Writes the render format to pin 10, the same as the filter interface's SetRenderFormat_.
         /// </summary>
-        global::_Stride_TextureFX_.ITextureFX_I global::_Stride_TextureFX_.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetRenderFormat_(Render_Format_In);
         }
         
-        global::_Stride_TextureFX_.ITextureFX_I global::_Stride_TextureFX_.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputTexture_(Output_Texture_In);
@@ -359,7 +359,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Output size through the texture interface ends up on pin 8, like every other route to
         /// SetOutputSize_.
         /// </summary>
-        global::_Stride_TextureFX_.ITextureFX_I global::_Stride_TextureFX_.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = base.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetOutputSize_(Output_Size_In);

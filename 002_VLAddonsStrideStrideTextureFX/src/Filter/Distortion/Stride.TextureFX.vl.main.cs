@@ -43,8 +43,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [VL.Core.CompilerServices.Name("Distort (Sin)")]
     [VL.AppServices.CompilerServices.Element(Name="Distort (Sin)", Tracing = Tracing.Collection, Id="EYual6BsUeBMzgQyRuXppa/Fyq0TewlAlBAhIJz4blxaD")]
     public sealed class Distort_Sin_C : VL.Core.PatchedObject<Distort_Sin_C>, 
-                                        Stride.TextureFX.Filter.Distortion.IFilter_I, 
-                                        Stride.TextureFX.ITextureFX_I
+                                        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, 
+                                        Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Guards against recursive default construction. It is ThreadStatic, so each thread tracks
@@ -322,7 +322,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Interface member for the filter interface: runs the public GetTexture_ inside an app
         /// frame and returns this instance typed as the interface.
         /// </summary>
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // MakeCurrentIfNone makes this instance's app host current only if none is active, and
             // the using block ends that when the call returns. All the explicit members below
@@ -335,7 +335,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.Update_(System.Boolean Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(System.Boolean Enabled_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -345,7 +345,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -355,7 +355,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -365,7 +365,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -375,7 +375,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -385,7 +385,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -395,7 +395,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
 
-        Stride.TextureFX.Filter.Distortion.IFilter_I Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(var appFrame = this.__GetAppHost__().MakeCurrentIfNone())
             {

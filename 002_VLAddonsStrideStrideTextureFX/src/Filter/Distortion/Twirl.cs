@@ -55,7 +55,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 26212U, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "CYByavVhSrdLlVSOmC8Jwc", Name = "Twirl")]
     [global::System.Serializable]
     [global::VL.Core.CompilerServices.NameAttribute("Twirl")]
-    public sealed class Twirl_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Twirl_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Twirl_C : global::VL.Core.PatchedObject<global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Twirl_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         
         /// <summary>
@@ -288,7 +288,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// the object through IFilter_I get the same behaviour as the public methods, run within
         /// that host scope.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -296,7 +296,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// The interface names SetTexture and SetControl have no trailing underscore, but they map
         /// to SetTexture_ and SetControl_. Renaming either side means updating this mapping.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -316,7 +316,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -324,7 +324,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -332,7 +332,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -340,7 +340,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -348,7 +348,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -372,7 +372,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// The ITextureFX_I members forward to the same public methods as the IFilter_I members.
         /// Both interfaces therefore drive one inner node through the same pin indices.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -380,7 +380,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -388,7 +388,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -396,7 +396,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -404,7 +404,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -412,7 +412,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (base.__GetAppHost__().MakeCurrentIfNone())
             {

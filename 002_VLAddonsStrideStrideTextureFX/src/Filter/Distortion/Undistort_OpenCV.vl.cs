@@ -20,7 +20,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 26298, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "AOaQa1GbA8bTfXHMg6nkav", Name = "Undistort (OpenCV)")]
     [VL.Core.CompilerServices.NameAttribute("Undistort (OpenCV)")]
-    public sealed class Undistort_OpenCV_C : VL.Core.PatchedObject<Undistort_OpenCV_C>, global::VL.Stride.TextureFX.IFilter_I, global::VL.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Undistort_OpenCV_C : VL.Core.PatchedObject<Undistort_OpenCV_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance CreateDefault is building on the current thread, or null when none is
@@ -303,7 +303,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// when none is, and the using declaration undoes that when the method returns, so
         /// GetTexture_ always runs with a host current.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.GetTexture_(out Output_Out);
@@ -313,7 +313,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps IFilter_I's Update_ onto the public one, which writes input 12, inside the same
         /// host frame.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.Update_(Enabled_In);
@@ -323,7 +323,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// IFilter_I names this SetTexture without the trailing underscore. It maps to SetTexture_,
         /// which writes input 0.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetTexture_(Input_In);
@@ -332,7 +332,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Maps SetControl to SetControl_, which writes input 7 under a current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetControl_(Control_In);
@@ -342,7 +342,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps IFilter_I's SetOutputFormat_ to the public SetOutputFormat_, which writes input 10,
         /// under a current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputFormat_(Output_Format_In);
@@ -352,7 +352,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps IFilter_I's SetRenderFormat_ to the public SetRenderFormat_, which writes input 11,
         /// under a current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetRenderFormat_(Render_Format_In);
@@ -362,7 +362,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps IFilter_I's SetOutputTexture_ to the public SetOutputTexture_, which writes input
         /// 8, under a current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputTexture_(Output_Texture_In);
@@ -372,7 +372,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps IFilter_I's SetOutputSize_ to the public SetOutputSize_, which writes input 9,
         /// under a current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.IFilter_I global::VL.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputSize_(Output_Size_In);
@@ -392,7 +392,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// The ITextureFX_I members mirror the IFilter_I ones and reach the same public methods. A
         /// call through either interface therefore has the same effect on the inner node.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.GetTexture_(out Output_Out);
@@ -401,7 +401,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Maps ITextureFX_I's Update to Update_, which writes input 12, under a current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.Update_(Enabled_In);
@@ -411,7 +411,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps ITextureFX_I's SetOutputFormat to SetOutputFormat_, which writes input 10, under a
         /// current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputFormat_(Output_Format_In);
@@ -421,7 +421,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps ITextureFX_I's SetRenderFormat to SetRenderFormat_, which writes input 11, under a
         /// current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetRenderFormat_(Render_Format_In);
@@ -431,7 +431,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps ITextureFX_I's SetOutputTexture to SetOutputTexture_, which writes input 8, under a
         /// current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputTexture_(Output_Texture_In);
@@ -441,7 +441,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// Maps ITextureFX_I's SetOutputSize to SetOutputSize_, which writes input 9, under a
         /// current app host.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return this.SetOutputSize_(Output_Size_In);

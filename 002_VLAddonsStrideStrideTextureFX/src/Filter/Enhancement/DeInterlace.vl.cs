@@ -21,7 +21,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
     [VL.Core.CompilerServices.NameAttribute("DeInterlace")]
     [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 32634u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Qkd9OIp8aPKSTF8ms8RLXb", Name = "DeInterlace")]
-    public sealed class DeInterlace_C : VL.Core.PatchedObject<DeInterlace_C>, global::Stride.TextureFX.IFilter_I, global::Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
+    public sealed class DeInterlace_C : VL.Core.PatchedObject<DeInterlace_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Recursion guard for CreateDefault. It is thread-static, so a construction running on one

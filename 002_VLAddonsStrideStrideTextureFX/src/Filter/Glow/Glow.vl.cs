@@ -19,7 +19,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Glow
     [Serializable]
 	 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 34002, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DtZnGiEznrLFXfghEL4ZGm", Name = "Glow")]
 	 [VL.Core.CompilerServices.NameAttribute("Glow")]
-	public sealed class Glow_C : VL.Core.PatchedObject<Glow_C>, IFilter_I, ITextureFX_I
+	public sealed class Glow_C : VL.Core.PatchedObject<Glow_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
 	{
 		   /// <summary>
 		   /// Set only while CreateDefault is building an instance on the current thread. Because

@@ -58,7 +58,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Keying
 public sealed class Sift_HSV_C:
     VL.Core.PatchedObject<Sift_HSV_C>, 
     IFilter_I, 
-    ITextureFX_I
+    ITextureFX_I, global::System.IDisposable
 {
     #pragma warning disable 169
     /// <summary>

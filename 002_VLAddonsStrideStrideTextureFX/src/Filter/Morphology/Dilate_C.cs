@@ -16,7 +16,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 33149u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Pgt4ZHVM0VdUGDv74XS5lf", Name = "Dilate")]
     [VL.Core.CompilerServices.NameAttribute("Dilate")]
-    public sealed class Dilate_C : VL.Core.PatchedObject<Dilate_C>, global::VL.Stride.TextureFX.Filter.IFilter_I, global::VL.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Dilate_C : VL.Core.PatchedObject<Dilate_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Thread-static guard for CreateDefault. While it is non-null on a thread, a nested
@@ -357,7 +357,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// call is then forwarded to the matching public method, and the returned instance is this
         /// object typed as the interface.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.GetTexture_(out Output_Out);
@@ -368,7 +368,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// Forwards to Update_, so pin 12 receives the flag exactly as it would through a direct
         /// call.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.Update_(Enabled_In);
@@ -378,7 +378,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// The interface name SetTexture maps to SetTexture_, which writes pin 0.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetTexture_(Input_In);
@@ -388,7 +388,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// The interface name SetControl maps to SetControl_, which writes pin 7.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetControl_(Control_In);
@@ -398,7 +398,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Writes pin 10 through SetOutputFormat_.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetOutputFormat_(Output_Format_In);
@@ -408,7 +408,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Writes pin 11 through SetRenderFormat_.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetRenderFormat_(Render_Format_In);
@@ -418,7 +418,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Writes pin 8 through SetOutputTexture_.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetOutputTexture_(Output_Texture_In);
@@ -428,7 +428,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Writes pin 9 through SetOutputSize_.
         /// </summary>
-        global::VL.Stride.TextureFX.Filter.IFilter_I global::VL.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetOutputSize_(Output_Size_In);
@@ -449,7 +449,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// The second interface, ITextureFX_I, routes to the same public methods as IFilter_I. Both
         /// interfaces therefore read and write the same pins on the one inner node.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.GetTexture_(out Output_Out);
@@ -459,7 +459,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Forwards to Update_, which writes pin 12.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.Update_(Enabled_In);
@@ -469,7 +469,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Forwards to SetOutputFormat_, which writes pin 10.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetOutputFormat_(Output_Format_In);
@@ -479,7 +479,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Forwards to SetRenderFormat_, which writes pin 11.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetRenderFormat_(Render_Format_In);
@@ -489,7 +489,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Forwards to SetOutputTexture_, which writes pin 8.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetOutputTexture_(Output_Texture_In);
@@ -499,7 +499,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         /// <summary>
         /// Forwards to SetOutputSize_, which writes pin 9.
         /// </summary>
-        global::VL.Stride.TextureFX.ITextureFX_I global::VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using var __appHostFrame__ = this.__GetAppHost__().MakeCurrentIfNone();
             var __result__ = this.SetOutputSize_(Output_Size_In);

@@ -20,7 +20,7 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using S = Stride;
 using VL.Core.Details;
-namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
+namespace _VL_Addons_Stride_.Stride.TextureFX
 {
     /// <summary>
     /// Basic texture-effect contract: each setter stores one setting and returns the interface, so
@@ -67,6 +67,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         IFilter_I SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] S.Core.Mathematics.Int2 Output_Size_In);
     }
+}
+namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Morphology
+{
 
     #pragma warning disable CS0162
     /// <summary>

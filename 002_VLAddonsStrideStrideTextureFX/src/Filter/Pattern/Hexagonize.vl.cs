@@ -18,7 +18,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 30504u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Nk0DbmRMGsaBEzABd8Q4qM", Name = "Hexagonize")]
     [global::VL.Core.CompilerServices.NameAttribute("Hexagonize")]
     public sealed class Hexagonize_C :
-        global::VL.Core.PatchedObject<Hexagonize_C>, IFilter_I, ITextureFX_I
+        global::VL.Core.PatchedObject<Hexagonize_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Set only while CreateDefault is building an instance on this thread. Because it is

@@ -17,7 +17,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
     [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 30581u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "VvfQBV46tziFn1nhotR2Sq", Name = "Kaleidoscope")]
     [VL.Core.CompilerServices.NameAttribute("Kaleidoscope")]
-    public sealed class Kaleidoscope_C : VL.Core.PatchedObject<Kaleidoscope_C>, VL.Stride.TextureFX.IFilter_I, VL.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Kaleidoscope_C : VL.Core.PatchedObject<Kaleidoscope_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// ThreadStatic gives each thread its own slot. The slot is non-null only while
@@ -312,7 +312,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// the call, and the using block disposes the frame afterwards. The result is this
         /// instance, typed as the interface.
         /// </summary>
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -324,7 +324,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Forwards to Update_, so the flag lands on pin 22 inside an app-host frame.
         /// </summary>
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -337,7 +337,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// The interface's SetTexture maps to SetTexture_ and pin 0. IFilter_I has no member for
         /// the SetParameters pins.
         /// </summary>
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -349,7 +349,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Forwards the control vector to pin 17 through SetControl_.
         /// </summary>
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -361,7 +361,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Uses the same forwarding as the other explicit members and ends at pin 20.
         /// </summary>
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -370,7 +370,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -382,7 +382,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Forwards to pin 18. The ITextureFX_I version below reaches the same method.
         /// </summary>
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -391,7 +391,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        VL.Stride.TextureFX.IFilter_I VL.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -417,7 +417,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// ITextureFX_I members forward to the same public methods as IFilter_I. Either interface
         /// reads and writes the same internal node.
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -429,7 +429,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Same Update_ as IFilter_I.Update_, so both interfaces control pin 22.
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -438,7 +438,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -447,7 +447,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -456,7 +456,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {
@@ -468,7 +468,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Forwards to SetOutputSize_ and pin 19 inside an app-host frame.
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using ( VL.Core.AppHost.Frame __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone() )
             {

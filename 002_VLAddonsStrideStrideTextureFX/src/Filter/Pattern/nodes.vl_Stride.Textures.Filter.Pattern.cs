@@ -12,7 +12,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute( TracingId=30239U, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="H8btnFgt8llWrqqMJSUoEB", Name="ASCII")]
     [global::VL.Core.CompilerServices.NameAttribute("ASCII")]
-    public sealed class ASCII_C : global::VL.Core.PatchedObject<ASCII_C>, global::Stride.TextureFX.Filter.Pattern.IFilter_I, global::Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class ASCII_C : global::VL.Core.PatchedObject<ASCII_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         
         /// <summary>
@@ -253,7 +253,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
             }
         }
         
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // The using scope makes this object's app host current only when no host is current,
             // and leaves it again on exit, even if the inner call throws.
@@ -264,7 +264,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
                 return GetTexture_(out Output_Out);
             }
         }
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -275,7 +275,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// This interface member is named SetTexture without the trailing underscore, yet it maps
         /// to SetTexture_ and input 0.
         /// </summary>
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -286,7 +286,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// Forwards to SetControl_, so interface callers reach input 8 through the same path as
         /// direct callers.
         /// </summary>
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>? Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>? Control_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -297,28 +297,28 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// The IFilter_I format, texture and size members all forward to the same public methods as
         /// their ITextureFX_I counterparts, so both interfaces write the same pins.
         /// </summary>
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputFormat_(Output_Format_In);
             }
         }
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetRenderFormat_(Render_Format_In);
             }
         }
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture? Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture? Output_Texture_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
                 return SetOutputTexture_(Output_Texture_In);
             }
         }
-        global::Stride.TextureFX.Filter.Pattern.IFilter_I global::Stride.TextureFX.Filter.Pattern.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -340,7 +340,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// ITextureFX_I exposes only output, enabled, format, target and size. Input texture,
         /// charset and control are reachable only through IFilter_I or the public methods.
         /// </summary>
-        global::Stride.TextureFX.ITextureFX_I global::Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -350,7 +350,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// <summary>
         /// Writes the enabled flag to input 13 through Update_, exactly as IFilter_I.Update_ does.
         /// </summary>
-        global::Stride.TextureFX.ITextureFX_I global::Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -361,7 +361,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// Writes the output format to input 11 through SetOutputFormat_, the same pin
         /// IFilter_I.SetOutputFormat_ reaches.
         /// </summary>
-        global::Stride.TextureFX.ITextureFX_I global::Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -372,7 +372,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// Writes the render format to input 12 through SetRenderFormat_, the same pin its
         /// IFilter_I counterpart reaches.
         /// </summary>
-        global::Stride.TextureFX.ITextureFX_I global::Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -383,7 +383,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// Writes the target texture to input 9 through SetOutputTexture_; a null argument is
         /// forwarded unchanged.
         /// </summary>
-        global::Stride.TextureFX.ITextureFX_I global::Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture? Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture? Output_Texture_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -394,7 +394,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Pattern
         /// Writes the output size to input 10 through SetOutputSize_, the same pin
         /// IFilter_I.SetOutputSize_ reaches.
         /// </summary>
-        global::Stride.TextureFX.ITextureFX_I global::Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using(this.__GetAppHost__().MakeCurrentIfNone())
             {

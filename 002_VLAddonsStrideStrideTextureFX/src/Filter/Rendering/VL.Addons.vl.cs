@@ -18,7 +18,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 26919u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LimgjhSUxpNJJ2bq2tHslS", Name = "Convolution")]
     [VL.Core.CompilerServices.Name("Convolution")]
-    public sealed class Convolution_C : VL.Core.PatchedObject<Convolution_C>, _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I, _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I
+    public sealed class Convolution_C : VL.Core.PatchedObject<Convolution_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread marker of the instance CreateDefault is building. It is non-null only during
@@ -300,7 +300,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         /// forwards to the matching public method, and returns this typed as the interface. The
         /// using block disposes the scope when the call ends, even if the forwarded call throws.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -316,7 +316,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -324,7 +324,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -332,7 +332,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -340,7 +340,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -348,7 +348,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -356,7 +356,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -380,7 +380,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         /// SetControl are not among them, and both interfaces drive the one shared node and its
         /// pins.
         /// </summary>
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -388,7 +388,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -396,7 +396,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -404,7 +404,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -412,7 +412,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -420,7 +420,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
         
-        _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I _VL_Addons_Stride_.Stride.TextureFX.Rendering.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {

@@ -369,7 +369,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Each explicit interface method makes this object's app host current for the call if
             // no host is current, and then forwards to the matching public method. The returned
@@ -381,7 +381,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -389,7 +389,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -399,7 +399,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -407,7 +407,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -415,7 +415,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -423,7 +423,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -431,7 +431,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             }
         }
 
-        _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var __frame__ = base.__GetAppHost__().MakeCurrentIfNone())
             {

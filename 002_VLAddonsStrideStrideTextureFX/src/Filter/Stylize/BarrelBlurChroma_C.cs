@@ -149,7 +149,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @Output_Out = argout0;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) 
         {
             // MakeCurrentIfNone makes this instance's app host current only when no host is
             // current, and the using block disposes that frame afterwards. Callers from outside a
@@ -171,7 +171,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @__p_BTftgSLqcyVQBdvXRXOWDQ = context;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.Update_(bool @Enabled_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.Update_(bool @Enabled_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -193,7 +193,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @__p_BTftgSLqcyVQBdvXRXOWDQ = context;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture @Input_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture @Input_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -232,7 +232,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// <summary>
         /// Explicit IFilter_I entry point; it sets up the host frame and then calls SetControl_.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>  @Control_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>  @Control_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -254,7 +254,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @__p_BTftgSLqcyVQBdvXRXOWDQ = context;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat @Output_Format_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat @Output_Format_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -276,7 +276,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @__p_BTftgSLqcyVQBdvXRXOWDQ = context;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat @Render_Format_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat @Render_Format_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -298,7 +298,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @__p_BTftgSLqcyVQBdvXRXOWDQ = context;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture @Output_Texture_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture @Output_Texture_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {
@@ -320,7 +320,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             @__p_BTftgSLqcyVQBdvXRXOWDQ = context;
             return this;
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2  @Output_Size_In) 
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2  @Output_Size_In) 
         {
             using(var frame = __GetAppHost__().MakeCurrentIfNone())
             {

@@ -19,7 +19,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     [System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 28365u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Uw6kwZ3Om8wSGpHmHX2Ktd", Name = "CRT")]
     [global::VL.Core.CompilerServices.NameAttribute("CRT")]
-    public sealed class CRT_C : global::VL.Core.PatchedObject<CRT_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class CRT_C : global::VL.Core.PatchedObject<CRT_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Marks an instance that CreateDefault is building on the current thread. Because it is
@@ -279,7 +279,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// current, for the length of the using block, then calls the public method and returns
         /// this instance typed as the interface.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return GetTexture_(out Output_Out);
@@ -289,7 +289,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// Same context wrapping as above, forwarding the enabled flag to the public Update_, which
         /// writes pin 14.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return Update_(Enabled_In);
@@ -299,7 +299,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// The interface name SetTexture maps onto the public SetTexture_, so the input texture
         /// still goes to pin 0.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetTexture_(Input_In);
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// <summary>
         /// Interface SetControl forwards to SetControl_, which writes pin 9.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetControl_(Control_In);
@@ -317,7 +317,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// <summary>
         /// Forwards the output format to pin 12 inside the host context.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputFormat_(Output_Format_In);
@@ -326,7 +326,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// <summary>
         /// Forwards the render format to pin 13 inside the host context.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetRenderFormat_(Render_Format_In);
@@ -335,7 +335,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// <summary>
         /// Forwards the output texture to pin 10 inside the host context.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputTexture_(Output_Texture_In);
@@ -344,7 +344,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// <summary>
         /// Forwards the output size to pin 11 inside the host context.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var x = base.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputSize_(Output_Size_In);

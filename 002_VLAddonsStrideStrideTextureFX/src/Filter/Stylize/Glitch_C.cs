@@ -362,25 +362,25 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// host, calls the matching public method inside it and returns this as the interface type;
         /// the scope ends when the call returns.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output){using (base.__GetAppHost__().MakeCurrentIfNone())return GetTexture_(out Output); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output){using (base.__GetAppHost__().MakeCurrentIfNone())return GetTexture_(out Output); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.Update_(bool Enabled){using (base.__GetAppHost__().MakeCurrentIfNone())return Update_(Enabled); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.Update_(bool Enabled){using (base.__GetAppHost__().MakeCurrentIfNone())return Update_(Enabled); }
         
         /// <summary>
         /// IFilter_I.SetTexture and IFilter_I.SetControl carry no trailing underscore, but they
         /// route to SetTexture_ and SetControl_, which write pins 0 and 12.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input){using (base.__GetAppHost__().MakeCurrentIfNone())return SetTexture_(Input); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetTexture(global::Stride.Graphics.Texture Input){using (base.__GetAppHost__().MakeCurrentIfNone())return SetTexture_(Input); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control){using (base.__GetAppHost__().MakeCurrentIfNone())return SetControl_(Control); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control){using (base.__GetAppHost__().MakeCurrentIfNone())return SetControl_(Control); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputFormat_(Output_Format); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputFormat_(Output_Format); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetRenderFormat_(Render_Format); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetRenderFormat_(Render_Format); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputTexture_(Output_Texture); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputTexture_(Output_Texture); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputSize_(Output_Size); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputSize_(Output_Size); }
         
         /// <summary>
         /// Calls through the IDisposable interface reach the public Dispose inside the same
@@ -392,17 +392,17 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// The ITextureFX_I members map onto the same public methods as the IFilter_I ones, so both
         /// interfaces write the same pins of the same inner node.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output){using (base.__GetAppHost__().MakeCurrentIfNone())return GetTexture_(out Output); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output){using (base.__GetAppHost__().MakeCurrentIfNone())return GetTexture_(out Output); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I ITextureFX_I.Update(bool Enabled){using (base.__GetAppHost__().MakeCurrentIfNone())return Update_(Enabled); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.Update(bool Enabled){using (base.__GetAppHost__().MakeCurrentIfNone())return Update_(Enabled); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputFormat_(Output_Format); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputFormat_(Output_Format); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetRenderFormat_(Render_Format); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format){using (base.__GetAppHost__().MakeCurrentIfNone())return SetRenderFormat_(Render_Format); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputTexture_(Output_Texture); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputTexture_(Output_Texture); }
         
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.ITextureFX_I ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputSize_(Output_Size); }
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size){using (base.__GetAppHost__().MakeCurrentIfNone())return SetOutputSize_(Output_Size); }
         
         /// <summary>
         /// Leaves the inner node null until __Create__ or __WITH__ assigns one.

@@ -21,7 +21,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 29281, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FVW4FZr2Zc3YatCWnJbiDC", Name = "ShiftRGB")]
     [VL.Core.CompilerServices.NameAttribute("ShiftRGB")]
-    public sealed class ShiftRGB_C : VL.Core.PatchedObject<ShiftRGB_C>, IFilter_I, ITextureFX_I
+    public sealed class ShiftRGB_C : VL.Core.PatchedObject<ShiftRGB_C>, IFilter_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Thread-static guard for `CreateDefault`: each thread sees its own value, so a

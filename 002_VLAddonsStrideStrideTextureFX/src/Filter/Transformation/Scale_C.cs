@@ -4,7 +4,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 29824u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "AlH9wZ4TKhZRyUSEN4pXmE", Name = "Scale")]
     [global::VL.Core.CompilerServices.NameAttribute("Scale")]
-    public sealed class Scale_C : global::VL.Core.PatchedObject<Scale_C>, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Scale_C : global::VL.Core.PatchedObject<Scale_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// The parameterless constructor leaves __p_GvLTtUtvrQqOhbee0wrsvU null. Every pin method
@@ -285,7 +285,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_GvLTtUtvrQqOhbee0wrsvU);
             }
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Each explicit interface member runs inside a frame from MakeCurrentIfNone on this
             // object's app host and forwards to the matching public method. The using block
@@ -297,7 +297,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
             }
 
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -308,7 +308,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// IFilter_I's SetTexture forwards to SetTexture_, which writes input pin 0.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -319,7 +319,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// IFilter_I's SetControl forwards to SetControl_, which writes pin 6.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -327,7 +327,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
             }
 
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -335,7 +335,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
             }
 
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -343,7 +343,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
             }
 
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -351,7 +351,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
             }
 
         }
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {

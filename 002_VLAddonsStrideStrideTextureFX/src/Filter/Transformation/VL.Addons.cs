@@ -37,7 +37,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 30157u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "HHs5TomdgflIZCIuCM9Fop", Name = "Translate")]
     [VL.Core.CompilerServices.NameAttribute("Translate")]
-    public sealed class Translate_C : VL.Core.PatchedObject<Translate_C>, _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I, VL.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Translate_C : VL.Core.PatchedObject<Translate_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Guards CreateDefault against re-entry. Because the field is thread-static, each thread
@@ -303,7 +303,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// this object's app host returns from MakeCurrentIfNone, and disposes that scope when the
         /// call returns.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return GetTexture_(out Output_Out)
@@ -313,7 +313,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Same wrapping as above, here forwarding the enabled flag to pin 10 through Update_.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.Update_(bool Enabled_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return Update_(Enabled_In)
@@ -324,7 +324,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// IFilter_I names this method SetTexture without the trailing underscore, and it maps to
         /// SetTexture_.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetTexture_(Input_In)
@@ -334,7 +334,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// IFilter_I's SetControl maps to SetControl_, which writes pin 5.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetControl_(Control_In)
@@ -344,7 +344,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetOutputFormat_ (pin 8) inside the app host scope.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputFormat_(Output_Format_In)
@@ -354,7 +354,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetRenderFormat_ (pin 9) inside the app host scope.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetRenderFormat_(Render_Format_In)
@@ -364,7 +364,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetOutputTexture_ (pin 6) inside the app host scope.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputTexture_(Output_Texture_In)
@@ -374,7 +374,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetOutputSize_ (pin 7) inside the app host scope.
         /// </summary>
-        IFilter_I _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputSize_(Output_Size_In)
@@ -397,7 +397,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// public method that IFilter_I uses, so both interfaces act on the same inner node and
         /// pins.
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return GetTexture_(out Output_Out)
@@ -407,7 +407,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Update through ITextureFX_I also ends at pin 10 through Update_.
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return Update_(Enabled_In)
@@ -417,7 +417,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetOutputFormat_ (pin 8).
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputFormat_(Output_Format_In)
@@ -427,7 +427,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetRenderFormat_ (pin 9).
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetRenderFormat_(Render_Format_In)
@@ -437,7 +437,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetOutputTexture_ (pin 6).
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputTexture_(Output_Texture_In)
@@ -447,7 +447,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Transformation
         /// <summary>
         /// Forwards to SetOutputSize_ (pin 7).
         /// </summary>
-        VL.Stride.TextureFX.ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (this.__GetAppHost__().MakeCurrentIfNone())
                 return SetOutputSize_(Output_Size_In)

@@ -22,7 +22,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 37451u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GEMP4fQL73LHdKTpLpBi9G", Name = "Electricity")]
     [NameAttribute("Electricity")]
     [System.Serializable]
-    public sealed class Electricity_C : PatchedObject<Electricity_C>, ISource_I, ITextureFX_I
+    public sealed class Electricity_C : PatchedObject<Electricity_C>, ISource_I, ITextureFX_I, global::System.IDisposable
     {
         /// <summary>
         /// Reads output pin 0 of the node into Output_Out without writing any input; the node field

@@ -335,7 +335,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// host; the using disposes it once the call returns, so callers through the interface need
         /// not set up that scope themselves.
         /// </summary>
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.GetTexture_(out Output_Out);
             }
@@ -345,31 +345,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// Like the other forwarders, this one returns the result of the public method, which is
         /// this object typed as ISource_I.
         /// </summary>
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.Update_(bool Enabled_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.Update_(bool Enabled_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.Update_(Enabled_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputFormat_(Output_Format_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetRenderFormat_(Render_Format_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputTexture_(Output_Texture_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputSize_(Output_Size_In);
             }
@@ -389,7 +389,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// The ITextureFX_I members mirror the ISource_I ones: each maps its unsuffixed name to the
         /// public method ending in an underscore inside the same scope.
         /// </summary>
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.GetTexture_(out Output_Out);
             }
@@ -398,31 +398,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// <summary>
         /// Forwards to Update_, so Enabled lands on input 10 here too.
         /// </summary>
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.Update_(Enabled_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputFormat_(Output_Format_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetRenderFormat_(Render_Format_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputTexture_(Output_Texture_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputSize_(Output_Size_In);
             }

@@ -25,6 +25,7 @@ using VL.Lib.Basics.Resources;
 
 using VL.Stride.Shaders.ShaderFX;
 using VL.Stride.Rendering.Textures;
+using _VL_Addons_Stride_.Stride.TextureFX;
 
 namespace VL.Stride.TextureFX.Filter.Feedback 
 {
