@@ -122,7 +122,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///</summary>
     	[CreateNew]
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="Create", PersistentId="CXfRa8zwVDPO7EjxhHwo55")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	public static Blood_C Create(NodeContext Node_Context)
     	{
     		// The context is given this patch's definition ids and marked mutable before
@@ -139,7 +139,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///</summary>
     	[CreateDefault]
     	[Element(Name="CreateDefault")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[Smell(SymbolSmell.CreatePlaceholder)]
     	public static Blood_C CreateDefault()
     	{
@@ -198,7 +198,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Update
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="Update", PersistentId="SXdnhPvQ4Q9OJavHFkSYXl")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"Update")]
     	public Blood_C Update_([SerializedDefaultValue(@"True")] bool Enabled_In)
     	{
@@ -212,7 +212,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Output
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="GetTexture", PersistentId="E56DWGxnGt2MyjECNOa7xl")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"GetTexture")]
     	public Blood_C GetTexture_(out Texture Output_Out)
     	{
@@ -227,7 +227,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Input 1 Texture.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetTexture", PersistentId="AOOfXg3VZs2Mp8GgK710nn")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"SetTexture")]
     	public Blood_C SetTexture_(Texture Input_In, Texture Input_2_In)
     	{
@@ -243,7 +243,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Set all parameters.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetParameters", PersistentId="MRoLFUUxZ5iMYqn506EnTx")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	public Blood_C SetParameters([SerializedDefaultValue(@"0, 0")] VL.Stride.Shaders.ShaderFX.SetVar<Vector2> Random_Seed_In)
     	{
     		var __p_VLCdtxZvyoUMFPHBKEr45z = this.__p_VLCdtxZvyoUMFPHBKEr45z;
@@ -257,7 +257,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Weight of this fx when combined with other textures.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetFader", PersistentId="NQMHX30RwSMOchJCt7asU4")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"SetFader")]
     	public Blood_C SetFader_([SerializedDefaultValue(@"0.5")] VL.Stride.Shaders.ShaderFX.SetVar<float> Fader_In)
     	{
@@ -272,7 +272,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Output Format. Defaults to set pixel format.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetOutputFormat", PersistentId="HEVUps5GRkkL3HSK1lMymF")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"SetOutputFormat")]
     	public Blood_C SetOutputFormat_([SerializedDefaultValue(@"None")] global::Stride.Graphics.PixelFormat Output_Format_In)
     	{
@@ -287,7 +287,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Render Format. Defaults to set pixel format.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetRenderFormat", PersistentId="RqDd07NAds0OlMxHZi8olz")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"SetRenderFormat")]
     	public Blood_C SetRenderFormat_([SerializedDefaultValue(@"None")] global::Stride.Graphics.PixelFormat Render_Format_In)
     	{
@@ -301,7 +301,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Input an optional texture for output. Should also match render size.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetOutputTexture", PersistentId="CZ3v1INywa5LDtDZx3MfkV")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"SetOutputTexture")]
     	public Blood_C SetOutputTexture_(Texture Output_Texture_In)
     	{
@@ -316,7 +316,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
     	///Size of the output texture.
     	///</summary>
     	[Element(DocumentId="EYual6BsUeBMzgQyRuXppa", Name="SetOutputSize", PersistentId="UlhbdVVmO04Nc3qHquPmG0")]
-    	[ShowCategory]
+    	[ShowCategory(true)]
     	[NameAttribute(@"SetOutputSize")]
     	public Blood_C SetOutputSize_([SerializedDefaultValue(@"0, 0")] global::Stride.Core.Mathematics.Int2 Output_Size_In)
     	{

@@ -75,7 +75,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         [ShowCategory(show: true)]
         public static Circle_Reveal_C Create(NodeContext Node_Context)
         {
-            var nodeContext = Node_Context.WithDefinitionId(persistentDefinitionId: "EYual6BsUeBMzgQyRuXppa", definitionId: "JLstujsT6jfONIYkwZjM9K");
+            var nodeContext = Node_Context.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "JLstujsT6jfONIYkwZjM9K");
             nodeContext = nodeContext.WithIsImmutable(value: false);
             var instance = new Circle_Reveal_C(nodeContext, NewIdentity());
             return instance.__Create__(nodeContext);
@@ -101,7 +101,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
 
             try
             {
-                return (__instanceBeingConstructed__ = new Circle_Reveal_C(NodeContext.CurrentRoot.WithDefinitionId(persistentDefinitionId: "EYual6BsUeBMzgQyRuXppa", definitionId: "JLstujsT6jfONIYkwZjM9K").WithIsImmutable(value: false), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new Circle_Reveal_C(NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "JLstujsT6jfONIYkwZjM9K").WithIsImmutable(value: false), NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -53,12 +53,12 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         [VL.Core.CompilerServices.CreateNewAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Rykck8KWEoVQZjwHTW34SY", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static Circle_Stretch_C Create(VL.Core.NodeContext Node_Context)
         {
             // Tags the context with the same DocumentId and PersistentId as the class attribute,
             // and marks it mutable, before the instance and its inner node are built.
-            Node_Context = Node_Context.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "QJDXlg8VsCOQVxa7BrzUPX").WithIsImmutable(Immutable: false);
+            Node_Context = Node_Context.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "QJDXlg8VsCOQVxa7BrzUPX").WithIsImmutable(false);
             var __this__ = new Circle_Stretch_C(Node_Context, NewIdentity());
             // __Create__ builds the inner node and returns this same instance, so the result of
             // Create is the object constructed on the line above.
@@ -67,7 +67,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public static Circle_Stretch_C CreateDefault()
         {
@@ -81,7 +81,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
             // Stores the new instance in the thread-static marker before __CreateDefault__ runs,
             // so a nested CreateDefault call during construction sees it and takes the recursion
             // branch.
-            return (__instanceBeingConstructed__ = new Circle_Stretch_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "QJDXlg8VsCOQVxa7BrzUPX").WithIsImmutable(Immutable: false), NewIdentity())).__CreateDefault__();
+            return (__instanceBeingConstructed__ = new Circle_Stretch_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "QJDXlg8VsCOQVxa7BrzUPX").WithIsImmutable(false), NewIdentity())).__CreateDefault__();
             } finally {
             // Runs even if construction throws, so a failed build never leaves the marker set for
             // later calls on this thread.
@@ -99,7 +99,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "EKMtN3HTeIqPr6jQeZft9q", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Update")]
         public
         #nullable restore
@@ -118,7 +118,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "RWs19Aj3me7NVtleZ4lMo7", Name = "GetTexture")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetTexture")]
         public
         #nullable restore
@@ -135,7 +135,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "BOzsDwogzJQMFPd21YpM3e", Name = "SetTexture")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetTexture")]
         public
         #nullable restore
@@ -154,7 +154,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "HZZwHxBGQOnMQFJCjZfqhy", Name = "SetParameters")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public Circle_Stretch_C SetParameters([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0")] 
         VL.Stride.Shaders.ShaderFX.SetVar<float>
             Radius_In)
@@ -170,7 +170,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OhPKge8Nk6QQPe5EywQRMP", Name = "SetFader")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetFader")]
         public
         #nullable restore
@@ -189,7 +189,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "EimbjP8xHfSN8tMlNFCaRS", Name = "SetOutputFormat")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         public
         #nullable restore
@@ -205,7 +205,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Vurf2BR63mVLCBvs4zX0Ol", Name = "SetRenderFormat")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         public
         #nullable restore
@@ -222,7 +222,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "IVUJQuz3SHUNlei2CkB336", Name = "SetOutputTexture")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         public
         #nullable restore
@@ -239,7 +239,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Mixer
         
         #nullable enable
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NsNn4hqGJmiNbYwlWRiXQH", Name = "SetOutputSize")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(original: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         public
         #nullable restore

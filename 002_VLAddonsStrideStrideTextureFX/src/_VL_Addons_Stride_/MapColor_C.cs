@@ -62,7 +62,7 @@ namespace Stride.TextureFX.Filter.ColorManipulation {
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        [VL.Core.CompilerServices.SmellAttribute(8)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public static MapColor_C CreateDefault() {
             // A non-null guard means a CreateDefault for this type is already running on this
             // thread.
@@ -230,7 +230,7 @@ namespace Stride.TextureFX.Filter.ColorManipulation {
             return this;
         }
 
-        [VL.Core.CompilerServices.SmellAttribute(8)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public MapColor_C __CreateDefault__() {
             // Leaves the instance without a node, so only members that never touch the node field
             // work on it.

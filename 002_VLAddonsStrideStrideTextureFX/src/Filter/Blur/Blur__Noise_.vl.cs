@@ -49,7 +49,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		/// <summary>Create new (Blur (Noise))</summary>
 		[VL.Core.CompilerServices.CreateNew]
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "C0QBlHbKbnwPwIC4vg7jBl", Name = "Create")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		public static Blur_Noise_C Create(NodeContext Node_Context)
 		{
 			// The definition id is attached and the context is marked mutable before the instance
@@ -65,7 +65,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		/// <summary>Create default instance</summary>
 		[VL.Core.CompilerServices.CreateDefault]
 		[VL.AppServices.CompilerServices.Element(Name = "CreateDefault")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Smell(SymbolSmell.ProcessContextTap)]
 		public static Blur_Noise_C CreateDefault()
 		{
@@ -91,7 +91,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Get Texture</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "RvisHrP6CoOOcXiQDm8gR5", Name = "GetTexture")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("GetTexture")]
 		public Blur_Noise_C GetTexture_(out Texture Output_Out)
 		{
@@ -107,7 +107,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Update</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UBk9V6pkunsMo5z1EmrX16", Name = "Update")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("Update")]
 		public Blur_Noise_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValue("True")]bool Enabled_In)
 		{
@@ -121,7 +121,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Texture</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LOIVjoYTbjzLe5hExoYV6w", Name = "SetTexture")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("SetTexture")]
 		public Blur_Noise_C SetTexture_(Texture Input_In)
 		{
@@ -134,7 +134,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Parameters</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "EAKjQDcK2s5QYixILmZwwV", Name = "SetParameters")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		public Blur_Noise_C SetParameters([VL.AppServices.CompilerServices.SerializedDefaultValue("0")]int Iterations_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0")]SetVar<float> Time_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("1")]SetVar<float> Size_In)
 		{
 			var n = __p_TNIFWgD4BHdL0AGeIY4MPf;
@@ -151,7 +151,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Control</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "PCU5UPSU13AOsuJriM3krj", Name = "SetControl")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("SetControl")]
 		public Blur_Noise_C SetControl_([VL.AppServices.CompilerServices.SerializedDefaultValue("1, 1, 1, 1")]SetVar<Vector4> Control_In)
 		{
@@ -164,7 +164,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Output Format</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NU4lD6zsASdOyQswqvKOo8", Name = "SetOutputFormat")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("SetOutputFormat")]
 		public Blur_Noise_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None")]PixelFormat Output_Format_In)
 		{
@@ -177,7 +177,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Render Format</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LXkbxPVSzDgL02FV4iZOdV", Name = "SetRenderFormat")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("SetRenderFormat")]
 		public Blur_Noise_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None")]PixelFormat Render_Format_In)
 		{
@@ -191,7 +191,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Output Texture</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "TUf4MD8AUGpMrrhlkaHji2", Name = "SetOutputTexture")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("SetOutputTexture")]
 		public Blur_Noise_C SetOutputTexture_(Texture Output_Texture_In)
 		{
@@ -204,7 +204,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
 		
 		/// <summary>Set Output Size</summary>
 		[VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Am1OrDuyyDbPSkzGl8ewCp", Name = "SetOutputSize")]
-		[VL.Core.CompilerServices.ShowCategory]
+		[VL.Core.CompilerServices.ShowCategory(true)]
 		[VL.Core.CompilerServices.Name("SetOutputSize")]
 		public Blur_Noise_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0")]Int2 Output_Size_In)
 		{

@@ -115,7 +115,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [VLN("Update")]
         public Bias_C Update_
         (
-            [VLDE("True",generateArgument:false)]
+            [VLDE("True",false)]
             bool Enabled_In
         )
         {
@@ -150,7 +150,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public Bias_C SetParameters
         (
-            [VLDE("1, 1, 1, 1",generateArgument:false)]
+            [VLDE("1, 1, 1, 1",false)]
             global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Amount_In
         )
         {
@@ -169,7 +169,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [VLN("SetControl")]
         public Bias_C SetControl_
         (
-            [VLDE("1, 1, 1, 1",generateArgument:false)]
+            [VLDE("1, 1, 1, 1",false)]
             global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In
         )
         {
@@ -187,7 +187,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [VLN("SetOutputFormat")]
         public Bias_C SetOutputFormat_
         (
-            [VLDE("None",generateArgument:false)]
+            [VLDE("None",false)]
             global::Stride.Graphics.PixelFormat Output_Format_In
         )
         {
@@ -206,7 +206,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [VLN("SetRenderFormat")]
         public Bias_C SetRenderFormat_
         (
-            [VLDE("None",generateArgument:false)]
+            [VLDE("None",false)]
             global::Stride.Graphics.PixelFormat Render_Format_In
         )
         {
@@ -241,7 +241,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [VLN("SetOutputSize")]
         public Bias_C SetOutputSize_
         (
-            [VLDE("0, 0",generateArgument:false)]
+            [VLDE("0, 0",false)]
             global::Stride.Core.Mathematics.Int2 Output_Size_In
         )
         {

@@ -98,7 +98,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JgwOfJdWFi8MgLJc4qDpih", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute(@"Update")]
-        public ColorGrading_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", isSimplified: false)] bool Enabled_In)
+        public ColorGrading_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In)
         {
             var @__nodeInstance__ = this.__p_Q3kDPtIak7fMxP8MQPTR6O;
             // Input 11 is the enabled flag; its serialized default is True, so the filter is on
@@ -126,7 +126,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GHWXqkCj11POyeEDOZfByG", Name = "SetParameters")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public ColorGrading_C SetParameters(global::VL.Stride.Effects.TextureFX.ColorGradingFunction Grading_Function_In, global::VL.Stride.Effects.TextureFX.AdjustmentWeight Adjustment_Weight_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", isSimplified: false)] global::VL.Stride.Shaders.ShaderFX.SetVar<float> Strength_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", isSimplified: false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_In)
+        public ColorGrading_C SetParameters(global::VL.Stride.Effects.TextureFX.ColorGradingFunction Grading_Function_In, global::VL.Stride.Effects.TextureFX.AdjustmentWeight Adjustment_Weight_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<float> Strength_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_In)
         {
             // Both enums are cast to int before writing, because pins 2 and 3 are written as
             // integers. For example, the enum member whose underlying value is 1 reaches the pin
@@ -151,7 +151,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Cg4GTVbcMI2MHNwdboIIak", Name = "SetControl")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute(@"SetControl")]
-        public ColorGrading_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", isSimplified: false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        public ColorGrading_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             var @__nodeInstance__ = this.__p_Q3kDPtIak7fMxP8MQPTR6O;
             // Input 6 takes the control vector, defaulting to all ones. The same pin is reachable
@@ -164,7 +164,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "SEmaRqGy0r3NO5Ix8RS3tU", Name = "SetOutputFormat")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute(@"SetOutputFormat")]
-        public ColorGrading_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", isSimplified: false)] global::Stride.Graphics.PixelFormat Output_Format_In)
+        public ColorGrading_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             var @__nodeInstance__ = this.__p_Q3kDPtIak7fMxP8MQPTR6O;
             // Pin indices do not follow the order of the setters: output texture is 7, size 8,
@@ -178,7 +178,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LDsSH18KFr2Mrt6oYZvrAr", Name = "SetRenderFormat")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute(@"SetRenderFormat")]
-        public ColorGrading_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", isSimplified: false)] global::Stride.Graphics.PixelFormat Render_Format_In)
+        public ColorGrading_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var @__nodeInstance__ = this.__p_Q3kDPtIak7fMxP8MQPTR6O;
             // Input 10 takes the render format; like the output format, its default is None.
@@ -208,7 +208,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "VjBxPJkYXV0Ly6HKtCG7gQ", Name = "SetOutputSize")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.NameAttribute(@"SetOutputSize")]
-        public ColorGrading_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", isSimplified: false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        public ColorGrading_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             var @__nodeInstance__ = this.__p_Q3kDPtIak7fMxP8MQPTR6O;
             // Input 8 takes the size; the default 0, 0 matches the disabled case described in the

@@ -45,7 +45,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
         {
             // Tags the context with this definition's ids and marks it mutable before the instance
             // and its nodes are made with it.
-            Node_Context = Node_Context.WithDefinitionId(DocumentId: "EYual6BsUeBMzgQyRuXppa", PersistentId: "IxVamM6MvqkQW3idgKV9Fj").WithIsImmutable(Value: false);
+            Node_Context = Node_Context.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "IxVamM6MvqkQW3idgKV9Fj").WithIsImmutable(false);
             var toneMap_Filmic_ALU_C = new ToneMap_Filmic_ALU_C(Node_Context, NewIdentity());
             // __Create__ fills both node fields, so instances from this path are the ones whose
             // pin methods can run.
@@ -66,7 +66,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             {
                 // The new instance is stored in the guard before __CreateDefault__ runs, so any
                 // CreateDefault reached from inside it sees the guard set.
-                return (__instanceBeingConstructed__ = new ToneMap_Filmic_ALU_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(DocumentId: "EYual6BsUeBMzgQyRuXppa", PersistentId: "IxVamM6MvqkQW3idgKV9Fj").WithIsImmutable(Value: false), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new ToneMap_Filmic_ALU_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", "IxVamM6MvqkQW3idgKV9Fj").WithIsImmutable(false), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -234,12 +234,12 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation
             var __p__ = __p_PmEU3tp6R6QOYqblEMaGdd;
             // The tone mapping node is created first; the order matches Dispose, which releases it
             // last.
-            __p__ = VL.AppServices.CompilationHelper.CreateNodeById(__v_PmEU3tp6R6QOYqblEMaGdd0(), NodeId: "ToneMapping (Filmic ALU Internal)", NodeCategory: "Stride.Textures.Filter.ColorManipulation");
+            __p__ = VL.AppServices.CompilationHelper.CreateNodeById(__v_PmEU3tp6R6QOYqblEMaGdd0(), "ToneMapping (Filmic ALU Internal)", "Stride.Textures.Filter.ColorManipulation");
             __p_PmEU3tp6R6QOYqblEMaGdd = __p__;
             var __p__1 = __p_TONG7Xxz0ZSMLAiEJFXNZX;
             // The average node is created with the same context; from here on both pin-accessing
             // methods can use the node fields.
-            __p__1 = VL.AppServices.CompilationHelper.CreateNodeById(__v_PmEU3tp6R6QOYqblEMaGdd0(), NodeId: "Average (Internal)", NodeCategory: "Stride.Textures.Filter.Analysis");
+            __p__1 = VL.AppServices.CompilationHelper.CreateNodeById(__v_PmEU3tp6R6QOYqblEMaGdd0(), "Average (Internal)", "Stride.Textures.Filter.Analysis");
             __p_TONG7Xxz0ZSMLAiEJFXNZX = __p__1;
             return this;
         }

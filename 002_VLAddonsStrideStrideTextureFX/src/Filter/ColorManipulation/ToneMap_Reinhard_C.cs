@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using VL.Core;
+using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
 

@@ -94,7 +94,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         
     	[VL.Core.CompilerServices.CreateNewAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UjCPEOLandNOGUGZymTuY3", Name = "Create")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C Create(VL.Core.NodeContext Node_Context)
         {
             // Tags the incoming context with this definition's ids and marks it mutable before the
@@ -108,7 +108,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
         public static _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C CreateDefault()
         {
@@ -132,7 +132,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "CVHnTcNqc8IOzVUCC4ih7N", Name = "GetTexture")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetTexture")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
@@ -177,7 +177,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "S10sYzsJE6ZLUv08JtinMk", Name = "Update")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Update")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In)
         {
@@ -190,7 +190,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FHw2ZXsVuM0NFZ9xLKhjHU", Name = "SetTexture")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetTexture")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
@@ -203,7 +203,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "O0X8Y1pNTOXOPcOURMq5Am", Name = "SetParameters")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetParameters(global::Stride.Graphics.Texture Displacement_Texture_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.5", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Speed_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.5", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Fade_In, bool Reset_In)
         {
             VL.Core.IVLNode __p_BeN4MScj5UlPp1V5xaF1di = this.__p_DWMi71KUzeaLrjLhsu28NE;
@@ -224,7 +224,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GEGCOs8l5sjMFbxjLbA6Rl", Name = "SetControl")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetControl")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetControl_(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
@@ -252,7 +252,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LPElVirOYRIPEmFWaA5EdI", Name = "SetOutputFormat")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
@@ -265,7 +265,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NCzs9XrOCbRLNpR4vgn8dK", Name = "SetRenderFormat")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
@@ -278,7 +278,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "B2UW5XPlCx7NtG3whDJGXE", Name = "SetOutputTexture")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
@@ -291,7 +291,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "A60Hge0CP2ILkj7PKLdlHh", Name = "SetOutputSize")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {

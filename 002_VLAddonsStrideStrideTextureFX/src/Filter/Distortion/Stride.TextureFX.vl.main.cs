@@ -25,11 +25,7 @@ using VL.Core.Graph.Text;
 using VL.Lib.Collections;
 using VL.Stride.Shaders;
 using VL.Stride.TextureFX;
-using VL.Stride.TextureFX.Gravity;
-using VL.Stride.TextureFX.Diffusion;
-using VL.Stride.TextureFX.Diffusion.AreaSelection;
 using System.Runtime.CompilerServices;
-using Stride.TextureFX.Filter.Distortion;
 
 #pragma warning disable 109
 
@@ -141,7 +137,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         [VL.Core.CompilerServices.Name("Update")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.AppServices.CompilerServices.Element(Name = "Update", Tracing = Tracing.Pin, Id="EYual6BsUeBMzgQyRuXppa/LsBWDFDisiaO9I8QNfzdC8")]
-        public Distort_Sin_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValue("True" ,isInlined: false)] System.Boolean Enabled_In)
+        public Distort_Sin_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValue("True" ,false)] System.Boolean Enabled_In)
         {
             var subject_locvar = this.__p_O7hs8xxLEPENZkwva7bOlv;
             // Input 14 holds Enabled. Like every setter, this only stores the value on the pin.
@@ -173,7 +169,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// </summary>
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.AppServices.CompilerServices.Element(Name = "SetParameters", Tracing = Tracing.Pin, Id="EYual6BsUeBMzgQyRuXppa/OXvkitw9lb5NMtNMRzORE9")]
-        public Distort_Sin_C SetParameters([VL.AppServices.CompilerServices.SerializedDefaultValue("1" ,isInlined: false)] System.Int32 Iterations_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.25" ,isInlined: false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Shape_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.5" ,isInlined: false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Frequency_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.5, 0.5" ,isInlined: false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> Phase_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.5" ,isInlined: false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Amount_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0" ,isInlined: false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Map_Smooth_In)
+        public Distort_Sin_C SetParameters([VL.AppServices.CompilerServices.SerializedDefaultValue("1" ,false)] System.Int32 Iterations_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.25" ,false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Shape_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.5" ,false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Frequency_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.5, 0.5" ,false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> Phase_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.5" ,false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Amount_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0" ,false)] VL.Stride.Shaders.ShaderFX.SetVar<System.Single> Map_Smooth_In)
         {
             var subject_locvar = this.__p_O7hs8xxLEPENZkwva7bOlv;
             // Iterations is a plain Int32. The settings that follow are SetVar wrappers, so they
@@ -200,7 +196,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         [VL.Core.CompilerServices.Name("SetControl")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.AppServices.CompilerServices.Element(Name = "SetControl", Tracing = Tracing.Pin, Id="EYual6BsUeBMzgQyRuXppa/Vjt2vSxiHwLNhpl3YPTXLx")]
-        public Distort_Sin_C SetControl_([VL.AppServices.CompilerServices.SerializedDefaultValue("1, 1, 1, 1" ,isInlined: false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        public Distort_Sin_C SetControl_([VL.AppServices.CompilerServices.SerializedDefaultValue("1, 1, 1, 1" ,false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             var subject_locvar = this.__p_O7hs8xxLEPENZkwva7bOlv;
             VL.AppServices.CompilationHelper.WritePin(subject_locvar.Inputs[9], ref Control_In);
@@ -215,7 +211,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         [VL.Core.CompilerServices.Name("SetOutputFormat")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.AppServices.CompilerServices.Element(Name = "SetOutputFormat", Tracing = Tracing.Pin, Id="EYual6BsUeBMzgQyRuXppa/LgBpCLGXB1kPiEigY0KoBm")]
-        public Distort_Sin_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None" ,isInlined: false)] global::Stride.Graphics.PixelFormat Output_Format_In)
+        public Distort_Sin_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None" ,false)] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             var subject_locvar = this.__p_O7hs8xxLEPENZkwva7bOlv;
             VL.AppServices.CompilationHelper.WritePin(subject_locvar.Inputs[12], ref Output_Format_In);
@@ -231,7 +227,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         [VL.Core.CompilerServices.Name("SetRenderFormat")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.AppServices.CompilerServices.Element(Name = "SetRenderFormat", Tracing = Tracing.Pin, Id="EYual6BsUeBMzgQyRuXppa/UGEY8B5mb4MNbf8KUuHiRv")]
-        public Distort_Sin_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None" ,isInlined: false)] global::Stride.Graphics.PixelFormat Render_Format_In)
+        public Distort_Sin_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None" ,false)] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var subject_locvar = this.__p_O7hs8xxLEPENZkwva7bOlv;
             VL.AppServices.CompilationHelper.WritePin(subject_locvar.Inputs[13], ref Render_Format_In);
@@ -261,7 +257,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         [VL.Core.CompilerServices.Name("SetOutputSize")]
         [VL.Core.CompilerServices.ShowCategory(true)]
         [VL.AppServices.CompilerServices.Element(Name = "SetOutputSize", Tracing = Tracing.Pin, Id="EYual6BsUeBMzgQyRuXppa/Dng5BoSWWPbMYpBztlBXe3")]
-        public Distort_Sin_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0" ,isInlined: false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        public Distort_Sin_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0" ,false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             var subject_locvar = this.__p_O7hs8xxLEPENZkwva7bOlv;
             VL.AppServices.CompilationHelper.WritePin(subject_locvar.Inputs[11], ref Output_Size_In);

@@ -17,7 +17,6 @@ using VL.Lib.Basics.Fields;
 using VL.Lib.Collections;
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
 {
-    using global::Stride.TextureFX;
     [VL.Core.CompilerServices.NameAttribute("DeInterlace")]
     [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 32634u, DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Qkd9OIp8aPKSTF8ms8RLXb", Name = "DeInterlace")]
@@ -40,7 +39,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
 
         [VL.Core.CompilerServices.CreateNewAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "VTZQbNyK1e5PXQ4e8S56OB", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static DeInterlace_C Create(VL.Core.NodeContext Node_Context)
         {
             // Stamps the caller's context with this definition's ids and marks it mutable before
@@ -55,7 +54,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static DeInterlace_C CreateDefault()
         {
             // If a CreateDefault for this type is already running on this thread, the nested call
@@ -73,7 +72,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NgswGfy0jnxLO6VGNFHock", Name = "GetTexture")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetTexture")]
         public DeInterlace_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
@@ -89,7 +88,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "KgeRpQfg1gJONm27NslM6r", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Update")]
         public DeInterlace_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True")] bool Enabled_In)
         {
@@ -102,7 +101,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UZ4x5i5TnE9LgR1D5mHgCa", Name = "SetTexture")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetTexture")]
         public DeInterlace_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
@@ -115,7 +114,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UFQqoGacZYNNd03wrSP6Zz", Name = "SetParameters")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public DeInterlace_C SetParameters()
         {
             // Takes no argument and touches no pin. It only returns this, so it chains like the
@@ -124,7 +123,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "S2HSKMZiX7iO658LvRMNWe", Name = "SetControl")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetControl")]
         public DeInterlace_C SetControl_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1")] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
@@ -136,7 +135,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "USzmbSNaNbCM8KFaWHw9PK", Name = "SetOutputFormat")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         public DeInterlace_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None")] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
@@ -148,7 +147,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "ASShrRj8kFPMIC6RsXzgCT", Name = "SetRenderFormat")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         public DeInterlace_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None")] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
@@ -161,7 +160,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DmmPcCfN6O2LyBHwgFZaqv", Name = "SetOutputTexture")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         public DeInterlace_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
@@ -173,7 +172,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "I4e3RK4mVyLLMLvyhU8v5j", Name = "SetOutputSize")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         public DeInterlace_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0")] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {

@@ -16,9 +16,6 @@ using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using OrderedDictionary;
-using BlendStateEnum;
-using TextureFX;
 using Stride.Input;
 
 namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Enhancement

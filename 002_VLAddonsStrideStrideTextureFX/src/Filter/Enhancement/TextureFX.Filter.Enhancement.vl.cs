@@ -9,7 +9,6 @@
  */
 using System;
 using System.Collections.Generic;
-using _VL_Addons_Stride_.VL.Stride.TextureFX.Filter.Enhancement;
 
 #pragma warning disable 0169 // The field "TextureFX_I._sliceIndex" is never used
 #pragma warning disable 0649 // The field "TextureFX_I._idTexture" is never assigned to and will always have its default value

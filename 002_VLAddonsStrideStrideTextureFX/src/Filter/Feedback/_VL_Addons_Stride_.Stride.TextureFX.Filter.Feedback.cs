@@ -9,10 +9,7 @@
  * into a texture the size of the input. The interface methods forward to the same public methods,
  * and Dispose releases the cached nodes.
  */
-using CoreLibBasics;
 using VL.Lib.Collections;
-using Stride.TextureFX.Filter;
-using Stride.TextureFX;
 using Stride.Graphics;
 using VL.Core;
 using VL.Core.CompilerServices;

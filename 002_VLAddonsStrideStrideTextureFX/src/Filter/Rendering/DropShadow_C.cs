@@ -41,7 +41,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
 
         [global::VL.Core.CompilerServices.CreateNew]
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "QepSEYfZPovLDwROd6nSEH", Name = "Create")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         public static DropShadow_C Create(global::VL.Core.NodeContext Node_Context)
         {
             // Tags the context with this type's definition ids and marks it mutable before the
@@ -55,7 +55,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
 
         [global::VL.Core.CompilerServices.CreateDefault]
         [global::VL.AppServices.CompilerServices.Element(Name = "CreateDefault")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Smell(global::VL.Core.SymbolSmell.InvalidVLName)]
         public static DropShadow_C CreateDefault()
         {
@@ -80,7 +80,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NZsJvKGbzH6OEdRR8mAzX5", Name = "GetTexture")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("GetTexture")]
         public DropShadow_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
@@ -96,9 +96,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "VAkbRkh4LGbQAAlDxdtaOX", Name = "Update")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("Update")]
-        public DropShadow_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("True", IsDefaultConstructor = false)] global::System.Boolean Enabled_In)
+        public DropShadow_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("True", false)] global::System.Boolean Enabled_In)
         {
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Pin 14 is the enable switch, with a default of True. The inputs set by the other
@@ -110,7 +110,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Ltcd0JAZt1pNrjuldNzaIE", Name = "SetTexture")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("SetTexture")]
         public DropShadow_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
@@ -122,8 +122,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "KoXi8XckWRYMhKrA9IkkVx", Name = "SetParameters")]
-        [global::VL.Core.CompilerServices.ShowCategory]
-        public DropShadow_C SetParameters([global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.5", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Blur_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.05", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Offset_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.9", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Angle_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0, 0, 1", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("1", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Alpha_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Extension_In)
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
+        public DropShadow_C SetParameters([global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.5", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Blur_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.05", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Offset_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.9", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Angle_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0, 0, 1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Alpha_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::System.Single> Extension_In)
         {
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Writes the six settings to pins 3 to 8 in order, one per argument. Their declared
@@ -145,9 +145,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "PKQtLz5NHlnLohp3ko1AN9", Name = "SetControl")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("SetControl")]
-        public DropShadow_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("1, 1, 1, 1", IsDefaultConstructor = false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        public DropShadow_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("1, 1, 1, 1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Pin 9 takes the control vector, with a default of 1, 1, 1, 1.
@@ -157,9 +157,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UU5I8cSz9qbNj4Q3w81Hnp", Name = "SetOutputFormat")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("SetOutputFormat")]
-        public DropShadow_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("None", IsDefaultConstructor = false)] global::Stride.Graphics.PixelFormat Output_Format_In)
+        public DropShadow_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Pin 12 takes the output pixel format, with a default of None.
@@ -169,9 +169,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Kbj6IFt9TLGNwx3okmgtDR", Name = "SetRenderFormat")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("SetRenderFormat")]
-        public DropShadow_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("None", IsDefaultConstructor = false)] global::Stride.Graphics.PixelFormat Render_Format_In)
+        public DropShadow_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Pin 13 takes the render pixel format, kept apart from the output format on pin 12.
@@ -182,7 +182,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LCVmrSnL2YBNBrXqcae74M", Name = "SetOutputTexture")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("SetOutputTexture")]
         public DropShadow_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
@@ -194,9 +194,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
         }
 
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GAvWjQ7GBc8Pou7TR5BnG4", Name = "SetOutputSize")]
-        [global::VL.Core.CompilerServices.ShowCategory]
+        [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("SetOutputSize")]
-        public DropShadow_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0", IsDefaultConstructor = false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        public DropShadow_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Pin 11 takes the output size as an Int2, with a default of 0, 0.
@@ -214,7 +214,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
             var __node__ = this.__p_VAZ66e9OQ9hMpr30SxNWVW;
             // Looks the inner node up by the name "DropShadow (Internal)" and the category
             // "Stride.Textures.Filter.Rendering". This overwrites whatever the field held before.
-            __node__ = global::VL.AppServices.CompilationHelper.CreateNodeById(__node_context__, name: "DropShadow (Internal)", category: "Stride.Textures.Filter.Rendering");
+            __node__ = global::VL.AppServices.CompilationHelper.CreateNodeById(__node_context__, "DropShadow (Internal)", "Stride.Textures.Filter.Rendering");
             this.__p_VAZ66e9OQ9hMpr30SxNWVW = __node__;
             return this;
         }

@@ -29,7 +29,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
     /// </summary>
     [Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=28916, DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="MwH3FH0cAAjT96gJhNSiia", Name="Hatch (FromTexture)")]
-    [global::VL.Core.CompilerServices.NameAttribute(Value="Hatch (FromTexture)")]
+    [global::VL.Core.CompilerServices.NameAttribute("Hatch (FromTexture)")]
     public sealed class Hatch_FromTexture_C : PatchedObject<Hatch_FromTexture_C>, IFilter_I, ITextureFX_I, IVLObject, System.IDisposable
     {
         /// <summary>
@@ -49,7 +49,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="TkZn1GMmiZfM1OWG7mFE5i", Name="Create")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static Hatch_FromTexture_C Create(global::VL.Core.NodeContext Node_Context)
         {
             // Tags the context with this node's definition ids and marks it mutable; the tagged
@@ -63,8 +63,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         }
         
         [CreateDefaultAttribute()]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.SmellAttribute(Value=global::VL.Core.SymbolSmell.Hidden)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
         public static Hatch_FromTexture_C CreateDefault()
         {
@@ -96,8 +96,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.GetTexture ' with outputs [global::Stride.Graphics.Texture]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="ORJqhVdUQ2oP6CtLZf9yik", Name="GetTexture")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="GetTexture")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("GetTexture")]
         public Hatch_FromTexture_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Works on a local copy of the node reference; every pin method follows this read, act
@@ -117,8 +117,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.Update ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="FyL63EjekuRM78zCpVpyEn", Name="Update")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="Update")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("Update")]
         public Hatch_FromTexture_C Update_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True")] bool Enabled_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -133,8 +133,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetTexture ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="NJZMzJsWtP8OMgbe3mUv9f", Name="SetTexture")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="SetTexture")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("SetTexture")]
         public Hatch_FromTexture_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -148,7 +148,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetParameters ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="Fef4CF4mHEKQJNVQ7v2OMs", Name="SetParameters")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public Hatch_FromTexture_C SetParameters(
             global::Stride.Graphics.Texture Input_2_In, 
             [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.5, 0.5, 0.5, 1")] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_In, 
@@ -177,8 +177,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetControl ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="Pes1SFTqlOUPBpomaEANA0", Name="SetControl")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="SetControl")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("SetControl")]
         public Hatch_FromTexture_C SetControl_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1")] global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -192,8 +192,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetOutputFormat ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="Sexnh2uUEpGNnJUNqdVt6s", Name="SetOutputFormat")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="SetOutputFormat")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         public Hatch_FromTexture_C SetOutputFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None")] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -208,8 +208,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetRenderFormat ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="Mkjsyu9CoZTN64aTNnClqQ", Name="SetRenderFormat")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="SetRenderFormat")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         public Hatch_FromTexture_C SetRenderFormat_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None")] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -223,8 +223,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetOutputTexture ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="AQPbI7rfzTRPJBWE8KTRMy", Name="SetOutputTexture")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="SetOutputTexture")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         public Hatch_FromTexture_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -238,8 +238,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
         /// VL node 'Stride.Textures.Filter.Stylize.Hatch_FromTexture Internal.SetOutputSize ' with outputs [-]
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="EYual6BsUeBMzgQyRuXppa", PersistentId="GLmoFNAkgNfQGsDQQRc5KH", Name="SetOutputSize")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(Value=true)]
-        [global::VL.Core.CompilerServices.NameAttribute(Value="SetOutputSize")]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [global::VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         public Hatch_FromTexture_C SetOutputSize_([global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0")] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             var this2 = __p_MnIqAi9rWj3MPSwJ9F0vw0;
@@ -413,7 +413,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             return null;
         }
         
-        [global::VL.Core.CompilerServices.SmellAttribute(Value=global::VL.Core.SymbolSmell.Hidden)]
+        [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
         public Hatch_FromTexture_C __CreateDefault__()
         {
             // Default-path initialisation: the node field is left at its default, and no internal

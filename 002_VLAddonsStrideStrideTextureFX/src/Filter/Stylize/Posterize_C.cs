@@ -29,7 +29,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	public VL.Core.IVLNode __p_IV9entkmOxFQN60h3itLr0;
 	[VL.Core.CompilerServices.CreateNew]
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FmUUIrMYNvSLOolzWcWdUc", Name = "Create")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	public static Posterize_C Create(VL.Core.NodeContext Node_Context)
 	{
 		// Tags the context with this definition's document and persistent ids and marks it as not
@@ -43,7 +43,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	
 	[VL.Core.CompilerServices.CreateDefault]
 	[VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]
 	public static Posterize_C CreateDefault()
 	{
@@ -68,7 +68,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "TdyP3z3IBdmNvAFyyIcXwd", Name = "GetTexture")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("GetTexture")]
 	public Posterize_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
 	{
@@ -82,7 +82,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "M4RqxM7nT4zLVsXUYRBmL1", Name = "Update")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("Update")]
 	public Posterize_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValue("True", false)] bool Enabled_In)
 	{
@@ -94,7 +94,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "DMvXOXUEBYwLmkSDP5FBYo", Name = "SetTexture")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("SetTexture")]
 	public Posterize_C SetTexture_(global::Stride.Graphics.Texture Input_In)
 	{
@@ -106,7 +106,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Ak5gFjgY1yxMJj5s2oldTW", Name = "SetParameters")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	public Posterize_C SetParameters([VL.AppServices.CompilerServices.SerializedDefaultValue("4, 4, 4, 4", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Levels_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("False", false)] bool Alpha_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0, 0, 0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Dithering_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.1", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Smooth_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0, 0, 0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Phase_In, VL.Stride.Effects.Common.ColorSpace Color_Space_In)
 	{
 		var node = __p_IV9entkmOxFQN60h3itLr0;
@@ -133,7 +133,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Q80G0e0a64eOhw2ZymUep0", Name = "SetControl")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("SetControl")]
 	public Posterize_C SetControl_([VL.AppServices.CompilerServices.SerializedDefaultValue("1, 1, 1, 1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
 	{
@@ -146,7 +146,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OfbAuaMVA5jNGWf3DMYrI8", Name = "SetOutputFormat")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("SetOutputFormat")]
 	public Posterize_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
 	{
@@ -158,7 +158,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UdUDgI6YF9RPFOIGzfl8yY", Name = "SetRenderFormat")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("SetRenderFormat")]
 	public Posterize_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValue("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
 	{
@@ -170,7 +170,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "F2N9LdJ26gjLNFH0SH2L3r", Name = "SetOutputTexture")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("SetOutputTexture")]
 	public Posterize_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
 	{
@@ -182,7 +182,7 @@ public sealed partial class Posterize_C : VL.Core.PatchedObject<Posterize_C>, IF
 	}
 	
 	[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "TfMieGjPuZCN2Ye9kS7NAc", Name = "SetOutputSize")]
-	[VL.Core.CompilerServices.ShowCategory]
+	[VL.Core.CompilerServices.ShowCategory(true)]
 	[VL.Core.CompilerServices.Name("SetOutputSize")]
 	public Posterize_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValue("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
 	{

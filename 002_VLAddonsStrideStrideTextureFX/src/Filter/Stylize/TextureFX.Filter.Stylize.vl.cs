@@ -53,7 +53,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             // The definition ids are attached to the context before construction, so the instance
             // and the nodes that __Create__ makes from ContextValue share them. The context is
             // marked mutable because the operations change this instance in place.
-            Node_Context = Node_Context.WithDefinitionId(id: "EYual6BsUeBMzgQyRuXppa", persistentId: "GHhv5ZN3YmBM6k5RUrQIrD").WithIsImmutable(isImmutable: false);
+            Node_Context = Node_Context.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", persistentId: "GHhv5ZN3YmBM6k5RUrQIrD").WithIsImmutable(false);
             var node = new _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_Anisotropic_C(Node_Context, PatchedObject.NewIdentity());
             // Without this call both node fields stay null, and any setter or GetTexture would
             // then dereference null.
@@ -79,7 +79,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize
             }
             try
             {
-                var node = new _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_Anisotropic_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(id: "EYual6BsUeBMzgQyRuXppa", persistentId: "GHhv5ZN3YmBM6k5RUrQIrD").WithIsImmutable(isImmutable: false), PatchedObject.NewIdentity());
+                var node = new _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Kuwahara_Anisotropic_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("EYual6BsUeBMzgQyRuXppa", persistentId: "GHhv5ZN3YmBM6k5RUrQIrD").WithIsImmutable(false), PatchedObject.NewIdentity());
                 // The guard is set before __CreateDefault__ runs, so a re-entrant call made on
                 // that path is caught by the check above.
                 __instanceBeingConstructed__ = node;

@@ -21,7 +21,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
     using VL.Stride;
     using VL.Stride.Shaders;
     using VL.Stride.TextureFX;
-    using VL.Stride.TextureFX.Source;
     
     /// <summary>
     /// VL.Stride.TextureFX.Source.Noise
@@ -77,7 +76,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SessionState Constructor
         /// </remarks>
         [VL.Core.CompilerServices.CreateNewAttribute()]
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OixK0DfpabTLRO8CS5maOf", Name = "Create")]
         public static Noise_C Create(VL.Core.NodeContext Node_Context) {
             // Tags the context with this definition's two ids and marks it mutable before it is
@@ -97,7 +96,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// Default Constructor.
         /// </remarks>
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         public static Noise_C CreateDefault() {
@@ -131,7 +130,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// <returns>
         /// Output Texture.
         /// </returns>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetTexture")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NvIjmUDeASuMKlQMNwMhlJ", Name = "GetTexture")]
         public Noise_C GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
@@ -152,7 +151,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// Update.
         /// </summary>
         /// <param name="Enabled_In">(Enabled, Default: True)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Update")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Nv14czGCTtpNgX8xHWckn4", Name = "Update")]
         public Noise_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In) {
@@ -177,7 +176,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// <param name="Scale_In">(Scale, Default: "4, 4") Scale</param>
         /// <param name="Offset_In">(Offset, Default: "0, 0") Offset</param>
         /// <param name="Z_In">(Z, Default: 0) Z</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "U8lfioWqHIuO6MFB5r9MQJ", Name = "SetParameters")]
         public Noise_C SetParameters(VL.Stride.TextureFX.NoiseType Type_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0, 0, 0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_A_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_B_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("4, 4", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> Scale_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> Offset_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Z_In) {
             // The noise type enum is written as its int value because pin 0 is typed int; an enum
@@ -211,7 +210,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetOutputFormat.
         /// </summary>
         /// <param name="Output_Format_In">(Output Texture Format, Default: R8G8B8A8_UNorm_SRgb)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JljKGpISdSgMJnUY2TAiQv", Name = "SetOutputFormat")]
         public Noise_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("R8G8B8A8_UNorm_SRgb", false)] global::Stride.Graphics.PixelFormat Output_Format_In) {
@@ -226,7 +225,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetRenderFormat.
         /// </summary>
         /// <param name="Render_Format_In">(Render Texture Format, Default: None)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "ROhtNVaJUGLPcuIA11iNnG", Name = "SetRenderFormat")]
         public Noise_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In) {
@@ -242,7 +241,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetOutputTexture.
         /// </summary>
         /// <param name="Output_Texture_In">(Output Texture, Default: Null)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "HlOxr1L0nMUMpvr8fWVFGi", Name = "SetOutputTexture")]
         public Noise_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
@@ -258,7 +257,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetOutputSize.
         /// </summary>
         /// <param name="Output_Size_In">(Output Texture Dimensions, Default: "512, 512")</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JIPfAOFjXQRNJ4nJCL3TYj", Name = "SetOutputSize")]
         public Noise_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("512, 512", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In) {
