@@ -85,9 +85,12 @@ namespace VL.Audio.Tests
         {
             var node = FFT_BeqQjRlr5kVOJ0N5Txrqtn.Create(Context);
             var input = new TestSignal { Frequency = 40 * 44100f / 1024 };
-            node.Update(input, new FFTBinCountEnum(512), WindowFunction.Hann, 0, 72, out _);
+            // Bin count and window as the program deserializes them.
+            var binCount = VL.AppServices.CompilationHelper.Deserialize<FFTBinCountEnum>("512", false, "", "");
+            var window = VL.AppServices.CompilationHelper.Deserialize<WindowFunction>("Hann", false, "", "");
+            node.Update(input, binCount, window, 0, 72, out _);
             Pump(4);
-            node.Update(input, new FFTBinCountEnum(512), WindowFunction.Hann, 0, 72, out var bins);
+            node.Update(input, binCount, window, 0, 72, out var bins);
             Assert.Equal(512, bins.Count);
             Assert.Equal(40, bins.ToList().IndexOf(bins.Max()));
             Assert.Equal(1f, bins[40], 2);
