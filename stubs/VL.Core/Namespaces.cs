@@ -1,7 +1,6 @@
 // Namespaces the generated code opens in using lines that hold nothing it calls: each holds only an internal marker.
 
 namespace VL.AppServices.Commands { internal static partial class NamespaceMarker { } }
-namespace VL.AppServices.Compiling { internal static partial class NamespaceMarker { } }
 namespace VL.AppServices.Compiling.IL { internal static partial class NamespaceMarker { } }
 namespace VL.AppServices.Compiling.Utils { internal static partial class NamespaceMarker { } }
 namespace VL.AppServices.Helpers { internal static partial class NamespaceMarker { } }
@@ -14,13 +13,11 @@ namespace VL.Core.ColorSpace { internal static partial class NamespaceMarker { }
 namespace VL.Core.CompilerServices.Marshalling { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Details { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Diagnostics { internal static partial class NamespaceMarker { } }
-namespace VL.Core.Graph { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Graph.Text { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Logging { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Maybe { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Operations { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Persistence { internal static partial class NamespaceMarker { } }
-namespace VL.Core.PropertyEditor { internal static partial class NamespaceMarker { } }
 namespace VL.Core.PropertyEditor.Editors { internal static partial class NamespaceMarker { } }
 namespace VL.Core.PublicAPI { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Reflection { internal static partial class NamespaceMarker { } }
@@ -30,15 +27,10 @@ namespace VL.Core.Skia { internal static partial class NamespaceMarker { } }
 namespace VL.Core.Splicing { internal static partial class NamespaceMarker { } }
 namespace VL.CoreLib { internal static partial class NamespaceMarker { } }
 namespace VL.Devices { internal static partial class NamespaceMarker { } }
-namespace VL.IO { internal static partial class NamespaceMarker { } }
 namespace VL.IO.Serialization { internal static partial class NamespaceMarker { } }
-namespace VL.ImGui { internal static partial class NamespaceMarker { } }
 namespace VL.ImGui.Widgets { internal static partial class NamespaceMarker { } }
-namespace VL.Lang { internal static partial class NamespaceMarker { } }
-namespace VL.Lib { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Animations { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.BasicTypes { internal static partial class NamespaceMarker { } }
-namespace VL.Lib.Basics { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Basics.Accounting { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Basics.Color { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Basics.ColorSpaces { internal static partial class NamespaceMarker { } }
@@ -53,7 +45,6 @@ namespace VL.Lib.Basics.Streams { internal static partial class NamespaceMarker 
 namespace VL.Lib.Collections.Dataflow { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Collections.TableLight { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Collections.TimeSeries { internal static partial class NamespaceMarker { } }
-namespace VL.Lib.Control { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Control.Handle3D { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Graph { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Graphics.Render2D { internal static partial class NamespaceMarker { } }
@@ -70,7 +61,6 @@ namespace VL.Lib.Models { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Primitive { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Primitives { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Science.Tree { internal static partial class NamespaceMarker { } }
-namespace VL.Lib.Text { internal static partial class NamespaceMarker { } }
 namespace VL.Lib.Text.Json { internal static partial class NamespaceMarker { } }
 namespace VL.Model.SDF { internal static partial class NamespaceMarker { } }
 namespace VL.Models { internal static partial class NamespaceMarker { } }
