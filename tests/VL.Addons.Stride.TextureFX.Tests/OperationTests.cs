@@ -39,6 +39,9 @@ namespace VL.Addons.Stride.TextureFX.Tests
                 out var size, out var sizeInt, out var aspect, out var input, out var output, out var texture);
             Assert.Equal((new Vector2(3860, 1080), new Int2(3860, 1080), 3860f / 1080f), (size, sizeInt, aspect));
             Assert.Equal((2, 2, 2), (input.Count, output.Count, texture.Count));
+            // Each monitor's output quad covers its half of the view, which spans -1 to 1.
+            var left = (Vector3.TransformCoordinate(new Vector3(-0.5f, -0.5f, 0), output[0]), Vector3.TransformCoordinate(new Vector3(0.5f, 0.5f, 0), output[0]));
+            Assert.Equal((new Vector3(-1, -1, 0), new Vector3(0, 1, 0)), left);
         }
 
         [Fact]
