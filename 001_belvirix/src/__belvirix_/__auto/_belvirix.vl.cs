@@ -1,10 +1,5 @@
 namespace __belvirix_.__auto
 {
-    [global::System.Serializable]
-    [VL.AppServices.CompilerServices.Element(DocumentId="R5Ar3xeiR6ENLwbtGgsOzI", PersistentId="NAxya6aF7r7L4pWElkLKF4", TracingId=531u, Name="brinoro2Application")]
-    [VL.Core.CompilerServices.Category("Main")]
-    [VL.Core.CompilerServices.Name("brinoro2Application")]
-    [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell) 8)]
     public sealed partial class @_brinoro2Application_NAxya6aF7r7L4pWElkLKF4 : global::VL.Core.PatchedObject<@_brinoro2Application_NAxya6aF7r7L4pWElkLKF4>, global::System.IDisposable
     {
         [global::System.Serializable]

@@ -21,23 +21,23 @@ namespace __belvirix_.__auto
             // callers must cast or unbox to the stored type.
             if (key == "__slot_CRzboTn0EypOhYvd9EJMco") 
             {
-                return __slot_CRzboTn0EypOhYvd9EJMco;
+                return FloatSettingA;
             }
             if (key == "__slot_Eqh44VKUBtBLxjkKl4hIto") 
             {
-                return __slot_Eqh44VKUBtBLxjkKl4hIto;
+                return TextureSetting;
             }
             if (key == "__slot_Ugek9S0ybNLONJSiAHB3Au") 
             {
-                return __slot_Ugek9S0ybNLONJSiAHB3Au;
+                return FloatSettingB;
             }
             if (key == "__slot_Qk5ZoREg84lOVocv9V6jkK") 
             {
-                return __slot_Qk5ZoREg84lOVocv9V6jkK;
+                return FloatSettingC;
             }
             if (key == "__slot_M28XVA1Yc36Pd52q8aQKxV") 
             {
-                return __slot_M28XVA1Yc36Pd52q8aQKxV;
+                return FloatSettingD;
             }
             if (key == "__slot_TtESEm8VvVXPgWBuhWTSmb") 
             {
@@ -49,7 +49,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_Tu0vxpxItdjLh8sz9w4Q3Z") 
             {
-                return __slot_Tu0vxpxItdjLh8sz9w4Q3Z;
+                return FloatSettingE;
             }
             if (key == "__slot_Vkjsm8JtfCuM5YMxPchLL3") 
             {
@@ -57,11 +57,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_LM7pxG0G0iwQDrePH4CxrW") 
             {
-                return __slot_LM7pxG0G0iwQDrePH4CxrW;
+                return FlagSettingB;
             }
             if (key == "__slot_JLyHPIKcXk6PRBL91DdIgO") 
             {
-                return __slot_JLyHPIKcXk6PRBL91DdIgO;
+                return FlagSettingC;
             }
             if (key == "__slot_PLTfygwUt2cMOvvpBOObdV") 
             {
@@ -69,19 +69,19 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_CC6wZvoNP8FO1x6GDZsIbR") 
             {
-                return __slot_CC6wZvoNP8FO1x6GDZsIbR;
+                return FloatSettingF;
             }
             if (key == "__slot_PeHxQNmbxMzLVIng5bHI6U") 
             {
-                return __slot_PeHxQNmbxMzLVIng5bHI6U;
+                return FloatSettingG;
             }
             if (key == "__slot_JI4TLt3SG0eNXiBCRI1cfV") 
             {
-                return __slot_JI4TLt3SG0eNXiBCRI1cfV;
+                return FloatSettingH;
             }
             if (key == "__slot_INUBycnlqkfMnLfItR0bVn") 
             {
-                return __slot_INUBycnlqkfMnLfItR0bVn;
+                return FloatSettingI;
             }
             if (key == "__slot_MhvxpB5TSm6OQcgQ0mshtE") 
             {
@@ -89,7 +89,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_Dc1OvtQs04hL0zKL4thmrr") 
             {
-                return __slot_Dc1OvtQs04hL0zKL4thmrr;
+                return FloatSettingK;
             }
             if (key == "__slot_FWwvr0pRxbzNyvWf3Eei7o") 
             {
@@ -162,7 +162,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_Na6dJRgXSliQTyHKaXkWgM") 
             {
-                return __monadicValue_Na6dJRgXSliQTyHKaXkWgM;
+                return TimeValueA;
             }
             if (key == "__p_J3AbFwcefZsLxq9pdlOjt0") 
             {
@@ -170,15 +170,15 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_HRrM2Yt7LKxO1lzciKw5Vx") 
             {
-                return __monadicValue_HRrM2Yt7LKxO1lzciKw5Vx;
+                return FrequencyValue;
             }
             if (key == "__monadicValue_I8sVSIPLrY7PUkXbE4SqQW") 
             {
-                return __monadicValue_I8sVSIPLrY7PUkXbE4SqQW;
+                return ContrastValue;
             }
             if (key == "__monadicValue_QiZaYtlrxJAMZk7VpJz2Gm") 
             {
-                return __monadicValue_QiZaYtlrxJAMZk7VpJz2Gm;
+                return BackgroundColorValueA;
             }
             if (key == "__p_I2OYHXcuAttP82ITjLdbBK") 
             {
@@ -186,7 +186,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_AOMv5po7c8JQIHJ4J5I43o") 
             {
-                return __monadicValue_AOMv5po7c8JQIHJ4J5I43o;
+                return BubbleColorValue;
             }
             if (key == "__p_PUT8pWVREk9LFRRPrHIyrj") 
             {
@@ -194,7 +194,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_GZwjHl8xGy5ODbYL39t4R6") 
             {
-                return __monadicValue_GZwjHl8xGy5ODbYL39t4R6;
+                return BackgroundColorValueB;
             }
             if (key == "__p_URQfFZs4NGDOcxp9GkZqgw") 
             {
@@ -212,7 +212,7 @@ namespace __belvirix_.__auto
             // and the __p_ keys are matched independently, so each needs its own branch.
             if (key == "__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE") 
             {
-                return __pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE;
+                return Vector2InputsA;
             }
             if (key == "__p_J92uCkbIpd1QHn66K7cHKq") 
             {
@@ -226,15 +226,15 @@ namespace __belvirix_.__auto
             // reads them and never refreshes or clears them.
             if (key == "__cache_OQOupIrymJoMkJjejXlCaR") 
             {
-                return __cache_OQOupIrymJoMkJjejXlCaR;
+                return CacheA;
             }
             if (key == "__p_TtOfupCiiwsPgaY2h9sQSz") 
             {
-                return __p_TtOfupCiiwsPgaY2h9sQSz;
+                return RandomSpreadA;
             }
             if (key == "__monadicValue_C3IBf4LJDOrNzTMgndh64B") 
             {
-                return __monadicValue_C3IBf4LJDOrNzTMgndh64B;
+                return BackgroundColorValueC;
             }
             if (key == "__p_G9xDMsLYhw3QANs2gzrgbk") 
             {
@@ -270,7 +270,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_MnHZRELbqCHOB8YsAcR164") 
             {
-                return __p_MnHZRELbqCHOB8YsAcR164;
+                return QuadRendererA;
             }
             if (key == "__p_V1LazlZoNTEMrVetHU1lQF") 
             {
@@ -286,7 +286,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9") 
             {
-                return __pin_group_Input_In_L368KyE37jWMUnxlQZpqH9;
+                return FloatInputsA;
             }
             if (key == "__p_AMXSbWxcF1xPneFcKwIEz3") 
             {
@@ -294,11 +294,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq") 
             {
-                return __pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq;
+                return StringInputsA;
             }
             if (key == "__p_Hrr1am86CU2LahoU5XBatI") 
             {
-                return __p_Hrr1am86CU2LahoU5XBatI;
+                return VideoPlayerA;
             }
             if (key == "__p_NzzPuhhCVtuLzxfMng6U3k") 
             {
@@ -316,7 +316,7 @@ namespace __belvirix_.__auto
             // renderer group node, the other its input pin group, and they must not be merged.
             if (key == "__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB") 
             {
-                return __pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB;
+                return RendererGroupAInputs;
             }
             if (key == "__p_Sl5r8P3hC2oMvZmNB5icBg") 
             {
@@ -328,11 +328,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_PjJMPLCEavgPoapmoctyHc") 
             {
-                return __p_PjJMPLCEavgPoapmoctyHc;
+                return StopwatchB;
             }
             if (key == "__monadicValue_EMDO8wB8pjAN1ISq8NIUSZ") 
             {
-                return __monadicValue_EMDO8wB8pjAN1ISq8NIUSZ;
+                return TimeValueB;
             }
             if (key == "__p_HJ4qupvASwVNVBz9q8Pxs9") 
             {
@@ -348,11 +348,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_PE1B5xYCifxN4hK4B6UDZx") 
             {
-                return __p_PE1B5xYCifxN4hK4B6UDZx;
+                return SamplerStateNode;
             }
             if (key == "__p_UQ8Rh8MYM04NYTBac6PWLA") 
             {
-                return __p_UQ8Rh8MYM04NYTBac6PWLA;
+                return LowFrequencyOscillatorB;
             }
             if (key == "__p_BfEwEuczfu9LOiIGbQKorG") 
             {
@@ -360,15 +360,15 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_ArdimQwDWjPPlIgAgR71wZ") 
             {
-                return __p_ArdimQwDWjPPlIgAgR71wZ;
+                return DamperE;
             }
             if (key == "__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j") 
             {
-                return __pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j;
+                return FloatInputsB;
             }
             if (key == "__monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg") 
             {
-                return __monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg;
+                return FaderValue;
             }
             if (key == "__p_ULs5kKZLUzfMEUgGqaTheJ") 
             {
@@ -380,11 +380,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ") 
             {
-                return __pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ;
+                return RendererGroupBInputs;
             }
             if (key == "__p_A1iISmsMN5mMkwVOTNSg5Z") 
             {
-                return __p_A1iISmsMN5mMkwVOTNSg5Z;
+                return RenderTextureC;
             }
             if (key == "__p_G4Hi40KcXPJLEijgK0nNU0") 
             {
@@ -400,19 +400,19 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_Lu7aKOuOTX1MeceiGauvxa") 
             {
-                return __p_Lu7aKOuOTX1MeceiGauvxa;
+                return RadialGlowFilterA;
             }
             if (key == "__monadicValue_EcBe5anUVlpOzNAQkrgRNm") 
             {
-                return __monadicValue_EcBe5anUVlpOzNAQkrgRNm;
+                return DirectionValueA;
             }
             if (key == "__monadicValue_ObuKAC4iaj3Nej9Shil6Qg") 
             {
-                return __monadicValue_ObuKAC4iaj3Nej9Shil6Qg;
+                return GlowColorValue;
             }
             if (key == "__monadicValue_MPITPwyuCJkPOxrqokClXN") 
             {
-                return __monadicValue_MPITPwyuCJkPOxrqokClXN;
+                return ControlVector4ValueA;
             }
             if (key == "__p_JMT0mZ3SJYWMET8LQsorRk") 
             {
@@ -436,7 +436,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_SAbje3Allb2OM0bgkqlHCp") 
             {
-                return __p_SAbje3Allb2OM0bgkqlHCp;
+                return RandomSpreadD;
             }
             if (key == "__p_FBw50qvfIkyOlipXF1TkbZ") 
             {
@@ -452,7 +452,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__loop_J98KX81oDUPM2bTaAoMU73") 
             {
-                return __loop_J98KX81oDUPM2bTaAoMU73;
+                return LoopLifetimeB;
             }
             if (key == "__cp_E9Gl1O5bPiQQBxQ3AGPb6u") 
             {
@@ -472,11 +472,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_P8P0RR1cA8sL0KtOwlouAK") 
             {
-                return __monadicValue_P8P0RR1cA8sL0KtOwlouAK;
+                return ColorBValue;
             }
             if (key == "__monadicValue_K0f7ZWWB0yCMBwZZBk1dwn") 
             {
-                return __monadicValue_K0f7ZWWB0yCMBwZZBk1dwn;
+                return ColorCValue;
             }
             if (key == "__p_OZuXB6JHG7TOXuj0KHnjCI") 
             {
@@ -492,7 +492,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_Es0wEndtEwKPaVg9iBMQro") 
             {
-                return __p_Es0wEndtEwKPaVg9iBMQro;
+                return LowFrequencyOscillatorD;
             }
             if (key == "__p_IizoLjZZ0V6PbDVQfbbuBT") 
             {
@@ -504,7 +504,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__cache_UFfPgJZpXyjLl3tIsaXMla") 
             {
-                return __cache_UFfPgJZpXyjLl3tIsaXMla;
+                return CacheC;
             }
             if (key == "__p_HgXt8kNfbpbN8QqfoqByKL") 
             {
@@ -512,7 +512,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_PJ3q4bEL4glLQeyNbPi1eh") 
             {
-                return __monadicValue_PJ3q4bEL4glLQeyNbPi1eh;
+                return BackgroundColorValueD;
             }
             if (key == "__monadicValue_NvxuZjOsfelNMwZp3vPTzd") 
             {
@@ -544,7 +544,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_MEGRxLWoeFTOKgIhds6edI") 
             {
-                return __monadicValue_MEGRxLWoeFTOKgIhds6edI;
+                return DirectionValueB;
             }
             if (key == "__p_AQln5A0cEhWQYYTGA8flpV") 
             {
@@ -560,7 +560,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa") 
             {
-                return __pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa;
+                return RendererGroupCInputs;
             }
             if (key == "__p_BxAH1bBYskxQAkeg28ZwL7") 
             {
@@ -568,35 +568,35 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_RazgYmhbRSoL0T5VG4LCRy") 
             {
-                return __p_RazgYmhbRSoL0T5VG4LCRy;
+                return DamperG;
             }
             if (key == "__p_EAID4KCLyzYQFH3PYnhW6s") 
             {
-                return __p_EAID4KCLyzYQFH3PYnhW6s;
+                return EdgeToggleC;
             }
             if (key == "__cache_P9lissdzzkJLgY4r3EtvMY") 
             {
-                return __cache_P9lissdzzkJLgY4r3EtvMY;
+                return CacheD;
             }
             if (key == "__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb") 
             {
-                return __pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb;
+                return FloatInputsC;
             }
             if (key == "__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X") 
             {
-                return __pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X;
+                return Vector2InputsB;
             }
             if (key == "__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi") 
             {
-                return __pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi;
+                return FloatInputsD;
             }
             if (key == "__p_BO2phmkkYgONh8I7owrkS6") 
             {
-                return __p_BO2phmkkYgONh8I7owrkS6;
+                return QuadRendererH;
             }
             if (key == "__monadicValue_CF6hWwSQqMdMzdAP4jaVce") 
             {
-                return __monadicValue_CF6hWwSQqMdMzdAP4jaVce;
+                return DirectionValueC;
             }
             if (key == "__p_A27fYxDpDlBLHzvq2LdXB7") 
             {
@@ -604,7 +604,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__cache_Ko9H10QNxXTOFpNx6Zsuf1") 
             {
-                return __cache_Ko9H10QNxXTOFpNx6Zsuf1;
+                return CacheE;
             }
             if (key == "__p_SiFsSQoJy49OK5KtcnXVXY") 
             {
@@ -616,11 +616,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__loop_Pt9g9icQMYBQVRUiD74rc2") 
             {
-                return __loop_Pt9g9icQMYBQVRUiD74rc2;
+                return LoopLifetimeD;
             }
             if (key == "__cp_Jw1HrCoiaJ6ObKn2AoUpgb") 
             {
-                return __cp_Jw1HrCoiaJ6ObKn2AoUpgb;
+                return LayerCollectionA;
             }
             if (key == "__p_CK2qzKM54pFMtPpkuUL8A7") 
             {
@@ -632,7 +632,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_Fns2NpFAU8GPRiOePwryBx") 
             {
-                return __p_Fns2NpFAU8GPRiOePwryBx;
+                return TransformSrtA;
             }
             if (key == "__p_MUHkEhMrbXJLWIcSpSctyQ") 
             {
@@ -652,11 +652,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_EcexJY7NsS6LKQJZZDWiie") 
             {
-                return __p_EcexJY7NsS6LKQJZZDWiie;
+                return RendererGroupD;
             }
             if (key == "__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie") 
             {
-                return __pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie;
+                return RendererGroupDInputs;
             }
             if (key == "__p_F9xsHyE98e8LYqTUGjSmg0") 
             {
@@ -676,7 +676,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_QLudLSYyJRRMqxtoDQfyLc") 
             {
-                return __monadicValue_QLudLSYyJRRMqxtoDQfyLc;
+                return ControlVector4ValueB;
             }
             if (key == "__p_QeYr68dyT6sLN0p3mbQQpH") 
             {
@@ -684,7 +684,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK") 
             {
-                return __pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK;
+                return IntSpreadInputsA;
             }
             // The __if_ key returns the state kept for a conditional region, exposed through
             // IfState.
@@ -698,11 +698,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_AAXkwFwS3ntL9YqkLzPw9x") 
             {
-                return __monadicValue_AAXkwFwS3ntL9YqkLzPw9x;
+                return OffsetValueA;
             }
             if (key == "__monadicValue_BW6UMA1jWPPMkh83GPwVbl") 
             {
-                return __monadicValue_BW6UMA1jWPPMkh83GPwVbl;
+                return OffsetScaleValueA;
             }
             if (key == "__p_TkAzMMsZKM4OgW5ZXlDuCk") 
             {
@@ -714,19 +714,19 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_LIRNe0elgGUOpFlbi6aG3X") 
             {
-                return __p_LIRNe0elgGUOpFlbi6aG3X;
+                return ShiftRgbNode;
             }
             if (key == "__monadicValue_PO5BdS4yYWqM2tzuYolfpz") 
             {
-                return __monadicValue_PO5BdS4yYWqM2tzuYolfpz;
+                return ShiftDirectionValue;
             }
             if (key == "__monadicValue_HrkrawhlsXeQAtt21WWnzE") 
             {
-                return __monadicValue_HrkrawhlsXeQAtt21WWnzE;
+                return ShiftValue;
             }
             if (key == "__monadicValue_CsrRxkgET9XN8jGhVYtqqK") 
             {
-                return __monadicValue_CsrRxkgET9XN8jGhVYtqqK;
+                return HueValue;
             }
             if (key == "__p_G1evgjs9tXQOLzWzZtAQtO") 
             {
@@ -742,11 +742,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_PbJ1RsE2Ky7O88f6r4lefi") 
             {
-                return __p_PbJ1RsE2Ky7O88f6r4lefi;
+                return StopwatchC;
             }
             if (key == "__monadicValue_DmfVsJ7iZxGNLYTJaY5mF1") 
             {
-                return __monadicValue_DmfVsJ7iZxGNLYTJaY5mF1;
+                return TimeValueC;
             }
             if (key == "__p_REFUIhw7WcbLbmPrXnL15N") 
             {
@@ -754,11 +754,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_N2bVYyn1g0pQPBZL5Zo1rD") 
             {
-                return __monadicValue_N2bVYyn1g0pQPBZL5Zo1rD;
+                return OffsetValueB;
             }
             if (key == "__monadicValue_VRMvSXngnVJPBtayrFfudl") 
             {
-                return __monadicValue_VRMvSXngnVJPBtayrFfudl;
+                return OffsetScaleValueB;
             }
             if (key == "__p_SiMyWzr8bxGNrcq0m9Wy69") 
             {
@@ -766,7 +766,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_RivwbnI9euzLCBh35qjh3A") 
             {
-                return __monadicValue_RivwbnI9euzLCBh35qjh3A;
+                return ControlVector4ValueD;
             }
             if (key == "__p_QhnItKFFGhRMviXrld3y5W") 
             {
@@ -778,7 +778,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI") 
             {
-                return __pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI;
+                return FloatInputsE;
             }
             if (key == "__p_TI1OjfUacnYOz8nlJeUMig") 
             {
