@@ -6,7 +6,7 @@ namespace __belvirix_
     /// This struct contains all the operators we need from the referenced assemblies to implement the patch nodes of this package.
     /// </summary>
     #pragma warning disable CS0109
-    public struct __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI : _CoreLibBasics_.Math.IAdaptiveLerp<float>, _CoreLibBasics_.Math.IAdaptiveLerp<Vector2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<string>, _CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>, _CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>, _CoreLibBasics_.Math.IAdaptiveOperatorMultiply_Scale<float>, _CoreLibBasics_.Math.IAdaptiveZero<float>
+    public struct __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI : _CoreLibBasics_.Math.IAdaptiveLerp<float>, _CoreLibBasics_.Math.IAdaptiveLerp<Vector2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>, _CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>
     {
         public void Lerp(float Input_In, float Input_2_In, float Scalar_In, out float Output_Out)
         {
@@ -26,17 +26,6 @@ namespace __belvirix_
             Output_Out = tmp0;
         }
 
-        public void CreateDefault(out Vector2 Output_Out)
-        {
-            Output_Out = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-        }
-
-        public void CreateDefault(out string Output_Out)
-        {
-            _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<string>(out var tmp0);
-            Output_Out = tmp0;
-        }
-
         public void OperatorPlus(float Input_In, float Input_2_In, out float Output_Out)
         {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Input_In, Input_2_In, out var tmp0);
@@ -47,18 +36,6 @@ namespace __belvirix_
         {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Input_In, Input_2_In, out var tmp0);
             Output_Out = tmp0;
-        }
-
-        public void OperatorMultiply_Scale(float Input_In, float Scalar_In, out float Output_Out)
-        {
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(Input_In, Scalar_In, out var tmp0);
-            Output_Out = tmp0;
-        }
-
-        public void Zero(out float Zero_Out)
-        {
-            _CoreLibBasics_.Primitive.Float32._Operations_.Zero(out var tmp0);
-            Zero_Out = tmp0;
         }
     }
 }
