@@ -8,6 +8,7 @@ var appHost = new AppHost { AppPath = AppContext.BaseDirectory };
 using (appHost.MakeCurrent())
 {
     appHost.Initialize(_VL_Audio_.HTX4axw4uH5NDghqAqpe1FInitializer.Default);
+    appHost.Initialize(VL.Stride.StrideInitializer.Default);
     var app = _brinoro2Application_NAxya6aF7r7L4pWElkLKF4.Create(NodeContext.CurrentRoot);
     using var timer = new PeriodicTimer(TimeSpan.FromSeconds(1 / 60.0));
     do

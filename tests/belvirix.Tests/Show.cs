@@ -16,6 +16,7 @@ namespace belvirix.Tests
             host.AppPath = Folder;
             frame = host.MakeCurrent();
             host.Initialize(_VL_Audio_.HTX4axw4uH5NDghqAqpe1FInitializer.Default);
+            host.Initialize(VL.Stride.StrideInitializer.Default);
         }
 
         public string Folder { get; }
