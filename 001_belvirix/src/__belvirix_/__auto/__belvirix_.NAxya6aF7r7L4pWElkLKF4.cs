@@ -181,7 +181,7 @@ namespace __belvirix_.__auto
             DamperI = global::_VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.CreateDefault();
             AudioAnalysisValuesA = global::__ixlemex_.Main.AudioAnalysis_Values_FhNTH3z3kUJPiFXhkQj0Ie.CreateDefault();
             DisplaceFilterA = global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_C.CreateDefault();
-            AlphaAddBlendA = global::_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAddBlendState.CreateDefault();
+            AlphaAddBlendA = global::_VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAdd_QsVosKT6bf0LeBPDzGk6iq.CreateDefault();
             DamperJ = global::_VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.CreateDefault();
             ShiftRgbNode = default;
             DamperK = global::_VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.CreateDefault();

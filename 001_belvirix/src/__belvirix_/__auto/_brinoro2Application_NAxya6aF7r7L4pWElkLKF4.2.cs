@@ -932,7 +932,7 @@ namespace __belvirix_.__auto
             SetVarVector2 displaceB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(OffsetScaleValueA, VectorSetting08);
             displace = displace.SetParameters(videoFrame, displaceA, displaceB);
             displace = displace.Update_(true);
-            _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAddBlendState alphaAdd = AlphaAddBlendA;
+            _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAdd_QsVosKT6bf0LeBPDzGk6iq alphaAdd = AlphaAddBlendA;
             alphaAdd = alphaAdd.Update(out _);
             Float32Ops.OperatorLess(position, FloatSetting20, out bool beforeInvertCue);
             // OR with false leaves the flag unchanged. Invert is true only before FloatSetting20.

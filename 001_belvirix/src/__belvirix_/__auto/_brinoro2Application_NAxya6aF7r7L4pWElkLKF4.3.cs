@@ -74,7 +74,7 @@ namespace __belvirix_.__auto
             ColorizeFilterA = _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.Colorize_C.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "KmxJuTN0mQFOlbiocpbx6y"));
             InvertNode = global::VL.AppServices.CompilationHelper.CreateNodeById(context, "Invert", "Stride.Textures.Filter");
             DisplaceFilterA = _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_C.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "JFH5Sb2v4fpPtUXUeTSldF"));
-            AlphaAddBlendA = _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAddBlendState.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "TkBnHQqXBN5KzU1URlMdSq"));
+            AlphaAddBlendA = _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAdd_QsVosKT6bf0LeBPDzGk6iq.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "TkBnHQqXBN5KzU1URlMdSq"));
             RenderTextureG = _VL_Stride_Engine_.Stride.RenderTexture_IYQobGzVbWEQYcMFud8H4J.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "BxNB9jOAvkuUWrnj58AaH2"));
             QuadRendererH = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "BO7lyconWsJKi5S5frihS0"));
             DamperG = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "RadxGadnHEnH2T9CR3LKCy"), global::_CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
