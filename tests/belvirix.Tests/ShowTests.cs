@@ -1,13 +1,75 @@
 using System;
 using System.Linq;
+using __belvirix_.__auto;
 using __ixlemex_.Main;
+using Stride.Core.Mathematics;
+using VL.AppServices;
 using VL.Lib.Collections;
+using VL.Stride.Shaders.ShaderFX;
 using Xunit;
 
 namespace belvirix.Tests
 {
     public class ShowTests
     {
+        static readonly string[] MidiFiles = { "KICK+SNARE_2.mid", "PIANO.mid", "HATS.mid", "BELLS.mid" };
+
+        [Fact]
+        public void RootClassRunsFramesFromCreateAndPresentsATextureToTheWindow()
+        {
+            using var show = new Show();
+            foreach (var name in MidiFiles.Append("SIYANIE_Preview.mp3"))
+                show.Put("", name);
+            var app = _brinoro2Application_NAxya6aF7r7L4pWElkLKF4.Create(show.Context);
+            for (var i = 0; i < 30; i++)
+                show.Frame(() => app = app.Update());
+            var window = app.TextureWindowA;
+            ((IDisposable)app).Dispose();
+
+            Assert.Equal(30, window.FramesPresented);
+            Assert.Equal(new Int2(1920, 1080), window.LastTextureSize);
+        }
+
+        [Fact]
+        public void AudioAnalysisValuesGivesBandsAndBeatsOfThePlayingSong()
+        {
+            using var show = new Show();
+            foreach (var name in MidiFiles)
+                show.Put("", name);
+            show.Put("media", "beat.mp3", "SIYANIE_Preview.mp3");
+            var analysis = AudioAnalysis_Values_FhNTH3z3kUJPiFXhkQj0Ie.Create(show.Context);
+            var bass = 0f;
+            var beats = 0;
+            var position = 0f;
+            for (var i = 0; i < 120; i++)
+                show.Frame(() =>
+                {
+                    analysis = analysis.Update(out _, out _, out _, out _, out _, out var fft, out _, out position, out _, out _, out _, out _, out _, out _, out _,
+                        out var bassNow, out _, out var beat, out _, out _, out _, out _, out _, out _, out _, out _);
+                    bass = Math.Max(bass, bassNow);
+                    beats += beat ? 1 : 0;
+                });
+            ((IDisposable)analysis).Dispose();
+
+            Assert.True(bass > 0f);
+            Assert.True(beats > 0);
+            Assert.InRange(position, 1f, 3f);
+        }
+
+        [Fact]
+        public void FlashlightGivesItsTexture()
+        {
+            using var show = new Show();
+            var flashlight = Flashlight_AI6p3Qh3G8SPgNxxnpK4Uu.Create(show.Context);
+            var background = CompilationHelper.SetAndReturn(CompilationHelper.CreateMonadicValue<SetVar<Color4>, Color4>(show.Context), Color4.Black);
+            var electricity = CompilationHelper.SetAndReturn(CompilationHelper.CreateMonadicValue<SetVar<Color4>, Color4>(show.Context), Color4.White);
+            flashlight = flashlight.Update(-0.53f, background, electricity, 0.25f, 1.58f, 0.92f, true, out var texture);
+            ((IDisposable)flashlight).Dispose();
+
+            Assert.NotNull(texture);
+            Assert.Equal((200, 300), (texture.Width, texture.Height));
+        }
+
         [Fact]
         public void FileMidiPlayerGivesTheDrumGatesThePulsesAndThePosition()
         {
