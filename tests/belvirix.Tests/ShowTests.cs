@@ -31,6 +31,23 @@ namespace belvirix.Tests
         }
 
         [Fact]
+        public void RootClassSetsAndReadsItsMembersUnderTheSameKeys()
+        {
+            using var show = new Show();
+            var app = _brinoro2Application_NAxya6aF7r7L4pWElkLKF4.Create(show.Context);
+            var changed = (_brinoro2Application_NAxya6aF7r7L4pWElkLKF4)app.With(new System.Collections.Generic.Dictionary<string, object>
+            {
+                ["__slot_TtESEm8VvVXPgWBuhWTSmb"] = new Vector2(3, 4),
+                ["__slot_Vkjsm8JtfCuM5YMxPchLL3"] = true,
+            });
+            ((IDisposable)app).Dispose();
+
+            Assert.True(changed.TryGetValue("__slot_TtESEm8VvVXPgWBuhWTSmb", Vector2.Zero, out var vector));
+            Assert.Equal(new Vector2(3, 4), vector);
+            Assert.True(changed.TryGetValue("__slot_Vkjsm8JtfCuM5YMxPchLL3", false, out var flag) && flag);
+        }
+
+        [Fact]
         public void AudioAnalysisValuesGivesBandsAndBeatsOfThePlayingSong()
         {
             using var show = new Show();
