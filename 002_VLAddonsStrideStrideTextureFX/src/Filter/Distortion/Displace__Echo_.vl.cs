@@ -26,7 +26,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     [global::System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", TracingId = 24924u, PersistentId = "J5zMlXonH8IKsMWt6uM7Ec", Name = "Displace (Echo)")]
     [VL.Core.CompilerServices.NameAttribute("Displace (Echo)")]
-    public sealed class Displace_Echo_C : global::VL.Core.PatchedObject<Displace_Echo_C>, _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed class Displace_Echo_C : global::VL.Core.PatchedObject<Displace_Echo_C>, global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I, global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         /// <summary>
         /// Per-thread record of the instance CreateDefault is currently building. Because it is
@@ -94,7 +94,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         
     	[VL.Core.CompilerServices.CreateNewAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "UjCPEOLandNOGUGZymTuY3", Name = "Create")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C Create(VL.Core.NodeContext Node_Context)
         {
             // Tags the incoming context with this definition's ids and marks it mutable before the
@@ -108,7 +108,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
         public static _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C CreateDefault()
         {
@@ -132,7 +132,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "CVHnTcNqc8IOzVUCC4ih7N", Name = "GetTexture")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetTexture")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
@@ -177,7 +177,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "S10sYzsJE6ZLUv08JtinMk", Name = "Update")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Update")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In)
         {
@@ -190,7 +190,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "FHw2ZXsVuM0NFZ9xLKhjHU", Name = "SetTexture")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetTexture")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetTexture_(global::Stride.Graphics.Texture Input_In)
         {
@@ -203,7 +203,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "O0X8Y1pNTOXOPcOURMq5Am", Name = "SetParameters")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetParameters(global::Stride.Graphics.Texture Displacement_Texture_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.5", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Speed_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.5", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Fade_In, bool Reset_In)
         {
             VL.Core.IVLNode __p_BeN4MScj5UlPp1V5xaF1di = this.__p_DWMi71KUzeaLrjLhsu28NE;
@@ -224,7 +224,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "GEGCOs8l5sjMFbxjLbA6Rl", Name = "SetControl")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetControl")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetControl_(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
@@ -252,7 +252,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "LPElVirOYRIPEmFWaA5EdI", Name = "SetOutputFormat")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Output_Format_In)
         {
@@ -265,7 +265,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NCzs9XrOCbRLNpR4vgn8dK", Name = "SetRenderFormat")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In)
         {
@@ -278,7 +278,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "B2UW5XPlCx7NtG3whDJGXE", Name = "SetOutputTexture")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
@@ -291,7 +291,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         }
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "A60Hge0CP2ILkj7PKLdlHh", Name = "SetOutputSize")]
-    	[VL.Core.CompilerServices.ShowCategoryAttribute(visible: true)]
+    	[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         public _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.Displace_Echo_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
@@ -365,7 +365,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         
         #region VL.Lang interface implementation
         // _PatchedObject Type Casts
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out)
         {
             // Makes this object's app host current for the call if none is current; the using
             // block ends that when the call returns. Every explicit interface member below follows
@@ -378,7 +378,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// IFilter_I's Update forwards to Update_, which drives input 12.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.Update_(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.Update_(bool Enabled_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -388,7 +388,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// IFilter_I's SetTexture forwards to SetTexture_, which drives input 0.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetTexture(global::Stride.Graphics.Texture Input_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -399,7 +399,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// IFilter_I's SetControl forwards to SetControl_, so the stored reset flag also applies
         /// when the node is called through the interface.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetControl(VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Control_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -409,7 +409,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the output format to input 10.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -419,7 +419,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the render format to input 11.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -429,7 +429,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the output texture to input 8.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -439,7 +439,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
         /// <summary>
         /// Forwards the output size to input 9.
         /// </summary>
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I global::_VL_Addons_Stride_.Stride.TextureFX.IFilter_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -456,7 +456,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out)
         {
             // ITextureFX_I's GetTexture shares the same feedback step as IFilter_I, so calling
             // both interfaces in one frame advances the echo twice.
@@ -466,7 +466,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.Update(bool Enabled_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In)
         {
             // Forwards to Update_ and input 12.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -475,7 +475,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In)
         {
             // Forwards to SetOutputFormat_ and input 10.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -484,7 +484,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In)
         {
             // Forwards to SetRenderFormat_ and input 11.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -493,7 +493,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In)
         {
             // Forwards to SetOutputTexture_ and input 8.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())
@@ -502,7 +502,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
             }
         }
         /// <exclude />
-        global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
+        global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In)
         {
             // Forwards to SetOutputSize_ and input 9.
             using (var __appFrame__ = this.__GetAppHost__().MakeCurrentIfNone())

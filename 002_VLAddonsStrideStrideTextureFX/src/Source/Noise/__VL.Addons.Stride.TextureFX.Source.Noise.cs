@@ -21,7 +21,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
     using VL.Stride;
     using VL.Stride.Shaders;
     using VL.Stride.TextureFX;
-    using VL.Stride.TextureFX.Source;
     
     /// <summary>
     /// VL.Stride.TextureFX.Source.Noise
@@ -77,7 +76,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SessionState Constructor
         /// </remarks>
         [VL.Core.CompilerServices.CreateNewAttribute()]
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "OixK0DfpabTLRO8CS5maOf", Name = "Create")]
         public static Noise_C Create(VL.Core.NodeContext Node_Context) {
             // Tags the context with this definition's two ids and marks it mutable before it is
@@ -97,7 +96,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// Default Constructor.
         /// </remarks>
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         public static Noise_C CreateDefault() {
@@ -131,7 +130,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// <returns>
         /// Output Texture.
         /// </returns>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetTexture")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "NvIjmUDeASuMKlQMNwMhlJ", Name = "GetTexture")]
         public Noise_C GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
@@ -152,7 +151,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// Update.
         /// </summary>
         /// <param name="Enabled_In">(Enabled, Default: True)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Update")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "Nv14czGCTtpNgX8xHWckn4", Name = "Update")]
         public Noise_C Update_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In) {
@@ -177,7 +176,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// <param name="Scale_In">(Scale, Default: "4, 4") Scale</param>
         /// <param name="Offset_In">(Offset, Default: "0, 0") Offset</param>
         /// <param name="Z_In">(Z, Default: 0) Z</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "U8lfioWqHIuO6MFB5r9MQJ", Name = "SetParameters")]
         public Noise_C SetParameters(VL.Stride.TextureFX.NoiseType Type_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0, 0, 0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_A_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1, 1, 1, 1", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> Color_B_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("4, 4", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> Scale_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0", false)] VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> Offset_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)] VL.Stride.Shaders.ShaderFX.SetVar<float> Z_In) {
             // The noise type enum is written as its int value because pin 0 is typed int; an enum
@@ -211,7 +210,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetOutputFormat.
         /// </summary>
         /// <param name="Output_Format_In">(Output Texture Format, Default: R8G8B8A8_UNorm_SRgb)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputFormat")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JljKGpISdSgMJnUY2TAiQv", Name = "SetOutputFormat")]
         public Noise_C SetOutputFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("R8G8B8A8_UNorm_SRgb", false)] global::Stride.Graphics.PixelFormat Output_Format_In) {
@@ -226,7 +225,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetRenderFormat.
         /// </summary>
         /// <param name="Render_Format_In">(Render Texture Format, Default: None)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetRenderFormat")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "ROhtNVaJUGLPcuIA11iNnG", Name = "SetRenderFormat")]
         public Noise_C SetRenderFormat_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("None", false)] global::Stride.Graphics.PixelFormat Render_Format_In) {
@@ -242,7 +241,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetOutputTexture.
         /// </summary>
         /// <param name="Output_Texture_In">(Output Texture, Default: Null)</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputTexture")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "HlOxr1L0nMUMpvr8fWVFGi", Name = "SetOutputTexture")]
         public Noise_C SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
@@ -258,7 +257,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// SetOutputSize.
         /// </summary>
         /// <param name="Output_Size_In">(Output Texture Dimensions, Default: "512, 512")</param>
-        [VL.Core.CompilerServices.ShowCategoryAttribute()]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetOutputSize")]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "EYual6BsUeBMzgQyRuXppa", PersistentId = "JIPfAOFjXQRNJ4nJCL3TYj", Name = "SetOutputSize")]
         public Noise_C SetOutputSize_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("512, 512", false)] global::Stride.Core.Mathematics.Int2 Output_Size_In) {
@@ -335,7 +334,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// host; the using disposes it once the call returns, so callers through the interface need
         /// not set up that scope themselves.
         /// </summary>
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.GetTexture_(out global::Stride.Graphics.Texture Output_Out) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.GetTexture_(out Output_Out);
             }
@@ -345,31 +344,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// Like the other forwarders, this one returns the result of the public method, which is
         /// this object typed as ISource_I.
         /// </summary>
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.Update_(bool Enabled_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.Update_(bool Enabled_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.Update_(Enabled_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputFormat_(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputFormat_(Output_Format_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetRenderFormat_(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetRenderFormat_(Render_Format_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputTexture_(global::Stride.Graphics.Texture Output_Texture_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputTexture_(Output_Texture_In);
             }
         }
         
-        ISource_I VL.Stride.TextureFX.Source.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        ISource_I global::_VL_Addons_Stride_.Stride.TextureFX.Source.ISource_I.SetOutputSize_(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputSize_(Output_Size_In);
             }
@@ -389,7 +388,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// The ITextureFX_I members mirror the ISource_I ones: each maps its unsuffixed name to the
         /// public method ending in an underscore inside the same scope.
         /// </summary>
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.GetTexture(out global::Stride.Graphics.Texture Output_Out) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.GetTexture_(out Output_Out);
             }
@@ -398,31 +397,31 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         /// <summary>
         /// Forwards to Update_, so Enabled lands on input 10 here too.
         /// </summary>
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.Update(bool Enabled_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.Update_(Enabled_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputFormat(global::Stride.Graphics.PixelFormat Output_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputFormat_(Output_Format_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetRenderFormat(global::Stride.Graphics.PixelFormat Render_Format_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetRenderFormat_(Render_Format_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputTexture(global::Stride.Graphics.Texture Output_Texture_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputTexture_(Output_Texture_In);
             }
         }
         
-        ITextureFX_I VL.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
+        ITextureFX_I global::_VL_Addons_Stride_.Stride.TextureFX.ITextureFX_I.SetOutputSize(global::Stride.Core.Mathematics.Int2 Output_Size_In) {
             using (var _ = base.__GetAppHost__().MakeCurrentIfNone()) {
                 return this.SetOutputSize_(Output_Size_In);
             }
