@@ -6,7 +6,7 @@ namespace __belvirix_
     /// This struct contains all the operators we need from the referenced assemblies to implement the patch nodes of this package.
     /// </summary>
     #pragma warning disable CS0109
-    public struct __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI : _CoreLibBasics_.Math.IAdaptiveLerp<float>, _CoreLibBasics_.Math.IAdaptiveLerp<Vector2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>, _CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>
+    public struct __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI : _CoreLibBasics_.Math.IAdaptiveLerp<float>, _CoreLibBasics_.Math.IAdaptiveLerp<Vector2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>
     {
         public void Lerp(float Input_In, float Input_2_In, float Scalar_In, out float Output_Out)
         {
@@ -29,12 +29,6 @@ namespace __belvirix_
         public void OperatorPlus(float Input_In, float Input_2_In, out float Output_Out)
         {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Input_In, Input_2_In, out var tmp0);
-            Output_Out = tmp0;
-        }
-
-        public void OperatorMultiply(float Input_In, float Input_2_In, out float Output_Out)
-        {
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(Input_In, Input_2_In, out var tmp0);
             Output_Out = tmp0;
         }
     }
