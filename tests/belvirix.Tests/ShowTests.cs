@@ -56,19 +56,22 @@ namespace belvirix.Tests
             show.Put("media", "beat.mp3", "SIYANIE_Preview.mp3");
             var analysis = AudioAnalysis_Values_FhNTH3z3kUJPiFXhkQj0Ie.Create(show.Context);
             var bass = 0f;
+            var bandMean = 0f;
             var beats = 0;
             var position = 0f;
             for (var i = 0; i < 120; i++)
                 show.Frame(() =>
                 {
-                    analysis = analysis.Update(out _, out _, out _, out _, out _, out var fft, out _, out position, out _, out _, out _, out _, out _, out _, out _,
+                    analysis = analysis.Update(out _, out _, out _, out _, out _, out var fft, out var mean1, out position, out _, out _, out _, out _, out _, out _, out _,
                         out var bassNow, out _, out var beat, out _, out _, out _, out _, out _, out _, out _, out _);
                     bass = Math.Max(bass, bassNow);
+                    bandMean = Math.Max(bandMean, mean1);
                     beats += beat ? 1 : 0;
                 });
             ((IDisposable)analysis).Dispose();
 
             Assert.True(bass > 0f);
+            Assert.True(bandMean > 0f);
             Assert.True(beats > 0);
             Assert.InRange(position, 1f, 3f);
         }
