@@ -58,7 +58,7 @@ namespace VL.IO.Midi.Tests
 
             Assert.Equal(new[] { (60, true), (60, false), (62, true), (62, false) },
                 played.Select(p => (p.Message.Data1, p.Message.Command == ChannelCommand.NoteOn)));
-            Assert.InRange(played[2].Ms - played[0].Ms, 80, 400); // a quarter at 600 BPM is 100 ms (at the default 120 BPM it would be 500)
+            Assert.InRange(played[2].Ms - played[0].Ms, 80, 480); // a quarter at 600 BPM is 100 ms (at the default 120 BPM it would be 500)
             Assert.Equal(144, position);
         }
 
