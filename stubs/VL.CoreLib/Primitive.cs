@@ -174,10 +174,11 @@ namespace _CoreLibBasics_.Primitive.IDisposable
             Output_Out = Input_In;
         }
 
-        public static void TryDispose(object Input_In, out object Output_Out)
+        /// <summary>Disposes the input if it is disposable; Success tells whether it was.</summary>
+        public static void TryDispose(object Input_In, out bool Success_Out)
         {
             (Input_In as global::System.IDisposable)?.Dispose();
-            Output_Out = Input_In;
+            Success_Out = Input_In is global::System.IDisposable;
         }
     }
 }
