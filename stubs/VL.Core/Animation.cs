@@ -4,22 +4,15 @@ using System;
 namespace VL.Lib.Animation
 {
     /// <summary>A point in time in seconds.</summary>
-    public readonly partial struct Time : IEquatable<Time>, IComparable<Time>
+    public readonly partial struct Time : IEquatable<Time>
     {
         public Time(double seconds) { Seconds = seconds; }
 
         public double Seconds { get; }
 
-        public static implicit operator Time(double seconds) => new Time(seconds);
-        public static implicit operator double(Time time) => time.Seconds;
-
-        public static Time operator +(Time a, double b) => new Time(a.Seconds + b);
-        public static double operator -(Time a, Time b) => a.Seconds - b.Seconds;
-
         public bool Equals(Time other) => Seconds.Equals(other.Seconds);
         public override bool Equals(object obj) => obj is Time t && Equals(t);
         public override int GetHashCode() => Seconds.GetHashCode();
-        public int CompareTo(Time other) => Seconds.CompareTo(other.Seconds);
         public override string ToString() => Seconds.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 

@@ -24,8 +24,6 @@ namespace VL.Core
         /// <summary>The host made current on this flow, else the first host made current anywhere.</summary>
         public static AppHost Current => current.Value ?? global ?? (global = new AppHost());
 
-        public static AppHost CurrentOrNull => current.Value ?? global;
-
         public NodeRegistry NodeRegistry { get; }
 
         public IFrameClock FrameClock => frameClock;
@@ -33,7 +31,7 @@ namespace VL.Core
         /// <summary>The folder of the running program.</summary>
         public string AppPath { get; set; }
 
-        public NodeContext RootContext => rootContext ??= new NodeContext(this, Array.Empty<string>(), false, null);
+        public NodeContext RootContext => rootContext ??= new NodeContext(this, Array.Empty<string>(), false);
         NodeContext rootContext;
 
         public bool IsDisposed { get; private set; }
@@ -46,7 +44,7 @@ namespace VL.Core
         {
             if (initializer == null || !initialized.Add(initializer.GetType()))
                 return;
-            var collector = new DependencyCollector(this);
+            var collector = new DependencyCollector();
             initializer.CollectDependencies(collector);
             foreach (var dependency in collector.Dependencies)
                 Initialize(dependency);
@@ -95,8 +93,6 @@ namespace VL.Core
         readonly Dictionary<(string, string), Func<NodeContext, IVLNode>> factories = new Dictionary<(string, string), Func<NodeContext, IVLNode>>();
 
         public void Register(string name, string category, Func<NodeContext, IVLNode> factory) => factories[(name, category)] = factory;
-
-        public bool IsRegistered(string name, string category) => factories.ContainsKey((name, category));
 
         public IVLNode CreateNode(NodeContext context, string name, string category)
         {

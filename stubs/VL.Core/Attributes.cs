@@ -12,29 +12,25 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class ShowCategoryAttribute : Attribute
     {
-        public ShowCategoryAttribute(bool show) { Show = show; }
-        public bool Show { get; }
+        public ShowCategoryAttribute(bool show) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class SmellAttribute : Attribute
     {
-        public SmellAttribute(SymbolSmell smell) { Smell = smell; }
-        public SymbolSmell Smell { get; }
+        public SmellAttribute(SymbolSmell smell) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class NameAttribute : Attribute
     {
-        public NameAttribute(string name) { Name = name; }
-        public string Name { get; }
+        public NameAttribute(string name) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class CategoryAttribute : Attribute
     {
-        public CategoryAttribute(string category) { Category = category; }
-        public string Category { get; }
+        public CategoryAttribute(string category) { }
     }
 }
 
@@ -53,7 +49,6 @@ namespace VL.Core
     /// <summary>What an element's tracing covers.</summary>
     public enum Tracing
     {
-        None,
         Pin,
         Collection,
     }
@@ -84,13 +79,7 @@ namespace VL.AppServices.CompilerServices
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class SerializedDefaultValueAttribute : Attribute
     {
-        public SerializedDefaultValueAttribute(string value, bool isEnumLiteral = false)
-        {
-            Value = value;
-            IsEnumLiteral = isEnumLiteral;
-        }
-        public string Value { get; }
-        public bool IsEnumLiteral { get; }
+        public SerializedDefaultValueAttribute(string value, bool isEnumLiteral = false) { }
     }
 }
 
@@ -100,8 +89,7 @@ namespace VL.AppServices.CompilerServices
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
     public sealed partial class OmitIfUnusedAttribute : Attribute
     {
-        public OmitIfUnusedAttribute(bool omit) { Omit = omit; }
-        public bool Omit { get; }
+        public OmitIfUnusedAttribute(bool omit) { }
     }
 }
 

@@ -21,8 +21,6 @@ namespace VL.Lib.Collections
 
         public int Count => items.Length;
 
-        public bool IsEmpty => items.Length == 0;
-
         public T this[int index] => items[index];
 
         public ReadOnlySpan<T> AsSpan() => items;
@@ -68,8 +66,6 @@ namespace VL.Lib.Collections
             {
                 Centered,
                 Block,
-                LeftJustified,
-                RightJustified,
             }
         }
     }
@@ -100,8 +96,6 @@ namespace VL.Lib.Collections
 
         public void AddRange(IEnumerable<T> range) => items.AddRange(range);
 
-        public void Clear() => items.Clear();
-
         public Spread<T> Commit()
         {
             if (previous != null && previous.Count == items.Count)
@@ -115,8 +109,6 @@ namespace VL.Lib.Collections
             }
             return Spread<T>.FromArray(items.ToArray());
         }
-
-        public Spread<T> ToSpread() => Commit();
 
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 

@@ -83,22 +83,10 @@ namespace VL.AppServices
 
         static object Deserialize(Type type, string value)
         {
-            if (type == typeof(string))
-                return value;
             if (type.IsEnum)
-            {
-                if (Enum.TryParse(type, value, true, out var e))
-                    return e;
-                if (Enum.TryParse(type, "_" + value, true, out e))
-                    return e;
-                throw new FormatException($"\"{value}\" is no {type.Name}.");
-            }
-            if (type.IsPrimitive || type == typeof(decimal))
+                return Enum.Parse(type, value, true);
+            if (type.IsPrimitive)
                 return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-            if (type == typeof(VL.Lib.IO.Path))
-                return new VL.Lib.IO.Path(value);
-            if (type == typeof(VL.Lib.Animation.Time))
-                return new VL.Lib.Animation.Time(double.Parse(value, CultureInfo.InvariantCulture));
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>))
             {
                 var itemType = type.GetGenericArguments()[0];

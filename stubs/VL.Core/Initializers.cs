@@ -25,15 +25,8 @@ namespace VL.Core.CompilerServices
     public sealed partial class DependencyCollector
     {
         readonly List<AssemblyInitializer> dependencies = new List<AssemblyInitializer>();
-        readonly List<(string, string)> paths = new List<(string, string)>();
-
-        public DependencyCollector(AppHost appHost) { AppHost = appHost; }
-
-        public AppHost AppHost { get; }
 
         public IReadOnlyList<AssemblyInitializer> Dependencies => dependencies;
-
-        public IReadOnlyList<(string Path, string Name)> Paths => paths;
 
         public void AddDependency(AssemblyInitializer initializer)
         {
@@ -41,6 +34,6 @@ namespace VL.Core.CompilerServices
                 dependencies.Add(initializer);
         }
 
-        public void AddPath(string path, string name) => paths.Add((path, name));
+        public void AddPath(string path, string name) { }
     }
 }

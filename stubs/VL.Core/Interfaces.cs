@@ -4,7 +4,6 @@ namespace VL.Core.Reactive
     /// <summary>How a model value is bound to a channel.</summary>
     public enum BindingType
     {
-        None,
     }
 }
 
@@ -37,13 +36,12 @@ namespace VL.Model
     public enum SolutionUpdateKind
     {
         Default,
-        DontCompile,
     }
 }
 
 namespace VL.Lang.PublicAPI
 {
-    /// <summary>The patch being edited. There is no editor here: it only keeps the pin values set on it.</summary>
+    /// <summary>The patch being edited. There is no editor here: setting a pin value and confirming change nothing.</summary>
     public partial interface ISolution
     {
         ISolution SetPinValue(System.Collections.Generic.IEnumerable<string> path, string pinName, object value);
@@ -52,16 +50,7 @@ namespace VL.Lang.PublicAPI
 
     public sealed partial class Solution : ISolution
     {
-        readonly System.Collections.Concurrent.ConcurrentDictionary<string, object> pinValues = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
-
-        /// <summary>Pin values by "node path/pin name".</summary>
-        public System.Collections.Generic.IReadOnlyDictionary<string, object> PinValues => pinValues;
-
-        public ISolution SetPinValue(System.Collections.Generic.IEnumerable<string> path, string pinName, object value)
-        {
-            pinValues[string.Join("/", path ?? System.Array.Empty<string>()) + "/" + pinName] = value;
-            return this;
-        }
+        public ISolution SetPinValue(System.Collections.Generic.IEnumerable<string> path, string pinName, object value) => this;
 
         public ISolution Confirm(VL.Model.SolutionUpdateKind updateKind) => this;
     }

@@ -63,8 +63,6 @@ namespace VL.AppServices.CompilerServices.Intrinsics
 
         public ImmutableLifetimeManager(Spread<object> states) { this.states = states ?? Spread<object>.Empty; }
 
-        public Spread<object> States => states;
-
         public Iterator GetIterator(NodeContext context) => new Iterator(states);
 
         public void Dispose()

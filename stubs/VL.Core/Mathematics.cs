@@ -4,16 +4,8 @@ namespace VL.Lib.Mathematics
     public enum TweenerTransition
     {
         Linear,
-        Sine,
-        Quadratic,
         Cubic,
-        Quartic,
-        Quintic,
         Expo,
-        Circular,
-        Elastic,
-        Back,
-        Bounce,
     }
 
     public enum TweenerMode
@@ -26,21 +18,12 @@ namespace VL.Lib.Mathematics
 
     public enum RectangleAnchor
     {
-        TopLeft,
-        TopCenter,
-        TopRight,
-        MiddleLeft,
         Center,
-        MiddleRight,
-        BottomLeft,
         BottomCenter,
-        BottomRight,
     }
 
     public enum SizeMode
     {
         FitIn,
-        FitOut,
-        Stretch,
     }
 }

@@ -5,18 +5,15 @@ namespace VL.Core
 {
     public partial class NodeContext
     {
-        internal NodeContext(AppHost appHost, string[] path, bool isImmutable, string definitionId)
+        internal NodeContext(AppHost appHost, string[] path, bool isImmutable)
         {
             AppHost = appHost;
             Path = path;
             IsImmutable = isImmutable;
-            DefinitionId = definitionId;
         }
 
         /// <summary>A root context of the current host.</summary>
         public static NodeContext CurrentRoot => AppHost.Current.RootContext;
-
-        public static NodeContext Default => CurrentRoot;
 
         public AppHost AppHost { get; }
 
@@ -24,20 +21,18 @@ namespace VL.Core
 
         public bool IsImmutable { get; }
 
-        public string DefinitionId { get; }
-
         public NodeContext WithDefinitionId(string documentId, string persistentId)
-            => new NodeContext(AppHost, Path, IsImmutable, documentId + "/" + persistentId);
+            => new NodeContext(AppHost, Path, IsImmutable);
 
         public NodeContext WithIsImmutable(bool value)
-            => value == IsImmutable ? this : new NodeContext(AppHost, Path, value, DefinitionId);
+            => value == IsImmutable ? this : new NodeContext(AppHost, Path, value);
 
         public NodeContext CreateSubContext(string definitionId, string nodeId)
         {
             var path = new string[Path.Length + 1];
             Path.CopyTo(path, 0);
             path[Path.Length] = nodeId;
-            return new NodeContext(AppHost, path, IsImmutable, DefinitionId);
+            return new NodeContext(AppHost, path, IsImmutable);
         }
 
         public override string ToString() => string.Join("/", Path);

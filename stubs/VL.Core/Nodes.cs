@@ -33,9 +33,5 @@ namespace VL.Core
         public bool HasValue { get; }
 
         public T Value { get; }
-
-        public T TryGetValue(T defaultValue) => HasValue ? Value : defaultValue;
-
-        public static implicit operator Optional<T>(T value) => new Optional<T>(value);
     }
 }

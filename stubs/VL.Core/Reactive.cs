@@ -52,8 +52,6 @@ namespace VL.Lib.Reactive
     {
         readonly Subject<T> subject = new Subject<T>();
 
-        public IObservable<T> Output => subject;
-
         public IObservable<T> Update(T value, bool send)
         {
             if (send)
@@ -68,8 +66,6 @@ namespace VL.Lib.Reactive
     public sealed partial class ToObservableSequence<T> : IDisposable
     {
         readonly Subject<T> subject = new Subject<T>();
-
-        public IObservable<T> Output => subject;
 
         public IObservable<T> Update(System.Collections.Generic.IEnumerable<T> values, bool send)
         {
@@ -245,10 +241,6 @@ namespace VL.Lib.Reactive
         object state;
         int running;
 
-        public IObservable<T> Results => results;
-
-        public bool InProgress => Volatile.Read(ref running) > 0;
-
         public IObservable<T> Update<TState>(Func<TState> create, Func<TState, CancellationToken, Tuple<TState, T>> work, bool trigger, bool abort, out bool inProgress)
         {
             if (abort)
@@ -281,7 +273,7 @@ namespace VL.Lib.Reactive
                     }
                 });
             }
-            inProgress = InProgress;
+            inProgress = Volatile.Read(ref running) > 0;
             return results;
         }
 

@@ -6,7 +6,6 @@ namespace VL.Core
     [Flags]
     public enum SymbolSmell : long
     {
-        None = 0,
         Hidden = 2,
         Advanced = 4,
         Internal = 8,

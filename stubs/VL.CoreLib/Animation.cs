@@ -222,8 +222,6 @@ namespace _CoreLibBasics_.Animation.FrameBased
 
         public static FrameCounter_BTu2lIk3ErHQUOIIjwJYCm Create(NodeContext Node_Context) => new FrameCounter_BTu2lIk3ErHQUOIIjwJYCm();
 
-        public static FrameCounter_BTu2lIk3ErHQUOIIjwJYCm CreateDefault() => new FrameCounter_BTu2lIk3ErHQUOIIjwJYCm();
-
         public FrameCounter_BTu2lIk3ErHQUOIIjwJYCm Count() { count++; return this; }
 
         public FrameCounter_BTu2lIk3ErHQUOIIjwJYCm GetValue(out int Value_Out) { Value_Out = count; return this; }
@@ -332,8 +330,6 @@ namespace _VL_Animation_.Animation
 
         public static Delay_Linear_PJK5DlkbAiFMqldihFJJpm<T> Create<AdM>(NodeContext Node_Context, global::VL.Lib.Animation.IClock Clock_In) where AdM : struct
             => new Delay_Linear_PJK5DlkbAiFMqldihFJJpm<T>(Clock_In);
-
-        public static Delay_Linear_PJK5DlkbAiFMqldihFJJpm<T> CreateDefault<AdM>() where AdM : struct => new Delay_Linear_PJK5DlkbAiFMqldihFJJpm<T>(null);
 
         public Delay_Linear_PJK5DlkbAiFMqldihFJJpm<T> Update<AdM>(T Value_In, bool Enabled_In, float Delay_Time_In, float Offset_In, bool Reset_In, out T Output_Out, out bool Is_Delayed_Out)
             where AdM : struct, IAdaptiveLerp<T>

@@ -200,8 +200,6 @@ namespace _VL_Collections_.Collections.Spread
 
         public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Create(NodeContext Node_Context) => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
 
-        public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 CreateDefault() => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
-
         public GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Update(Vector2 Center_In, Vector2 Size_In, Alignment Alignment_In, Vector2 Phase_In, Int2 Count_In, out Spread<Vector2> Output_Out)
         {
             var builder = new SpreadBuilder<Vector2>(last, System.Math.Max(Count_In.X * Count_In.Y, 0));
@@ -220,14 +218,7 @@ namespace _VL_Collections_.Collections.Spread
         /// <summary>The i-th of count values over width around center; phase moves them (in widths) and wraps them into the range.</summary>
         internal static float Linear(float center, float width, Alignment alignment, float phase, int i, int count)
         {
-            float t;
-            switch (alignment)
-            {
-                case Alignment.Block: t = count > 1 ? (float)i / (count - 1) : 0.5f; break;
-                case Alignment.LeftJustified: t = (float)i / count; break;
-                case Alignment.RightJustified: t = (float)(i + 1) / count; break;
-                default: t = (i + 0.5f) / count; break;
-            }
+            var t = alignment == Alignment.Block ? (count > 1 ? (float)i / (count - 1) : 0.5f) : (i + 0.5f) / count;
             t += phase;
             if (alignment != Alignment.Block && phase != 0f)
                 t -= MathF.Floor(t);

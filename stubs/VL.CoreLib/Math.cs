@@ -54,28 +54,10 @@ namespace _CoreLibBasics_.Math
         {
             switch (transition)
             {
-                case TweenerTransition.Sine: return 1f - MathF.Cos(x * MathF.PI / 2f);
-                case TweenerTransition.Quadratic: return x * x;
                 case TweenerTransition.Cubic: return x * x * x;
-                case TweenerTransition.Quartic: return x * x * x * x;
-                case TweenerTransition.Quintic: return x * x * x * x * x;
                 case TweenerTransition.Expo: return x <= 0f ? 0f : MathF.Pow(2f, 10f * (x - 1f));
-                case TweenerTransition.Circular: return 1f - MathF.Sqrt(MathF.Max(0f, 1f - x * x));
-                case TweenerTransition.Elastic: return x <= 0f || x >= 1f ? x : -MathF.Pow(2f, 10f * (x - 1f)) * MathF.Sin((x - 1.075f) * 2f * MathF.PI / 0.3f);
-                case TweenerTransition.Back: return x * x * (2.70158f * x - 1.70158f);
-                case TweenerTransition.Bounce: return 1f - BounceOut(1f - x);
                 default: return x;
             }
-        }
-
-        static float BounceOut(float x)
-        {
-            const float n = 7.5625f, d = 2.75f;
-            if (x < 1f / d) return n * x * x;
-            if (x < 2f / d) { x -= 1.5f / d; return n * x * x + 0.75f; }
-            if (x < 2.5f / d) { x -= 2.25f / d; return n * x * x + 0.9375f; }
-            x -= 2.625f / d;
-            return n * x * x + 0.984375f;
         }
     }
 }

@@ -168,8 +168,6 @@ namespace _VL_Reactive_.Reactive
 
         public static Channel_OABFs2RUweQPCBnk4KbgaM<T> Create<AdM>(NodeContext Node_Context, T Initial_Value_In) where AdM : struct => new Channel_OABFs2RUweQPCBnk4KbgaM<T>(Initial_Value_In);
 
-        public static Channel_OABFs2RUweQPCBnk4KbgaM<T> CreateDefault<AdM>() where AdM : struct => new Channel_OABFs2RUweQPCBnk4KbgaM<T>(default);
-
         public Channel_OABFs2RUweQPCBnk4KbgaM<T> Channel(out IChannel<T> Channel_Out)
         {
             Channel_Out = channel;
@@ -185,8 +183,6 @@ namespace _VL_Reactive_.Reactive
         IDisposable subscription;
 
         public static ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T> Create<AdM>(NodeContext Node_Context) where AdM : struct => new ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T>();
-
-        public static ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T> CreateDefault<AdM>() where AdM : struct => new ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T>();
 
         public ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T> Update<AdM>(IObservable<T> Input_In, AppHost App_Host_In, Action<T> Action_In) where AdM : struct
         {
