@@ -50,7 +50,6 @@ namespace VL.Lib.Collections
     /// <summary>An enum whose entries are known only at run time; each entry carries a tag.</summary>
     public partial interface IDynamicEnum
     {
-        string Value { get; }
         object Tag { get; }
     }
 

@@ -62,13 +62,7 @@ namespace VL.AppServices
 
         public static int GetMaxCount(int[] counts) => counts == null || counts.Length == 0 ? 0 : counts.Max();
 
-        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context)
-        {
-            var withContext = typeof(TMonad).GetConstructor(new[] { typeof(NodeContext) });
-            if (withContext != null)
-                return (TMonad)withContext.Invoke(new object[] { context });
-            return Activator.CreateInstance<TMonad>();
-        }
+        public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) => Activator.CreateInstance<TMonad>();
 
         public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value)
         {

@@ -129,9 +129,6 @@ namespace VL.AppServices.CompilerServices.CustomRegion
     /// <summary>A region whose body the generated code hands over as creator, updater and disposer; the region node runs it.</summary>
     public sealed partial class CustomRegion : IDisposable
     {
-        readonly List<(string Name, Type Type)> inputs = new List<(string, Type)>();
-        readonly List<Type> incomingLinks = new List<Type>();
-        readonly List<(string Name, Type Type)> outputs = new List<(string, Type)>();
         object state;
         bool created;
 
@@ -145,16 +142,10 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         public IReadOnlyList<object> IncomingLinkValues { get; private set; } = Array.Empty<object>();
         public IReadOnlyList<object> OutputValues { get; private set; } = Array.Empty<object>();
 
-        public void BeginChanges()
-        {
-            inputs.Clear();
-            incomingLinks.Clear();
-            outputs.Clear();
-        }
-
-        public void AddInput(string name, Type type, int index) => inputs.Add((name, type));
-        public void AddIncomingLink(Type type, int index) => incomingLinks.Add(type);
-        public void AddOutput(string name, Type type, int index) => outputs.Add((name, type));
+        public void BeginChanges() { }
+        public void AddInput(string name, Type type, int index) { }
+        public void AddIncomingLink(Type type, int index) { }
+        public void AddOutput(string name, Type type, int index) { }
         public void SetInputValues(object[] values) => InputValues = values;
         public void SetIncomingLinkValues(object[] values) => IncomingLinkValues = values;
         public void EndChanges() { }

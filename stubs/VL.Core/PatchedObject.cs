@@ -7,10 +7,7 @@ namespace VL.Core
 {
     public partial interface IVLObject
     {
-        NodeContext Context => NodeContext.CurrentRoot;
-        uint Identity => 0;
-        IVLObject With(IReadOnlyDictionary<string, object> values) => this;
-        NodeContext __GetContext__() => Context;
+        NodeContext __GetContext__() => NodeContext.CurrentRoot;
 
         bool TryGetValue<TValue>(string key, TValue defaultValue, out TValue value)
         {
@@ -26,29 +23,21 @@ namespace VL.Core
         public static uint NewIdentity() => (uint)Interlocked.Increment(ref lastIdentity);
 
         readonly NodeContext context;
-        readonly uint identity;
 
         protected PatchedObject()
         {
             context = NodeContext.CurrentRoot;
-            identity = NewIdentity();
         }
 
         protected PatchedObject(NodeContext context, uint identity)
         {
             this.context = context ?? NodeContext.CurrentRoot;
-            this.identity = identity;
         }
 
         protected PatchedObject(PatchedObject other)
         {
             context = other.context;
-            identity = other.identity;
         }
-
-        public NodeContext Context => context;
-
-        public uint Identity => identity;
 
         public NodeContext __GetContext__() => context;
 

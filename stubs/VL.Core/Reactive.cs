@@ -11,7 +11,6 @@ namespace VL.Lib.Reactive
 {
     public partial interface IChannel
     {
-        object Object { get; set; }
     }
 
     /// <summary>A value that can be set and watched.</summary>
@@ -36,12 +35,6 @@ namespace VL.Lib.Reactive
                 this.value = value;
                 subject.OnNext(value);
             }
-        }
-
-        public object Object
-        {
-            get => Value;
-            set => Value = value is T t ? t : default;
         }
 
         public IDisposable Subscribe(IObserver<T> observer) => subject.Subscribe(observer);

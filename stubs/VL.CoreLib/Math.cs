@@ -13,9 +13,9 @@ using C4 = Stride.Core.Mathematics.Color4;
 namespace _CoreLibBasics_.Math
 {
     public partial interface IAdaptiveOperatorGreater<T> { void OperatorGreater(T Input_In, T Input_2_In, out bool Result_Out); }
-    public partial interface IAdaptiveOperatorGreaterThan<T> { void OperatorGreaterThan(T Input_In, T Input_2_In, out bool Result_Out); }
+    public partial interface IAdaptiveOperatorGreaterThan<T> { }
     public partial interface IAdaptiveOperatorLess<T> { void OperatorLess(T Input_In, T Input_2_In, out bool Result_Out); }
-    public partial interface IAdaptiveOperatorLessThan<T> { void OperatorLessThan(T Input_In, T Input_2_In, out bool Result_Out); }
+    public partial interface IAdaptiveOperatorLessThan<T> { }
     public partial interface IAdaptiveNE<T> { void NE(T Input_In, T Input_2_In, out bool Result_Out); }
     public partial interface IAdaptiveLerp<T> { void Lerp(T Input_In, T Input_2_In, float Scalar_In, out T Output_Out); }
     public partial interface IAdaptiveMin<T> { void Min(T Input_In, T Input_2_In, out T Output_Out); }
@@ -30,10 +30,10 @@ namespace _CoreLibBasics_.Math
     public partial interface IAdaptiveZero<T> { void Zero(out T Zero_Out); }
     public partial interface IAdaptiveLength<T> { void Length(T Input_In, out float Result_Out); }
     public partial interface IAdaptiveLengthSquared<T> { void LengthSquared(T Input_In, out float Result_Out); }
-    public partial interface IAdaptiveDistance<T> { void Distance(T Input_In, T Input_2_In, out float Result_Out); }
-    public partial interface IAdaptiveDistanceSquared<T> { void DistanceSquared(T Input_In, T Input_2_In, out float Result_Out); }
-    public partial interface IAdaptiveAvoidNaN<T> { void AvoidNaN(T Input_In, T Default_In, out T Output_Out); }
-    public partial interface IAdaptiveIsNaN<T> { void IsNaN(T Input_In, out bool Result_Out); }
+    public partial interface IAdaptiveDistance<T> { }
+    public partial interface IAdaptiveDistanceSquared<T> { }
+    public partial interface IAdaptiveAvoidNaN<T> { }
+    public partial interface IAdaptiveIsNaN<T> { }
 
     public static partial class _Operations_
     {
@@ -116,7 +116,7 @@ namespace _CoreLibBasics_.Math.Generic
 
 namespace _CoreLibBasics_.Math.Ranges
 {
-    public partial interface IAdaptiveClamp_UnitRange<T> { void Clamp_UnitRange(T Input_In, out T Output_Out); }
+    public partial interface IAdaptiveClamp_UnitRange<T> { }
 }
 
 namespace _CoreLibBasics_.Math.Ranges.Generic

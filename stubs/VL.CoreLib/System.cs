@@ -132,7 +132,6 @@ namespace _System_Memory_.System
 {
     public partial interface IAdaptiveAsReadOnlyMemory<TCollection, T>
     {
-        void AsReadOnlyMemory(TCollection Input_In, out global::System.ReadOnlyMemory<T> Result_Out);
     }
 }
 
