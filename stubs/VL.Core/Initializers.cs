@@ -1,5 +1,4 @@
 // The VL runtime's assembly initializers: each library names its dependencies and configures a host.
-using System;
 using System.Collections.Generic;
 
 namespace VL.Core.CompilerServices

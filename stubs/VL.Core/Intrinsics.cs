@@ -1,7 +1,6 @@
 // The VL runtime's intrinsics of generated code: output caches, loop lifetimes and custom regions.
 using System;
 using System.Collections.Generic;
-using VL.AppServices;
 using VL.Core;
 using VL.Lib.Collections;
 

@@ -1,5 +1,4 @@
 // The VL runtime's node context: the host, the path of ids from the root, and whether the node is immutable.
-using System;
 
 namespace VL.Core
 {

@@ -1,5 +1,4 @@
 // The VL runtime's base of patched classes: identity, node context and app host, generic property access.
-using System;
 using System.Collections.Generic;
 using System.Threading;
 

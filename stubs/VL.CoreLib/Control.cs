@@ -1,5 +1,4 @@
 // The standard library's control nodes: change and edge detection, switches, toggles, delays, sample and hold, the Do region.
-using System;
 using System.Collections.Generic;
 using VL.AppServices.CompilerServices.CustomRegion;
 using VL.Core;

@@ -1,6 +1,5 @@
 // The standard library's math: the adaptive operator interfaces, generic math and ranges, tweening, 2D/3D vectors, matrices and colors.
 using System;
-using System.Collections.Generic;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using V2 = Stride.Core.Mathematics.Vector2;

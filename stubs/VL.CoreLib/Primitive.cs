@@ -1,6 +1,5 @@
 // The standard library's primitive operations: booleans, numbers, strings, objects, tuples and delegates.
 using System;
-using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 

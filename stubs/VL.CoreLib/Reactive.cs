@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 using System.Threading;
 using VL.Core;
-using VL.Lib.Collections;
 using VL.Lib.Reactive;
 
 namespace _VL_Reactive_.Reactive.Observable
