@@ -50,17 +50,11 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Inputs
 {
     /// <summary>
     /// A shader input that reads one colour channel of a texture. It hands out the same shader
-    /// value every frame; the texture, channel and sampler it reads stay on the node.
+    /// value every frame.
     /// </summary>
     public sealed class ValueMap_GUehiHSdActPTNPUNnVyiq : IDisposable
     {
         readonly SetVar<float> output = new SetVar<float>();
-
-        public Texture Texture { get; private set; }
-
-        public global::VL.Stride.Effects.TextureFX.ColorChannel Channel { get; private set; }
-
-        public DeclSampler Sampler { get; private set; }
 
         public static ValueMap_GUehiHSdActPTNPUNnVyiq Create(NodeContext Node_Context) => new ValueMap_GUehiHSdActPTNPUNnVyiq();
 
@@ -68,9 +62,6 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Inputs
 
         public ValueMap_GUehiHSdActPTNPUNnVyiq Update(Texture Texture_In, global::VL.Stride.Effects.TextureFX.ColorChannel Channel_In, DeclSampler Sampler_In, out SetVar<float> Output_Out)
         {
-            Texture = Texture_In;
-            Channel = Channel_In;
-            Sampler = Sampler_In;
             Output_Out = output;
             return this;
         }
