@@ -77,22 +77,22 @@ namespace __belvirix_.__auto
             // The stopwatch always runs and is never reset, so the bubble noise time grows for as
             // long as the patch lives.
             stopwatch = stopwatch.Update(true, false, out float elapsed);
-            SetVarFloat elapsedVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(TimeValueA, elapsed);
+            SetVarFloat elapsedVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_Na6dJRgXSliQTyHKaXkWgM, elapsed);
             VL.Core.IVLNode bubbleNoise = BubbleNoiseNode;
             CompilationHelper.WritePin<SetVarFloat>(bubbleNoise.Inputs[0], ref elapsedVar);
-            SetVarFloat bubbleValueB = CompilationHelper.SetAndReturn<SetVarFloat, float>(FrequencyValue, FloatSetting02);
+            SetVarFloat bubbleValueB = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_HRrM2Yt7LKxO1lzciKw5Vx, FloatSetting02);
             CompilationHelper.WritePin<SetVarFloat>(bubbleNoise.Inputs[1], ref bubbleValueB);
-            SetVarFloat bubbleValueA = CompilationHelper.SetAndReturn<SetVarFloat, float>(ContrastValue, FloatSetting01);
+            SetVarFloat bubbleValueA = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_I8sVSIPLrY7PUkXbE4SqQW, FloatSetting01);
             CompilationHelper.WritePin<SetVarFloat>(bubbleNoise.Inputs[2], ref bubbleValueA);
-            SetVarColor bubbleBackground = CompilationHelper.SetAndReturn<SetVarColor, Color4>(BackgroundColorValueA, ColorSetting01);
+            SetVarColor bubbleBackground = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_QiZaYtlrxJAMZk7VpJz2Gm, ColorSetting01);
             CompilationHelper.WritePin<SetVarColor>(bubbleNoise.Inputs[3], ref bubbleBackground);
             DamperNode bassDamper = DamperA;
             // The Bass flag becomes 0 or 1 and is damped over 1 second. bassLevel therefore eases
             // between 0 and 1 and sets the hue blend below: 0 gives ColorSetting14, 1 gives the
             // other colour.
             bassDamper = bassDamper.Update(System.Convert.ToSingle(bass), 1f, false, false, false, out float bassLevel, out _, out _, out _, out _);
-            RgbaOps.LerpHSLA(ColorSetting14, ColorSetting02, bassLevel, out Color4 bubbleColor);
-            SetVarColor bubbleColorVar = CompilationHelper.SetAndReturn<SetVarColor, Color4>(BubbleColorValue, bubbleColor);
+            RgbaOps.LerpHSLA(ColorSetting14, __slot_NirUQwf9wa6NX9HQnItgyx, bassLevel, out Color4 bubbleColor);
+            SetVarColor bubbleColorVar = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_AOMv5po7c8JQIHJ4J5I43o, bubbleColor);
             CompilationHelper.WritePin<SetVarColor>(bubbleNoise.Inputs[4], ref bubbleColorVar);
             CompilationHelper.WritePin<Int2>(bubbleNoise.Inputs[5], ref bubbleSize);
             CompilationHelper.ReadPin<Texture>(bubbleNoise.Outputs[0], out Texture bubbleTexture);
@@ -102,7 +102,7 @@ namespace __belvirix_.__auto
             CompilationHelper.WritePin<float>(halo.Inputs[0], ref haloValueA);
             float haloValueB = 0.49f;
             CompilationHelper.WritePin<float>(halo.Inputs[1], ref haloValueB);
-            SetVarColor haloColor = CompilationHelper.SetAndReturn<SetVarColor, Color4>(BackgroundColorValueB, ColorSetting03);
+            SetVarColor haloColor = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_GZwjHl8xGy5ODbYL39t4R6, ColorSetting03);
             CompilationHelper.WritePin<SetVarColor>(halo.Inputs[4], ref haloColor);
             CompilationHelper.WritePin<Int2>(halo.Inputs[6], ref bubbleSize);
             CompilationHelper.ReadPin<Texture>(halo.Outputs[0], out Texture haloTexture);
@@ -115,14 +115,14 @@ namespace __belvirix_.__auto
             LinearSpreadNode linearSpreadA = LinearSpreadA;
             // The rotations spread evenly from 0 to 1 over pointCount entries. With 0 points every
             // spread is empty, and the loop draws nothing.
-            linearSpreadA = linearSpreadA.Update(0f, 1f, Alignment, FloatSetting13, pointCount, out FloatSpread rotations);
+            linearSpreadA = linearSpreadA.Update(0f, 1f, Alignment, __slot_KkLi5A8hnoKMK5zbEWEBzy, pointCount, out FloatSpread rotations);
             DamperNode kickDamper = DamperB;
             // The kick is damped over 0.39 s, so circleRadius widens on a kick and falls back
             // afterwards.
             kickDamper = kickDamper.Update(System.Convert.ToSingle(kick), 0.39f, false, false, false, out float kickLevel, out _, out _, out _, out _);
-            var radiusBuilder = CollectionBuilders.GetBuilder<Vector2>(Vector2InputsA, 2);
-            radiusBuilder.Add(VectorSetting02);
-            radiusBuilder.Add(VectorSetting18);
+            var radiusBuilder = CollectionBuilders.GetBuilder<Vector2>(__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE, 2);
+            radiusBuilder.Add(__slot_QT4OzZAjXaUMUtdCE3Cj3i);
+            radiusBuilder.Add(__slot_B5bxXhCU5DLOs7DyrZKv2m);
             Vector2Spread radiusRange = radiusBuilder.Commit();
             // Morph with two keys blends between them: kickLevel 0 gives the first radius, 1 the
             // second, and 0.5 the midpoint.
@@ -137,7 +137,7 @@ namespace __belvirix_.__auto
 
             // The cache starts at seed 0. Its key is empty, so it changes only on the first
             // evaluation, and after that a new seed is drawn only while clap is true.
-            IntCache seedCacheA = CacheA;
+            IntCache seedCacheA = __cache_OQOupIrymJoMkJjejXlCaR;
             if (seedCacheA is null)
             {
                 seedCacheA = new IntCache(System.ValueTuple.Create<int>(0));
@@ -158,9 +158,9 @@ namespace __belvirix_.__auto
             {
                 seedCacheA.Update(seedKeyA, context.IsImmutable, false);
             }
-            RandomSpreadNode scaleRandomA = RandomSpreadA;
+            RandomSpreadNode scaleRandomA = __p_TtOfupCiiwsPgaY2h9sQSz;
             scaleRandomA = scaleRandomA.Update(FloatSetting05, FloatSetting04, seedA.Item1, pointCount, out FloatSpread randomValuesA);
-            SetVarColor flashColorA = CompilationHelper.SetAndReturn<SetVarColor, Color4>(BackgroundColorValueC, ColorSetting17);
+            SetVarColor flashColorA = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_C3IBf4LJDOrNzTMgndh64B, ColorSetting17);
             FlashlightNode flashlightA = FlashlightA;
             flashlightA = flashlightA.Update(0.45f, flashColorA, ElectricityColor, FloatSetting14, 1.58f, 0.92f, true, out Texture flashTextureA);
             RandomSpreadNode hueRandom = RandomSpreadB;
@@ -193,7 +193,7 @@ namespace __belvirix_.__auto
                         item.Renderer = QuadRendererNode.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "AaZ7XwSpq8RZK1KAuJsL1F"));
                         item.Damper = DamperNode.Create(context.CreateSubContext("R5Ar3xeiR6ENLwbtGgsOzI", "VPt2NoTdvioYdJeOj5ULQ1"), _CoreLibBasics_.Animation.IClock._Operations_.CreateDefault());
                     }
-                    TransformOps.TransformSRT(InputMatrix01, VectorSetting24, rotationEnumeratorA.Current, positionEnumeratorA.Current, out Matrix transform);
+                    TransformOps.TransformSRT(InputMatrix01, __slot_MG0MyBKuGflN2z0fON7jwh, rotationEnumeratorA.Current, positionEnumeratorA.Current, out Matrix transform);
                     // A particle shows only where its random value exceeds 1.24. Whether any do
                     // depends on the range slots fed to scaleRandomA.
                     Float32Ops.OperatorGreater(randomEnumeratorA.Current, 1.24f, out bool visible);
@@ -239,10 +239,10 @@ namespace __belvirix_.__auto
             BooleanOps.NOT(false, out bool notDisabled);
             BooleanOps.AND(true, notDisabled, out bool renderEnabledA);
             RenderTextureNode renderTextureA = RenderTextureA;
-            renderTextureA = renderTextureA.Update(spectralGroupA, IntPairSetting04, null, PixelFormat01, false, DepthFormat01, false, ClearFlags01, ColorSetting12, 1f, 0, renderEnabledA, true, out _, out Texture particlesTexture, out _);
+            renderTextureA = renderTextureA.Update(spectralGroupA, IntPairSetting04, null, PixelFormat01, false, DepthFormat01, false, __v_IvQSPlu1V0HQUAsomkGLwx, ColorSetting12, 1f, 0, renderEnabledA, true, out _, out Texture particlesTexture, out _);
             BlendStates.AlphaBlend(out BlendState alphaBlendA);
             RgbaOps.SetAlpha(InputColor01, FloatSetting03, out Color4 particlesTint);
-            FullscreenQuadRendererNode particlesQuad = QuadRendererA;
+            FullscreenQuadRendererNode particlesQuad = __p_MnHZRELbqCHOB8YsAcR164;
             particlesQuad = particlesQuad.Update(TransformationMatrix01, particlesTexture, null, SampleMode01, alphaBlendA, particlesTint, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var particlesLayer);
 
             TogEdgeNode kickEdge = EdgeToggleA;
@@ -253,9 +253,9 @@ namespace __belvirix_.__auto
             monoFlop = monoFlop.Update(kickUp, 0.09f, true, false, out bool kickPulse, out _);
             DamperNode pulseDamper = DamperD;
             pulseDamper = pulseDamper.Update(System.Convert.ToSingle(kickPulse), 0.39f, false, false, false, out float pulseLevel, out _, out _, out _, out _);
-            var videoScaleBuilder = CollectionBuilders.GetBuilder<float>(FloatInputsA, 2);
+            var videoScaleBuilder = CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9, 2);
             videoScaleBuilder.Add(FloatSetting15);
-            videoScaleBuilder.Add(FloatSetting16);
+            videoScaleBuilder.Add(__slot_S8zLrhnMBEbLqpESMpWapo);
             FloatSpread videoScaleRange = videoScaleBuilder.Commit();
             // The pulse is damped and then blends the video scale from FloatSetting15 to the
             // second key, which gives a brief zoom on each kick.
@@ -264,22 +264,22 @@ namespace __belvirix_.__auto
 
             _CoreLibBasics_.System.Application.ApplicationPath_ShuYEpkkVg1LwRBozVImYu applicationPath = ApplicationPathA;
             applicationPath = applicationPath.Update(out string applicationDirectory);
-            var pathBuilder = CollectionBuilders.GetBuilder<string>(StringInputsA, 2);
+            var pathBuilder = CollectionBuilders.GetBuilder<string>(__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq, 2);
             // The video is looked up next to the application directory. If the file is missing,
             // the player has nothing to show.
             pathBuilder.Add(applicationDirectory);
             pathBuilder.Add("Video_25062701344589.mp4");
             VL.Lib.Collections.Spread<string> pathParts = pathBuilder.Commit();
-            _CoreLibBasics_.IO._Operations_.MakePath(PathValue, pathParts, out VL.Lib.IO.Path videoPath);
-            _VL_Video_.Video.VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i videoPlayer = VideoPlayerA;
-            videoPlayer = videoPlayer.Update(videoPath, true, 1f, 0f, false, 0f, -1f, true, 1f, TextureSize, SourceBounds, BorderColor, out VL.Lib.Basics.Video.IVideoSource videoSource, out _, out _, out _, out _, out _);
+            _CoreLibBasics_.IO._Operations_.MakePath(__v_C7B6wxBty1lMdtqSocaO4d, pathParts, out VL.Lib.IO.Path videoPath);
+            _VL_Video_.Video.VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i videoPlayer = __p_Hrr1am86CU2LahoU5XBatI;
+            videoPlayer = videoPlayer.Update(videoPath, true, 1f, 0f, false, 0f, -1f, true, 1f, TextureSize, __v_AydAnsaGeRENOHsLu0psVp, BorderColor, out VL.Lib.Basics.Video.IVideoSource videoSource, out _, out _, out _, out _, out _);
             _VL_Stride_Video_.Stride.Video.VideoSourceToTexture_RqIBEg7VhqLPxGUJx8qQeO videoToTexture = VideoSourceA;
             videoToTexture = videoToTexture.Update(videoSource, null, true, true, out Texture videoTexture);
             BlendStates.AlphaBlend(out BlendState videoBlend);
             FullscreenQuadRendererNode videoQuad = QuadRendererB;
-            videoQuad = videoQuad.Update(TransformationMatrix02, videoTexture, null, SampleMode02, videoBlend, ColorValue01, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var videoLayer);
+            videoQuad = videoQuad.Update(TransformationMatrix02, videoTexture, null, SampleMode02, videoBlend, __v_CktNJkL7fPXNsutBRx5acd, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var videoLayer);
             GroupNode rendererGroupA = RendererGroupA;
-            var groupBuilderA = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(RendererGroupAInputs, 2);
+            var groupBuilderA = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB, 2);
             // Null entries in a renderer group are empty slots and draw nothing. The layer order
             // follows the list order.
             groupBuilderA.Add(null);
@@ -287,13 +287,13 @@ namespace __belvirix_.__auto
             RendererSpread groupInputsA = groupBuilderA.Commit();
             rendererGroupA = rendererGroupA.Update(groupInputsA, out var videoScene);
             RenderTextureNode renderTextureB = RenderTextureB;
-            renderTextureB = renderTextureB.Update(videoScene, IntPairSetting06, null, PixelFormat02, false, DepthFormat02, false, ClearFlags02, ClearColor01, 1f, 0, true, true, out _, out Texture videoFrame, out _);
+            renderTextureB = renderTextureB.Update(videoScene, __slot_NpXwTxCROP4N4R9W1kyoHe, null, PixelFormat02, false, DepthFormat02, false, ClearFlags02, ClearColor01, 1f, 0, true, true, out _, out Texture videoFrame, out _);
 
             _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.Dithering_Noise_C dithering = DitheringFilter;
             dithering = dithering.SetTexture_(videoFrame);
-            StopwatchNode grainStopwatch = StopwatchB;
+            StopwatchNode grainStopwatch = __p_PjJMPLCEavgPoapmoctyHc;
             grainStopwatch = grainStopwatch.Update(true, false, out float grainTime);
-            SetVarFloat grainTimeVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(TimeValueB, grainTime);
+            SetVarFloat grainTimeVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_EMDO8wB8pjAN1ISq8NIUSZ, grainTime);
             // The grain time comes from a separate stopwatch so the dither noise moves on every
             // frame.
             dithering = dithering.SetParameters(256f, true, grainTimeVar, GrainValue);
@@ -315,10 +315,10 @@ namespace __belvirix_.__auto
             blendB = blendB.GetOutput(out Texture videoHaloTexture);
             VL.Core.IVLNode transformA = TransformNodeA;
             CompilationHelper.WritePin<Texture>(transformA.Inputs[0], ref videoHaloTexture);
-            VL.Core.IVLNode samplerNode = SamplerStateNode;
+            VL.Core.IVLNode samplerNode = __p_PE1B5xYCifxN4hK4B6UDZx;
             CompilationHelper.ReadPin<Stride.Graphics.SamplerState>(samplerNode.Outputs[0], out Stride.Graphics.SamplerState sampler);
             CompilationHelper.WritePin<Stride.Graphics.SamplerState>(transformA.Inputs[2], ref sampler);
-            Lfo rotationLfo = LowFrequencyOscillatorB;
+            Lfo rotationLfo = __p_UQ8Rh8MYM04NYTBac6PWLA;
             rotationLfo = rotationLfo.Update(80f, false);
             rotationLfo = rotationLfo.GetValues(out float videoRotation, out _, out _);
             TransformOps.TransformSRT(InputMatrix03, ScalingVector01, videoRotation, TranslationVector01, out Matrix videoRotationTransform);
@@ -331,26 +331,26 @@ namespace __belvirix_.__auto
             // Past 27 the fader eases over 1 s from the slot value to 0.59, crossfading the
             // bubbles and the rotated video in blendC.
             Float32Ops.OperatorGreaterThan(position, 27f, out bool pastSecondCue);
-            DamperNode faderDamper = DamperE;
+            DamperNode faderDamper = __p_ArdimQwDWjPPlIgAgR71wZ;
             faderDamper = faderDamper.Update(System.Convert.ToSingle(pastSecondCue), 1f, false, false, false, out float faderLevel, out _, out _, out _, out _);
-            var faderBuilder = CollectionBuilders.GetBuilder<float>(FloatInputsB, 2);
-            faderBuilder.Add(FloatSetting29);
+            var faderBuilder = CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j, 2);
+            faderBuilder.Add(__slot_SfgfUaYv6x4NkCp07yR4Ji);
             faderBuilder.Add(0.59f);
             FloatSpread faderRange = faderBuilder.Commit();
             MathOps.Morph<float, __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI>(faderLevel, faderRange, out float fader);
-            SetVarFloat faderVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(FaderValue, fader);
+            SetVarFloat faderVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg, fader);
             blendC = blendC.SetFader(faderVar);
             blendC = blendC.GetOutput(out Texture mixedTexture);
             FullscreenQuadRendererNode mixedQuad = QuadRendererC;
             mixedQuad = mixedQuad.Update(videoTransform, mixedTexture, null, SampleMode03, alphaBlendA, ColorValue02, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var mixedLayer);
             GroupNode rendererGroupB = RendererGroupB;
-            var groupBuilderB = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(RendererGroupBInputs, 2);
+            var groupBuilderB = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ, 2);
             groupBuilderB.Add(particlesLayer);
             groupBuilderB.Add(mixedLayer);
             RendererSpread groupInputsB = groupBuilderB.Commit();
             rendererGroupB = rendererGroupB.Update(groupInputsB, out var mainScene);
-            RenderTextureNode renderTextureC = RenderTextureC;
-            renderTextureC = renderTextureC.Update(mainScene, IntPairSetting02, null, PixelFormat03, false, DepthFormat03, false, ClearFlags03, ColorSetting11, 1f, 0, true, true, out _, out Texture mainTexture, out _);
+            RenderTextureNode renderTextureC = __p_A1iISmsMN5mMkwVOTNSg5Z;
+            renderTextureC = renderTextureC.Update(mainScene, __slot_JTaIqHRJAL4O6vTK7FVgUz, null, PixelFormat03, false, DepthFormat03, false, ClearFlags03, ColorSetting11, 1f, 0, true, true, out _, out Texture mainTexture, out _);
 
             VL.Core.IVLNode transformB = TransformNodeB;
             CompilationHelper.WritePin<Texture>(transformB.Inputs[0], ref mainTexture);
@@ -370,13 +370,13 @@ namespace __belvirix_.__auto
             FullscreenQuadRendererNode mainQuad = QuadRendererD;
             mainQuad = mainQuad.Update(mainTransform, scaledMain, null, SampleMode04, mainBlend, ColorValue03, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var mainLayer);
             RenderTextureNode renderTextureD = RenderTextureD;
-            renderTextureD = renderTextureD.Update(mainLayer, IntPairSetting03, null, PixelFormat04, false, DepthFormat04, false, ClearFlags04, ColorSetting11, 1f, 0, true, true, out _, out Texture framedTexture, out _);
-            RadialGlowNode radialGlowA = RadialGlowFilterA;
+            renderTextureD = renderTextureD.Update(mainLayer, __slot_TxUAQ2XYxjaM0G2WRgS3re, null, PixelFormat04, false, DepthFormat04, false, ClearFlags04, ColorSetting11, 1f, 0, true, true, out _, out Texture framedTexture, out _);
+            RadialGlowNode radialGlowA = __p_Lu7aKOuOTX1MeceiGauvxa;
             radialGlowA = radialGlowA.SetTexture_(framedTexture);
-            SetVarVector2 glowCenterA = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(DirectionValueA, VectorSetting03);
-            SetVarColor glowColorA = CompilationHelper.SetAndReturn<SetVarColor, Color4>(GlowColorValue, ColorSetting04);
-            radialGlowA = radialGlowA.SetParameters(32, glowCenterA, DensityVar01, WeightVar01, ExposureVar01, DecayVar01, glowColorA);
-            SetVarVector4 glowControlA = CompilationHelper.SetAndReturn<SetVarVector4, Vector4>(ControlVector4ValueA, Vector4Setting01);
+            SetVarVector2 glowCenterA = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_EcBe5anUVlpOzNAQkrgRNm, VectorSetting03);
+            SetVarColor glowColorA = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_ObuKAC4iaj3Nej9Shil6Qg, ColorSetting04);
+            radialGlowA = radialGlowA.SetParameters(32, glowCenterA, DensityVar01, WeightVar01, __v_OLENMZiovNnQSHdab8Pmyp, DecayVar01, glowColorA);
+            SetVarVector4 glowControlA = CompilationHelper.SetAndReturn<SetVarVector4, Vector4>(__monadicValue_MPITPwyuCJkPOxrqokClXN, Vector4Setting01);
             radialGlowA = radialGlowA.SetControl_(glowControlA);
             radialGlowA = radialGlowA.Update_(false);
             radialGlowA = radialGlowA.GetTexture_(out Texture glowTextureA);
@@ -414,16 +414,16 @@ namespace __belvirix_.__auto
             {
                 seedCacheB.Update(seedKeyB, context.IsImmutable, false);
             }
-            RandomSpreadNode alphaRandomB = RandomSpreadD;
+            RandomSpreadNode alphaRandomB = __p_SAbje3Allb2OM0bgkqlHCp;
             alphaRandomB = alphaRandomB.Update(FloatSetting08, FloatSetting07, seedB.Item1, pointCountB, out FloatSpread randomValuesB);
             VL.Core.IVLNode haloC = HaloNodeC;
             float haloCValueA = FloatSetting10;
             CompilationHelper.WritePin<float>(haloC.Inputs[0], ref haloCValueA);
-            float haloCValueB = FloatSetting09;
+            float haloCValueB = __slot_OhXxmyPLlJuOnZjhn6JOPg;
             CompilationHelper.WritePin<float>(haloC.Inputs[1], ref haloCValueB);
             float haloCValueC = 0.47f;
             CompilationHelper.WritePin<float>(haloC.Inputs[3], ref haloCValueC);
-            SetVarColor haloCColor = CompilationHelper.SetAndReturn<SetVarColor, Color4>(HaloColorValue, ColorSetting08);
+            SetVarColor haloCColor = CompilationHelper.SetAndReturn<SetVarColor, Color4>(HaloColorValue, __slot_HgG94cOcPU0PQUMCGN4dPM);
             CompilationHelper.WritePin<SetVarColor>(haloC.Inputs[5], ref haloCColor);
             CompilationHelper.ReadPin<Texture>(haloC.Outputs[0], out Texture haloTextureC);
             // The points show only while bass is set and TurnOff_Points from the previous frame is
@@ -437,7 +437,7 @@ namespace __belvirix_.__auto
             var randomEnumeratorB = SpanExtensions.AsSpan<float>(randomValuesB).GetEnumerator();
             var positionEnumeratorB = SpanExtensions.AsSpan<Vector2>(positionsB).GetEnumerator();
             var sizeEnumeratorB = SpanExtensions.AsSpan<float>(sizesB).GetEnumerator();
-            LifetimeManager loopLifetimeB = LoopLifetimeB ?? new LifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            LifetimeManager loopLifetimeB = __loop_J98KX81oDUPM2bTaAoMU73 ?? new LifetimeManager((VL.Lib.Collections.Spread<object>)null);
             var iteratorB = loopLifetimeB.GetIterator(context);
             var renderersBuilderB = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(RendererCollectionB, 16);
             RendererSpread renderersB;
@@ -488,11 +488,11 @@ namespace __belvirix_.__auto
             VL.Stride.Rendering.GraphicsRendererGroup spectralGroupB = SpectralGroupB;
             SpectralGroupOps.Update(spectralGroupB, renderersB, out spectralGroupB);
             RenderTextureNode renderTextureE = RenderTextureE;
-            renderTextureE = renderTextureE.Update(spectralGroupB, IntPairSetting05, null, PixelFormat05, false, DepthFormat05, false, ClearFlags05, ColorSetting07, 1f, 0, true, true, out _, out Texture pointsTexture, out _);
+            renderTextureE = renderTextureE.Update(spectralGroupB, IntPairSetting05, null, PixelFormat05, false, DepthFormat05, false, ClearFlags05, __slot_FrlbB6uSBSaLo3PMU5ia78, 1f, 0, true, true, out _, out Texture pointsTexture, out _);
             _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.Colorize_C colorize = ColorizeFilterA;
             colorize = colorize.SetTexture_(pointsTexture);
-            SetVarColor colorizeB = CompilationHelper.SetAndReturn<SetVarColor, Color4>(ColorBValue, ColorSetting06);
-            SetVarColor colorizeC = CompilationHelper.SetAndReturn<SetVarColor, Color4>(ColorCValue, ColorSetting05);
+            SetVarColor colorizeB = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_P8P0RR1cA8sL0KtOwlouAK, ColorSetting06);
+            SetVarColor colorizeC = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_K0f7ZWWB0yCMBwZZBk1dwn, ColorSetting05);
             colorize = colorize.SetParameters(ColorAVar01, colorizeB, colorizeC);
             colorize = colorize.Update_(false);
             colorize = colorize.GetTexture_(out Texture colorizedPoints);
@@ -512,12 +512,12 @@ namespace __belvirix_.__auto
             // each frame.
             CompilationHelper.ReadPin<Texture>(invertNode.Outputs[0], out _);
 
-            TransformOps.TransformSRT(InputMatrix07, VectorSetting12, 0f, TranslationVector03, out Matrix sparkTransform);
+            TransformOps.TransformSRT(InputMatrix07, __slot_UgAItsFSvAGK9ych0Fq2iG, 0f, TranslationVector03, out Matrix sparkTransform);
             TransformOps.UniformScale(sparkTransform, 2.55f, out Matrix sparkLayerTransform);
-            int pointCountC = IntSetting03;
+            int pointCountC = __slot_I6VbOkmhKRsOIsKK3kiPmO;
             LinearSpreadNode linearSpreadB = LinearSpreadB;
-            linearSpreadB = linearSpreadB.Update(0f, 1f, Alignment02, FloatSetting32, pointCountC, out FloatSpread rotationsC);
-            Lfo lfoFast = LowFrequencyOscillatorD;
+            linearSpreadB = linearSpreadB.Update(0f, 1f, Alignment02, __slot_ELLOiloME2pLP1B4cPbyG5, pointCountC, out FloatSpread rotationsC);
+            Lfo lfoFast = __p_Es0wEndtEwKPaVg9iBMQro;
             // The very long LFO period makes the spark circle rotate very slowly.
             lfoFast = lfoFast.Update(1200.11f, false);
             lfoFast = lfoFast.GetValues(out float lfoPhaseC, out _, out _);
@@ -528,7 +528,7 @@ namespace __belvirix_.__auto
             Float32Ops.OperatorGreater(mean, 0.53f, out bool loud);
             TogEdgeNode loudEdge = EdgeToggleB;
             loudEdge = loudEdge.Update(loud, out bool loudUp, out _);
-            IntCache seedCacheC = CacheC;
+            IntCache seedCacheC = __cache_UFfPgJZpXyjLl3tIsaXMla;
             if (seedCacheC is null)
             {
                 seedCacheC = new IntCache(System.ValueTuple.Create<int>(0));
@@ -548,12 +548,12 @@ namespace __belvirix_.__auto
                 seedCacheC.Update(seedKeyC, context.IsImmutable, false);
             }
             RandomSpreadNode sparkRandom = RandomSpreadE;
-            sparkRandom = sparkRandom.Update(FloatSetting12, FloatSetting11, seedC.Item1, pointCountC, out FloatSpread randomValuesC);
+            sparkRandom = sparkRandom.Update(__slot_Gt78Acl7rPEQMUfuzApFzP, FloatSetting11, seedC.Item1, pointCountC, out FloatSpread randomValuesC);
             Float32Ops.OperatorGreater(position, 41f, out bool pastThirdCue);
             // sparkGate is 0 up to 41 and 1 after, with no easing. The sparks switch on at once,
             // and only their individual visibility is damped.
             float sparkGate = System.Convert.ToSingle(pastThirdCue);
-            SetVarColor flashColorB = CompilationHelper.SetAndReturn<SetVarColor, Color4>(BackgroundColorValueD, ColorSetting16);
+            SetVarColor flashColorB = CompilationHelper.SetAndReturn<SetVarColor, Color4>(__monadicValue_PJ3q4bEL4glLQeyNbPi1eh, ColorSetting16);
             SetVarColor electricityColorB = CompilationHelper.SetAndReturn<SetVarColor, Color4>(ElectricityColorValue, ColorSetting09);
             FlashlightNode flashlightB = FlashlightB;
             flashlightB = flashlightB.Update(1.17f, flashColorB, electricityColorB, 0.29f, 1f, 0.47f, true, out Texture flashTextureB);
@@ -585,7 +585,7 @@ namespace __belvirix_.__auto
                     TransformOps.UniformScale(transform, gatedScale, out Matrix scaledTransform);
                     BlendStates.AlphaBlend(out BlendState blendState);
                     QuadRendererNode renderer = item.Renderer;
-                    renderer = renderer.Update(scaledTransform, flashTextureB, ColorValue06, blendState, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), AspectRatioCorrectionMode03, RectangleAnchor03, out var meshRenderer);
+                    renderer = renderer.Update(scaledTransform, flashTextureB, __v_Rg4wuL7WzNyPaADevEjnuP, blendState, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), AspectRatioCorrectionMode03, RectangleAnchor03, out var meshRenderer);
                     if (context.IsImmutable)
                     {
                         if (!Same(damper, item.Damper) || !Same(renderer, item.Renderer))
@@ -610,10 +610,10 @@ namespace __belvirix_.__auto
             VL.Stride.Rendering.GraphicsRendererGroup spectralGroupC = SpectralGroupC;
             SpectralGroupOps.Update(spectralGroupC, renderersC, out spectralGroupC);
             RenderTextureNode renderTextureF = RenderTextureF;
-            renderTextureF = renderTextureF.Update(spectralGroupC, IntPairSetting07, null, PixelFormat06, false, DepthFormat06, false, ClearFlags06, ColorSetting13, 1f, 0, true, true, out _, out Texture sparksTexture, out _);
+            renderTextureF = renderTextureF.Update(spectralGroupC, __slot_QNg6OIM7HscNvRudWykeZu, null, PixelFormat06, false, DepthFormat06, false, ClearFlags06, __slot_IfjFmESa8jSMcN9AOx8IR6, 1f, 0, true, true, out _, out Texture sparksTexture, out _);
             RadialGlowNode radialGlowB = RadialGlowFilterB;
             radialGlowB = radialGlowB.SetTexture_(sparksTexture);
-            SetVarVector2 glowCenterB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(DirectionValueB, VectorSetting11);
+            SetVarVector2 glowCenterB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_MEGRxLWoeFTOKgIhds6edI, VectorSetting11);
             // This glow uses 64 samples where the others use 32, which is heavier on the GPU.
             radialGlowB = radialGlowB.SetParameters(64, glowCenterB, DensityVar02, WeightVar02, ExposureVar02, DecayVar02, ColorVar01);
             radialGlowB = radialGlowB.Update_(true);
@@ -626,7 +626,7 @@ namespace __belvirix_.__auto
             FullscreenQuadRendererNode sparksQuad = QuadRendererG;
             sparksQuad = sparksQuad.Update(sparkLayerTransform, blurredSparks, null, SampleMode07, glowBlend, ColorValue07, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var sparksLayer);
             GroupNode rendererGroupC = RendererGroupC;
-            var groupBuilderC = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(RendererGroupCInputs, 8);
+            var groupBuilderC = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa, 8);
             // The order is glow, then sparks, then points. Later entries draw over earlier ones.
             groupBuilderC.Add(glowLayer);
             groupBuilderC.Add(null);
@@ -639,7 +639,7 @@ namespace __belvirix_.__auto
             RendererSpread groupInputsC = groupBuilderC.Commit();
             rendererGroupC = rendererGroupC.Update(groupInputsC, out var compositeScene);
             RenderTextureNode renderTextureG = RenderTextureG;
-            renderTextureG = renderTextureG.Update(compositeScene, IntPairSetting08, null, PixelFormat07, false, DepthFormat07, false, ClearFlags07, ColorSetting10, 1f, 0, true, true, out _, out Texture compositeTexture, out _);
+            renderTextureG = renderTextureG.Update(compositeScene, __slot_C5YCy9s72frLKZTdmY1Ctj, null, PixelFormat07, false, DepthFormat07, false, ClearFlags07, __slot_GYsqgslFXNfLI8n6uCjCcA, 1f, 0, true, true, out _, out Texture compositeTexture, out _);
 
             // The switch section runs strictly between 83.08 and 112. switchIndex is 1 inside it
             // and 0 outside.
@@ -654,16 +654,16 @@ namespace __belvirix_.__auto
             Float32Ops.OperatorPlus(morphTarget, 0f, out float morphSum);
             Float32Ops.OperatorPlus(morphSum, 0f, out morphSum);
             Float32Ops.OperatorPlus(morphSum, 0f, out morphSum);
-            DamperNode morphDamper = DamperG;
+            DamperNode morphDamper = __p_RazgYmhbRSoL0T5VG4LCRy;
             // The damper target is morphSum with time FloatSetting26, so morphLevel eases between
             // 0 and 1 after the cue.
-            morphDamper = morphDamper.Update(morphSum, FloatSetting26, false, BoolSetting02, false, out float morphLevel, out _, out _, out _, out _);
+            morphDamper = morphDamper.Update(morphSum, FloatSetting26, false, __slot_En5LssLdscPMNF3oxLf5Ep, false, out float morphLevel, out _, out _, out _, out _);
             BooleanOps.OR(kick, clap, out bool hit);
-            TogEdgeNode hitEdge = EdgeToggleC;
+            TogEdgeNode hitEdge = __p_EAID4KCLyzYQFH3PYnhW6s;
             // Kick and clap are joined before the edge detection, so a clap during a held kick
             // does not retrigger.
             hitEdge = hitEdge.Update(hit, out bool hitUp, out _);
-            FloatCache jumpCache = CacheD;
+            FloatCache jumpCache = __cache_P9lissdzzkJLgY4r3EtvMY;
             if (jumpCache is null)
             {
                 jumpCache = new FloatCache(System.ValueTuple.Create<float>(0f));
@@ -683,7 +683,7 @@ namespace __belvirix_.__auto
                 jumpCache.Update(jumpKey, context.IsImmutable, false);
             }
             float jumpValue = jump.Item1;
-            var morphSourceBuilder = CollectionBuilders.GetBuilder<float>(FloatInputsC, 2);
+            var morphSourceBuilder = CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb, 2);
             morphSourceBuilder.Add(morphLevel);
             morphSourceBuilder.Add(jumpValue);
             FloatSpread morphSources = morphSourceBuilder.Commit();
@@ -693,24 +693,24 @@ namespace __belvirix_.__auto
             _CoreLibBasics_.Control._Operations_.Switch<float, __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI>(switchIndex, morphSources, out float morphAmount);
             // The position and scale key lists must stay the length the morph expects. Adding or
             // removing a key changes which key every morphAmount lands on.
-            var positionKeyBuilder = CollectionBuilders.GetBuilder<Vector2>(Vector2InputsB, 7);
+            var positionKeyBuilder = CollectionBuilders.GetBuilder<Vector2>(__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X, 7);
             positionKeyBuilder.Add(VectorSetting13);
-            positionKeyBuilder.Add(VectorSetting14);
-            positionKeyBuilder.Add(VectorSetting15);
+            positionKeyBuilder.Add(__slot_CF11fpKCT7GQXGUPv3PEm7);
+            positionKeyBuilder.Add(__slot_Esf3ZVPt9wTO5cQhS3ixIn);
             positionKeyBuilder.Add(VectorSetting19);
             positionKeyBuilder.Add(VectorSetting16);
-            positionKeyBuilder.Add(VectorSetting20);
+            positionKeyBuilder.Add(__slot_UOX95TmKbSOM3UTvtvN9OG);
             positionKeyBuilder.Add(VectorSetting21);
             Vector2Spread positionKeys = positionKeyBuilder.Commit();
             MathOps.Morph<Vector2, __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI>(morphAmount, positionKeys, out Vector2 morphPosition);
             TransformOps.Translate(InputMatrix09, morphPosition, out Matrix morphTranslation);
-            var scaleKeyBuilder = CollectionBuilders.GetBuilder<float>(FloatInputsD, 8);
-            scaleKeyBuilder.Add(FloatSetting17);
-            scaleKeyBuilder.Add(FloatSetting25);
+            var scaleKeyBuilder = CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi, 8);
+            scaleKeyBuilder.Add(__slot_KtK6N49uCO5Pv4k5JV1Fce);
+            scaleKeyBuilder.Add(__slot_PE6eJKKZZdAM2QQUKfSamR);
             scaleKeyBuilder.Add(FloatSetting18);
             scaleKeyBuilder.Add(0.85f);
             scaleKeyBuilder.Add(FloatSetting22);
-            scaleKeyBuilder.Add(FloatSetting21);
+            scaleKeyBuilder.Add(__slot_G2RrjX6Bk0uMF8jwzJg1Co);
             scaleKeyBuilder.Add(FloatSetting34);
             // The last scale key is 0, so amounts at that end shrink the composite layer to
             // nothing.
@@ -719,18 +719,18 @@ namespace __belvirix_.__auto
             MathOps.Morph<float, __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI>(morphAmount, scaleKeys, out float morphScale);
             TransformOps.UniformScale(morphTranslation, morphScale, out Matrix morphTransform);
             BlendStates.AlphaBlend(out BlendState compositeBlend);
-            FullscreenQuadRendererNode compositeQuad = QuadRendererH;
+            FullscreenQuadRendererNode compositeQuad = __p_BO2phmkkYgONh8I7owrkS6;
             compositeQuad = compositeQuad.Update(morphTransform, compositeTexture, null, SampleMode08, compositeBlend, ColorValue08, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var compositeLayer);
             // The dot glow is centred on the morphed composite position, so the glow follows the
             // composite.
-            SetVarVector2 glowCenterC = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(DirectionValueC, morphPosition);
+            SetVarVector2 glowCenterC = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_CF6hWwSQqMdMzdAP4jaVce, morphPosition);
 
             TogEdgeNode pianoEdge = EdgeToggleD;
             pianoEdge = pianoEdge.Update(PIANO, out bool pianoUp, out _);
             // The piano counts on its rising edge only, while the bells level rerolls the seed on
             // every frame it is set.
             BooleanOps.OR(pianoUp, BELLS, out bool reshuffle);
-            IntCache seedCacheD = CacheE;
+            IntCache seedCacheD = __cache_Ko9H10QNxXTOFpNx6Zsuf1;
             if (seedCacheD is null)
             {
                 seedCacheD = new IntCache(System.ValueTuple.Create<int>(0));
@@ -750,7 +750,7 @@ namespace __belvirix_.__auto
             }
             int dotCount = IntSetting04;
             RandomSpread2DNode dotRandom = RandomSpread2DB;
-            dotRandom = dotRandom.Update(CenterPoint04, VectorSetting17, seedD.Item1, dotCount, out Vector2Spread dotPositions);
+            dotRandom = dotRandom.Update(__v_J4idx4D8y3YNWTTksPlArv, VectorSetting17, seedD.Item1, dotCount, out Vector2Spread dotPositions);
             RandomSpreadNode dotValueRandom = RandomSpreadF;
             // The dot positions and values share one seed, so each reshuffle moves and resizes the
             // dots together.
@@ -758,9 +758,9 @@ namespace __belvirix_.__auto
 
             var dotPositionEnumerator = SpanExtensions.AsSpan<Vector2>(dotPositions).GetEnumerator();
             var dotValueEnumerator = SpanExtensions.AsSpan<float>(dotValues).GetEnumerator();
-            LifetimeManager loopLifetimeD = LoopLifetimeD ?? new LifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            LifetimeManager loopLifetimeD = __loop_Pt9g9icQMYBQVRUiD74rc2 ?? new LifetimeManager((VL.Lib.Collections.Spread<object>)null);
             var iteratorD = loopLifetimeD.GetIterator(context);
-            var layersBuilder = CollectionBuilders.GetBuilder<VL.Skia.ILayer>(LayerCollectionA, 16);
+            var layersBuilder = CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__cp_Jw1HrCoiaJ6ObKn2AoUpgb, 16);
             VL.Lib.Collections.Spread<VL.Skia.ILayer> dotLayers;
             try
             {
@@ -820,13 +820,13 @@ namespace __belvirix_.__auto
             // The LFO phase is negated to turn the dots the opposite way, one revolution per 240
             // units.
             Float32Ops.OperatorMultiply(lfoPhaseE, -1f, out float dotsRotation);
-            _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b dotsTransform = TransformSrtA;
+            _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b dotsTransform = __p_Fns2NpFAU8GPRiOePwryBx;
             dotsTransform = dotsTransform.Update(dotsLayer, ScalingVector02, dotsRotation, TranslationVector04, out VL.Skia.ILayer rotatedDots);
             _VL_Stride_Rendering_TextureFX_.Stride.Textures.Source.SkiaTexture_Hrgj4ViOldhQTrS0hDv9LB skiaTexture = SkiaTextureSourceA;
             skiaTexture = skiaTexture.Update(rotatedDots, IntPairSetting09, SpaceValue, true, ColorSetting15, PixelFormat08, out Texture dotsTexture);
             RadialGlowNode radialGlowC = RadialGlowFilterC;
             radialGlowC = radialGlowC.SetTexture_(dotsTexture);
-            radialGlowC = radialGlowC.SetParameters(32, glowCenterC, DensityVar03, WeightVar03, ExposureVar03, DecayVar03, ColorVar02);
+            radialGlowC = radialGlowC.SetParameters(32, glowCenterC, DensityVar03, __v_RMXiOSK5iwDO5Oxi7SarwP, ExposureVar03, DecayVar03, ColorVar02);
             radialGlowC = radialGlowC.Update_(true);
             radialGlowC = radialGlowC.GetTexture_(out Texture glowTextureC);
             BlendStates.AlphaBlend(out BlendState dotsBlend);
@@ -838,8 +838,8 @@ namespace __belvirix_.__auto
             RgbaOps.SetAlpha(InputColor04, introLevel, out Color4 dotsTint);
             FullscreenQuadRendererNode dotsQuad = QuadRendererI;
             dotsQuad = dotsQuad.Update(TransformationMatrix05, glowTextureC, null, SampleMode09, dotsBlend, dotsTint, RasterizerStates.CreateDefault_H(), DepthStencilStates.CreateDefault_H(), out var dotsRenderer);
-            GroupNode finalGroup = RendererGroupD;
-            var finalBuilder = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(RendererGroupDInputs, 8);
+            GroupNode finalGroup = __p_EcexJY7NsS6LKQJZZDWiie;
+            var finalBuilder = CollectionBuilders.GetBuilder<IGraphicsRendererBase>(__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie, 8);
             finalBuilder.Add(null);
             finalBuilder.Add(dotsRenderer);
             finalBuilder.Add(null);
@@ -854,7 +854,7 @@ namespace __belvirix_.__auto
             // The edge outputs are discarded. The toggle state is still kept and compared.
             introEdge = introEdge.Update(pastIntro, out _, out _);
             RenderTextureNode renderTextureH = RenderTextureH;
-            renderTextureH = renderTextureH.Update(finalScene, IntPairSetting10, null, PixelFormat09, false, DepthFormat08, false, ClearFlags08, ClearColor02, 1f, 0, true, true, out _, out Texture finalTexture, out _);
+            renderTextureH = renderTextureH.Update(finalScene, __slot_C2OdjeELBs1M4Jx3Nc50Rj, null, __v_K2gLZ53ZomyMOorsyV15kb, false, DepthFormat08, false, ClearFlags08, ClearColor02, 1f, 0, true, true, out _, out Texture finalTexture, out _);
 
             VL.Core.IVLNode anaglyph = AnaglyphNode;
             CompilationHelper.WritePin<Texture>(anaglyph.Inputs[0], ref finalTexture);
@@ -876,7 +876,7 @@ namespace __belvirix_.__auto
             DamperNode anaglyphDamper = DamperI;
             anaglyphDamper = anaglyphDamper.Update(System.Convert.ToSingle(inAnaglyphSection), 0.2f, false, false, false, out float anaglyphLevel, out _, out _, out _, out _);
             _CoreLibBasics_._3D.Vector4._Operations_.Vector_Join(anaglyphLevel, anaglyphLevel, anaglyphLevel, anaglyphLevel, out Vector4 anaglyphControl);
-            SetVarVector4 anaglyphControlVar = CompilationHelper.SetAndReturn<SetVarVector4, Vector4>(ControlVector4ValueB, anaglyphControl);
+            SetVarVector4 anaglyphControlVar = CompilationHelper.SetAndReturn<SetVarVector4, Vector4>(__monadicValue_QLudLSYyJRRMqxtoDQfyLc, anaglyphControl);
             CompilationHelper.WritePin<SetVarVector4>(anaglyph.Inputs[8], ref anaglyphControlVar);
             CompilationHelper.ReadPin<Texture>(anaglyph.Outputs[0], out Texture anaglyphTexture);
 
@@ -884,7 +884,7 @@ namespace __belvirix_.__auto
             // The analysis runs after rendering. Its outputs only reach the fields at the end and
             // drive the next frame.
             audioAnalysis = audioAnalysis.Update(out bool clapDetected, out bool kickDetected, out bool pianoDetected, out bool hatsDetected, out bool bellsDetected, out FloatSpread spectrum, out float meanLevel, out float playPosition, out IntSpread indicesA, out _, out IntSpread indicesB, out _, out IntSpread indicesC, out _, out IntSpread indicesD, out float lowBand, out _, out _, out _, out IntSpread indicesE, out float higherMid, out _, out _, out _, out IntSpread indicesF, out float high);
-            var indexBuilder = CollectionBuilders.GetBuilder<IntSpread>(IntSpreadInputsA, 6);
+            var indexBuilder = CollectionBuilders.GetBuilder<IntSpread>(__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK, 6);
             indexBuilder.Add(indicesA);
             indexBuilder.Add(indicesB);
             indexBuilder.Add(indicesC);
@@ -899,7 +899,7 @@ namespace __belvirix_.__auto
             // The visuals holder is restored from IfState so it survives frames where the flag is
             // off, without being updated then.
             AnalysisHolder analysisHolder = CompilationHelper.Restore<AnalysisHolder>(IfState, context);
-            if (BoolSetting01)
+            if (__slot_LkvliBr3KFYNk1N6R8o0m2)
             {
                 if (analysisHolder == null)
                 {
@@ -928,8 +928,8 @@ namespace __belvirix_.__auto
             // The displace filter reads videoFrame for both its texture and its displacement
             // input.
             displace = displace.SetTexture_(videoFrame);
-            SetVarVector2 displaceA = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(OffsetValueA, VectorSetting07);
-            SetVarVector2 displaceB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(OffsetScaleValueA, VectorSetting08);
+            SetVarVector2 displaceA = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_AAXkwFwS3ntL9YqkLzPw9x, VectorSetting07);
+            SetVarVector2 displaceB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_BW6UMA1jWPPMkh83GPwVbl, VectorSetting08);
             displace = displace.SetParameters(videoFrame, displaceA, displaceB);
             displace = displace.Update_(true);
             _VL_Addons_Stride_.Stride.Graphics.BlendStateDescription.AlphaAdd_QsVosKT6bf0LeBPDzGk6iq alphaAdd = AlphaAddBlendA;
@@ -937,24 +937,24 @@ namespace __belvirix_.__auto
             Float32Ops.OperatorLess(position, FloatSetting20, out bool beforeInvertCue);
             // OR with false leaves the flag unchanged. Invert is true only before FloatSetting20.
             BooleanOps.OR(beforeInvertCue, false, out bool invertOutput);
-            Float32Ops.OperatorEquals(morphSum, FloatSetting23, out bool matchesA);
+            Float32Ops.OperatorEquals(morphSum, __slot_R74u0nZ4PhcN61p7d1WzqR, out bool matchesA);
             Float32Ops.OperatorEquals(morphSum, FloatSetting24, out bool matchesB);
             BooleanOps.OR(matchesA, matchesB, out bool turnOffPoints);
             DamperNode idleDamper = DamperJ;
             // The damper target is fixed at 0 and its output is discarded. Only its state is kept.
             idleDamper = idleDamper.Update(0f, 1f, false, false, false, out _, out _, out _, out _, out _);
-            Float32Ops.OperatorEquals(morphSum, FloatSetting27, out bool matchesC);
-            Float32Ops.OperatorEquals(morphSum, FloatSetting28, out bool matchesD);
+            Float32Ops.OperatorEquals(morphSum, __slot_OoANNPxWmm2Ms1oYIPqeBP, out bool matchesC);
+            Float32Ops.OperatorEquals(morphSum, __slot_HF49mJavGyTNovDyLBY2ON, out bool matchesD);
 
-            VL.Core.IVLNode jitterEffect = ShiftRgbNode;
+            VL.Core.IVLNode jitterEffect = __p_LIRNe0elgGUOpFlbi6aG3X;
             CompilationHelper.WritePin<Texture>(jitterEffect.Inputs[0], ref anaglyphTexture);
             // The jitter amount is redrawn every frame from 0 to 0.043.
             Float32Ops.Random_FromTo(0f, 0.043f, out float jitter);
-            SetVarFloat jitterVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(ShiftDirectionValue, jitter);
+            SetVarFloat jitterVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_PO5BdS4yYWqM2tzuYolfpz, jitter);
             CompilationHelper.WritePin<SetVarFloat>(jitterEffect.Inputs[2], ref jitterVar);
-            SetVarFloat jitterValueB = CompilationHelper.SetAndReturn<SetVarFloat, float>(ShiftValue, FloatSetting35);
+            SetVarFloat jitterValueB = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_HrkrawhlsXeQAtt21WWnzE, FloatSetting35);
             CompilationHelper.WritePin<SetVarFloat>(jitterEffect.Inputs[3], ref jitterValueB);
-            SetVarFloat jitterValueC = CompilationHelper.SetAndReturn<SetVarFloat, float>(HueValue, FloatSetting36);
+            SetVarFloat jitterValueC = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_CsrRxkgET9XN8jGhVYtqqK, FloatSetting36);
             CompilationHelper.WritePin<SetVarFloat>(jitterEffect.Inputs[4], ref jitterValueC);
             // The jitter effect fades in over 0.2 s strictly between 54.79 and 82.
             Float32Ops.OperatorGreater(position, 54.79f, out bool afterJitterStart);
@@ -969,9 +969,9 @@ namespace __belvirix_.__auto
 
             VL.Core.IVLNode displaceNode = DisplaceNode;
             CompilationHelper.WritePin<Texture>(displaceNode.Inputs[0], ref jitterTexture);
-            StopwatchNode liquishStopwatch = StopwatchC;
+            StopwatchNode liquishStopwatch = __p_PbJ1RsE2Ky7O88f6r4lefi;
             liquishStopwatch = liquishStopwatch.Update(true, false, out float liquishTime);
-            SetVarFloat liquishTimeVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(TimeValueC, liquishTime);
+            SetVarFloat liquishTimeVar = CompilationHelper.SetAndReturn<SetVarFloat, float>(__monadicValue_DmfVsJ7iZxGNLYTJaY5mF1, liquishTime);
             VL.Core.IVLNode liquish = LiquishNode;
             CompilationHelper.WritePin<SetVarFloat>(liquish.Inputs[0], ref liquishTimeVar);
             SetVarColor liquishColor = ColorBVar01;
@@ -980,16 +980,16 @@ namespace __belvirix_.__auto
             // The liquish texture, driven by its own stopwatch, is the displacement map for the
             // jittered image.
             CompilationHelper.WritePin<Texture>(displaceNode.Inputs[2], ref liquishTexture);
-            SetVarVector2 displaceOffsetA = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(OffsetValueB, VectorSetting23);
+            SetVarVector2 displaceOffsetA = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_N2bVYyn1g0pQPBZL5Zo1rD, VectorSetting23);
             CompilationHelper.WritePin<SetVarVector2>(displaceNode.Inputs[4], ref displaceOffsetA);
-            SetVarVector2 displaceOffsetB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(OffsetScaleValueB, VectorSetting22);
+            SetVarVector2 displaceOffsetB = CompilationHelper.SetAndReturn<SetVarVector2, Vector2>(__monadicValue_VRMvSXngnVJPBtayrFfudl, VectorSetting22);
             CompilationHelper.WritePin<SetVarVector2>(displaceNode.Inputs[5], ref displaceOffsetB);
             // Past 150 the displace control eases to 1 over 10 s for the outro.
             Float32Ops.OperatorGreater(position, 150f, out bool pastOutroCue);
             DamperNode outroDamper = DamperL;
             outroDamper = outroDamper.Update(System.Convert.ToSingle(pastOutroCue), 10f, false, false, false, out float outroLevel, out _, out _, out _, out _);
             _CoreLibBasics_._3D.Vector4._Operations_.Vector_Join(outroLevel, outroLevel, outroLevel, outroLevel, out Vector4 outroControl);
-            SetVarVector4 outroControlVar = CompilationHelper.SetAndReturn<SetVarVector4, Vector4>(ControlVector4ValueD, outroControl);
+            SetVarVector4 outroControlVar = CompilationHelper.SetAndReturn<SetVarVector4, Vector4>(__monadicValue_RivwbnI9euzLCBh35qjh3A, outroControl);
             CompilationHelper.WritePin<SetVarVector4>(displaceNode.Inputs[6], ref outroControlVar);
             CompilationHelper.ReadPin<Texture>(displaceNode.Outputs[0], out Texture displacedTexture);
             VL.Core.IVLNode transformC = TransformNodeC;
@@ -998,7 +998,7 @@ namespace __belvirix_.__auto
             // The zoom eases over 200 s, so the scale moves from 1 toward 0.03 very slowly.
             // Halfway, the scale is about 0.52.
             zoomDamper = zoomDamper.Update(System.Convert.ToSingle(pastOutroCue), 200f, false, false, false, out float zoomLevel, out _, out _, out _, out _);
-            var zoomBuilder = CollectionBuilders.GetBuilder<float>(FloatInputsE, 2);
+            var zoomBuilder = CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI, 2);
             zoomBuilder.Add(1f);
             zoomBuilder.Add(0.03f);
             FloatSpread zoomRange = zoomBuilder.Commit();
@@ -1014,57 +1014,57 @@ namespace __belvirix_.__auto
             // cached value from this frame equals the stored one. Any new state added above must
             // be compared here and written back below, or its changes are lost.
             if (context.IsImmutable
-                && position == FloatSettingE && Same(stopwatch, StopwatchMain) && elapsed == FloatSettingA
+                && position == __slot_Tu0vxpxItdjLh8sz9w4Q3Z && Same(stopwatch, StopwatchMain) && elapsed == __slot_CRzboTn0EypOhYvd9EJMco
                 && Same(bubbleNoise, BubbleNoiseNode) && Same(bassDamper, DamperA) && Same(halo, HaloNode) && Same(blendA, BlendMixerA)
-                && Same(linearSpreadA, LinearSpreadA) && Same(kickDamper, DamperB) && Same(radiusRange, Vector2InputsA)
-                && Same(lfoA, LowFrequencyOscillatorA) && Same(circleSpreadA, CircleSpreadA) && Same(seedCacheA, CacheA)
-                && Same(scaleRandomA, RandomSpreadA) && Same(flashlightA, FlashlightA) && Same(hueRandom, RandomSpreadB)
+                && Same(linearSpreadA, LinearSpreadA) && Same(kickDamper, DamperB) && Same(radiusRange, __pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE)
+                && Same(lfoA, LowFrequencyOscillatorA) && Same(circleSpreadA, CircleSpreadA) && Same(seedCacheA, __cache_OQOupIrymJoMkJjejXlCaR)
+                && Same(scaleRandomA, __p_TtOfupCiiwsPgaY2h9sQSz) && Same(flashlightA, FlashlightA) && Same(hueRandom, RandomSpreadB)
                 && Same(alphaDamperA, DamperC) && Same(loopLifetimeA, LoopLifetimeA) && Same(renderersA, RendererCollectionA)
-                && Same(spectralGroupA, SpectralGroupA) && Same(renderTextureA, RenderTextureA) && Same(particlesQuad, QuadRendererA)
+                && Same(spectralGroupA, SpectralGroupA) && Same(renderTextureA, RenderTextureA) && Same(particlesQuad, __p_MnHZRELbqCHOB8YsAcR164)
                 && Same(kickEdge, EdgeToggleA) && Same(monoFlop, MonoFlopA) && Same(pulseDamper, DamperD)
-                && Same(videoScaleRange, FloatInputsA) && Same(applicationPath, ApplicationPathA)
-                && Same(pathParts, StringInputsA) && Same(videoPlayer, VideoPlayerA)
-                && Same(videoToTexture, VideoSourceA) && Same(videoQuad, QuadRendererB) && Same(groupInputsA, RendererGroupAInputs)
+                && Same(videoScaleRange, __pin_group_Input_In_L368KyE37jWMUnxlQZpqH9) && Same(applicationPath, ApplicationPathA)
+                && Same(pathParts, __pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq) && Same(videoPlayer, __p_Hrr1am86CU2LahoU5XBatI)
+                && Same(videoToTexture, VideoSourceA) && Same(videoQuad, QuadRendererB) && Same(groupInputsA, __pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB)
                 && Same(rendererGroupA, RendererGroupA) && Same(renderTextureB, RenderTextureB) && Same(dithering, DitheringFilter)
-                && Same(grainStopwatch, StopwatchB) && Same(haloB, HaloNodeB) && Same(blendB, BlendMixerB)
-                && Same(transformA, TransformNodeA) && Same(samplerNode, SamplerStateNode) && Same(rotationLfo, LowFrequencyOscillatorB)
-                && Same(blendC, BlendMixerC) && Same(faderDamper, DamperE) && Same(faderRange, FloatInputsB)
-                && fader == FloatSettingB && Same(mixedQuad, QuadRendererC) && Same(groupInputsB, RendererGroupBInputs)
-                && Same(rendererGroupB, RendererGroupB) && Same(renderTextureC, RenderTextureC) && Same(transformB, TransformNodeB)
-                && Same(bubbleHaloTexture, TextureSetting) && Same(mainQuad, QuadRendererD) && Same(renderTextureD, RenderTextureD)
-                && Same(radialGlowA, RadialGlowFilterA) && Same(glowQuad, QuadRendererE) && Same(sizeRandomB, RandomSpreadC)
+                && Same(grainStopwatch, __p_PjJMPLCEavgPoapmoctyHc) && Same(haloB, HaloNodeB) && Same(blendB, BlendMixerB)
+                && Same(transformA, TransformNodeA) && Same(samplerNode, __p_PE1B5xYCifxN4hK4B6UDZx) && Same(rotationLfo, __p_UQ8Rh8MYM04NYTBac6PWLA)
+                && Same(blendC, BlendMixerC) && Same(faderDamper, __p_ArdimQwDWjPPlIgAgR71wZ) && Same(faderRange, __pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j)
+                && fader == __slot_Ugek9S0ybNLONJSiAHB3Au && Same(mixedQuad, QuadRendererC) && Same(groupInputsB, __pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ)
+                && Same(rendererGroupB, RendererGroupB) && Same(renderTextureC, __p_A1iISmsMN5mMkwVOTNSg5Z) && Same(transformB, TransformNodeB)
+                && Same(bubbleHaloTexture, __slot_Eqh44VKUBtBLxjkKl4hIto) && Same(mainQuad, QuadRendererD) && Same(renderTextureD, RenderTextureD)
+                && Same(radialGlowA, __p_Lu7aKOuOTX1MeceiGauvxa) && Same(glowQuad, QuadRendererE) && Same(sizeRandomB, RandomSpreadC)
                 && Same(lfoC, LowFrequencyOscillatorC) && Same(positionRandomB, RandomSpread2DA) && Same(seedCacheB, CacheB)
-                && Same(alphaRandomB, RandomSpreadD) && Same(haloC, HaloNodeC) && Same(pointsDamper, DamperF)
-                && Same(loopLifetimeB, LoopLifetimeB) && Same(renderersB, RendererCollectionB) && Same(spectralGroupB, SpectralGroupB)
+                && Same(alphaRandomB, __p_SAbje3Allb2OM0bgkqlHCp) && Same(haloC, HaloNodeC) && Same(pointsDamper, DamperF)
+                && Same(loopLifetimeB, __loop_J98KX81oDUPM2bTaAoMU73) && Same(renderersB, RendererCollectionB) && Same(spectralGroupB, SpectralGroupB)
                 && Same(renderTextureE, RenderTextureE) && Same(colorize, ColorizeFilterA) && Same(pointsQuad, QuadRendererF)
-                && Same(invertNode, InvertNode) && Same(linearSpreadB, LinearSpreadB) && Same(lfoFast, LowFrequencyOscillatorD)
-                && Same(circleSpreadB, CircleSpreadB) && Same(loudEdge, EdgeToggleB) && Same(seedCacheC, CacheC)
+                && Same(invertNode, InvertNode) && Same(linearSpreadB, LinearSpreadB) && Same(lfoFast, __p_Es0wEndtEwKPaVg9iBMQro)
+                && Same(circleSpreadB, CircleSpreadB) && Same(loudEdge, EdgeToggleB) && Same(seedCacheC, __cache_UFfPgJZpXyjLl3tIsaXMla)
                 && Same(sparkRandom, RandomSpreadE) && Same(flashlightB, FlashlightB) && Same(loopLifetimeC, LoopLifetimeC)
                 && Same(renderersC, RendererCollectionC) && Same(spectralGroupC, SpectralGroupC) && Same(renderTextureF, RenderTextureF)
                 && Same(radialGlowB, RadialGlowFilterB) && Same(glowBlur, GlowBlurFilterA) && Same(sparksQuad, QuadRendererG)
-                && Same(groupInputsC, RendererGroupCInputs) && Same(rendererGroupC, RendererGroupC) && Same(renderTextureG, RenderTextureG)
-                && Same(morphDamper, DamperG) && Same(hitEdge, EdgeToggleC) && Same(jumpCache, CacheD)
-                && jumpValue == FloatSettingG && Same(morphSources, FloatInputsC)
-                && Same(positionKeys, Vector2InputsB) && Same(scaleKeys, FloatInputsD)
-                && Same(compositeQuad, QuadRendererH) && pastMorphCue == FlagSettingA
-                && morphSum == FloatSettingD && morphSum == FloatSettingH && morphPosition == Vector2Setting
-                && Same(pianoEdge, EdgeToggleD) && Same(seedCacheD, CacheE) && Same(dotRandom, RandomSpread2DB)
-                && Same(dotValueRandom, RandomSpreadF) && Same(loopLifetimeD, LoopLifetimeD) && Same(dotLayers, LayerCollectionA)
-                && Same(dotGroup, SpectralSkiaGroupA) && Same(lfoE, LowFrequencyOscillatorE) && Same(dotsTransform, TransformSrtA)
+                && Same(groupInputsC, __pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa) && Same(rendererGroupC, RendererGroupC) && Same(renderTextureG, RenderTextureG)
+                && Same(morphDamper, __p_RazgYmhbRSoL0T5VG4LCRy) && Same(hitEdge, __p_EAID4KCLyzYQFH3PYnhW6s) && Same(jumpCache, __cache_P9lissdzzkJLgY4r3EtvMY)
+                && jumpValue == __slot_PeHxQNmbxMzLVIng5bHI6U && Same(morphSources, __pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb)
+                && Same(positionKeys, __pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X) && Same(scaleKeys, __pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi)
+                && Same(compositeQuad, __p_BO2phmkkYgONh8I7owrkS6) && pastMorphCue == FlagSettingA
+                && morphSum == __slot_M28XVA1Yc36Pd52q8aQKxV && morphSum == __slot_JI4TLt3SG0eNXiBCRI1cfV && morphPosition == Vector2Setting
+                && Same(pianoEdge, EdgeToggleD) && Same(seedCacheD, __cache_Ko9H10QNxXTOFpNx6Zsuf1) && Same(dotRandom, RandomSpread2DB)
+                && Same(dotValueRandom, RandomSpreadF) && Same(loopLifetimeD, __loop_Pt9g9icQMYBQVRUiD74rc2) && Same(dotLayers, __cp_Jw1HrCoiaJ6ObKn2AoUpgb)
+                && Same(dotGroup, SpectralSkiaGroupA) && Same(lfoE, LowFrequencyOscillatorE) && Same(dotsTransform, __p_Fns2NpFAU8GPRiOePwryBx)
                 && Same(skiaTexture, SkiaTextureSourceA) && Same(radialGlowC, RadialGlowFilterC) && Same(introDamper, DamperH)
-                && Same(dotsQuad, QuadRendererI) && Same(finalInputs, RendererGroupDInputs) && Same(finalGroup, RendererGroupD)
+                && Same(dotsQuad, QuadRendererI) && Same(finalInputs, __pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie) && Same(finalGroup, __p_EcexJY7NsS6LKQJZZDWiie)
                 && Same(introEdge, EdgeToggleE) && Same(renderTextureH, RenderTextureH) && Same(anaglyph, AnaglyphNode)
                 && Same(anaglyphDamper, DamperI) && anaglyphLevel == FloatSettingL && Same(audioAnalysis, AudioAnalysisValuesA)
                 && clapDetected == CLAP && kickDetected == KICK && pianoDetected == PIANO && hatsDetected == HETS && bellsDetected == BELLS
-                && Same(indexGroups, IntSpreadInputsA) && Same<object>(analysisHolder, IfState)
-                && meanLevel == Mean1 && playPosition == Position && lowBand == FloatSettingC && bassHit == this.bass
+                && Same(indexGroups, __pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK) && Same<object>(analysisHolder, IfState)
+                && meanLevel == Mean1 && playPosition == Position && lowBand == __slot_Qk5ZoREg84lOVocv9V6jkK && bassHit == this.bass
                 && higherMid == Higher_Mid && high == High && highHit == Hight1 && Same(displace, DisplaceFilterA) && Same(alphaAdd, AlphaAddBlendA)
-                && invertOutput == this.@not && matchesA == FlagSettingB && turnOffPoints == TurnOff_Points && Same(idleDamper, DamperJ)
-                && matchesC == FlagSettingC && matchesD == FlagSettingD && mean == FloatSettingF
-                && Same(jitterEffect, ShiftRgbNode) && jitter == FloatSettingK && Same(jitterDamper, DamperK)
-                && jitterLevel == FloatSettingI && Same(displaceNode, DisplaceNode) && Same(liquishStopwatch, StopwatchC)
+                && invertOutput == this.@not && matchesA == __slot_LM7pxG0G0iwQDrePH4CxrW && turnOffPoints == TurnOff_Points && Same(idleDamper, DamperJ)
+                && matchesC == __slot_JLyHPIKcXk6PRBL91DdIgO && matchesD == FlagSettingD && mean == __slot_CC6wZvoNP8FO1x6GDZsIbR
+                && Same(jitterEffect, __p_LIRNe0elgGUOpFlbi6aG3X) && jitter == __slot_Dc1OvtQs04hL0zKL4thmrr && Same(jitterDamper, DamperK)
+                && jitterLevel == __slot_INUBycnlqkfMnLfItR0bVn && Same(displaceNode, DisplaceNode) && Same(liquishStopwatch, __p_PbJ1RsE2Ky7O88f6r4lefi)
                 && Same(liquish, LiquishNode) && Same(outroDamper, DamperL) && outroLevel == FloatSettingJ && Same(transformC, TransformNodeC)
-                && Same(zoomDamper, DamperM) && Same(zoomRange, FloatInputsE) && Same(window, TextureWindowA))
+                && Same(zoomDamper, DamperM) && Same(zoomRange, __pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI) && Same(window, TextureWindowA))
             {
                 return this;
             }
@@ -1072,20 +1072,20 @@ namespace __belvirix_.__auto
             // In an immutable context the stored state goes into a fresh copy and this instance
             // stays untouched. Otherwise the instance is updated in place and returned.
             var _result = context.IsImmutable ? new _brinoro2Application_NAxya6aF7r7L4pWElkLKF4(this) : this;
-            _result.FloatSettingE = position;
+            _result.__slot_Tu0vxpxItdjLh8sz9w4Q3Z = position;
             _result.StopwatchMain = stopwatch;
-            _result.FloatSettingA = elapsed;
+            _result.__slot_CRzboTn0EypOhYvd9EJMco = elapsed;
             _result.BubbleNoiseNode = bubbleNoise;
             _result.DamperA = bassDamper;
             _result.HaloNode = halo;
             _result.BlendMixerA = blendA;
             _result.LinearSpreadA = linearSpreadA;
             _result.DamperB = kickDamper;
-            _result.Vector2InputsA = radiusRange;
+            _result.__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE = radiusRange;
             _result.LowFrequencyOscillatorA = lfoA;
             _result.CircleSpreadA = circleSpreadA;
-            _result.CacheA = seedCacheA;
-            _result.RandomSpreadA = scaleRandomA;
+            _result.__cache_OQOupIrymJoMkJjejXlCaR = seedCacheA;
+            _result.__p_TtOfupCiiwsPgaY2h9sQSz = scaleRandomA;
             _result.FlashlightA = flashlightA;
             _result.RandomSpreadB = hueRandom;
             _result.DamperC = alphaDamperA;
@@ -1093,48 +1093,48 @@ namespace __belvirix_.__auto
             _result.RendererCollectionA = renderersA;
             _result.SpectralGroupA = spectralGroupA;
             _result.RenderTextureA = renderTextureA;
-            _result.QuadRendererA = particlesQuad;
+            _result.__p_MnHZRELbqCHOB8YsAcR164 = particlesQuad;
             _result.EdgeToggleA = kickEdge;
             _result.MonoFlopA = monoFlop;
             _result.DamperD = pulseDamper;
-            _result.FloatInputsA = videoScaleRange;
+            _result.__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9 = videoScaleRange;
             _result.ApplicationPathA = applicationPath;
-            _result.StringInputsA = pathParts;
-            _result.VideoPlayerA = videoPlayer;
+            _result.__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq = pathParts;
+            _result.__p_Hrr1am86CU2LahoU5XBatI = videoPlayer;
             _result.VideoSourceA = videoToTexture;
             _result.QuadRendererB = videoQuad;
-            _result.RendererGroupAInputs = groupInputsA;
+            _result.__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB = groupInputsA;
             _result.RendererGroupA = rendererGroupA;
             _result.RenderTextureB = renderTextureB;
             _result.DitheringFilter = dithering;
-            _result.StopwatchB = grainStopwatch;
+            _result.__p_PjJMPLCEavgPoapmoctyHc = grainStopwatch;
             _result.HaloNodeB = haloB;
             _result.BlendMixerB = blendB;
             _result.TransformNodeA = transformA;
-            _result.SamplerStateNode = samplerNode;
-            _result.LowFrequencyOscillatorB = rotationLfo;
+            _result.__p_PE1B5xYCifxN4hK4B6UDZx = samplerNode;
+            _result.__p_UQ8Rh8MYM04NYTBac6PWLA = rotationLfo;
             _result.BlendMixerC = blendC;
-            _result.DamperE = faderDamper;
-            _result.FloatInputsB = faderRange;
-            _result.FloatSettingB = fader;
+            _result.__p_ArdimQwDWjPPlIgAgR71wZ = faderDamper;
+            _result.__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j = faderRange;
+            _result.__slot_Ugek9S0ybNLONJSiAHB3Au = fader;
             _result.QuadRendererC = mixedQuad;
-            _result.RendererGroupBInputs = groupInputsB;
+            _result.__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ = groupInputsB;
             _result.RendererGroupB = rendererGroupB;
-            _result.RenderTextureC = renderTextureC;
+            _result.__p_A1iISmsMN5mMkwVOTNSg5Z = renderTextureC;
             _result.TransformNodeB = transformB;
-            _result.TextureSetting = bubbleHaloTexture;
+            _result.__slot_Eqh44VKUBtBLxjkKl4hIto = bubbleHaloTexture;
             _result.QuadRendererD = mainQuad;
             _result.RenderTextureD = renderTextureD;
-            _result.RadialGlowFilterA = radialGlowA;
+            _result.__p_Lu7aKOuOTX1MeceiGauvxa = radialGlowA;
             _result.QuadRendererE = glowQuad;
             _result.RandomSpreadC = sizeRandomB;
             _result.LowFrequencyOscillatorC = lfoC;
             _result.RandomSpread2DA = positionRandomB;
             _result.CacheB = seedCacheB;
-            _result.RandomSpreadD = alphaRandomB;
+            _result.__p_SAbje3Allb2OM0bgkqlHCp = alphaRandomB;
             _result.HaloNodeC = haloC;
             _result.DamperF = pointsDamper;
-            _result.LoopLifetimeB = loopLifetimeB;
+            _result.__loop_J98KX81oDUPM2bTaAoMU73 = loopLifetimeB;
             _result.RendererCollectionB = renderersB;
             _result.SpectralGroupB = spectralGroupB;
             _result.RenderTextureE = renderTextureE;
@@ -1142,10 +1142,10 @@ namespace __belvirix_.__auto
             _result.QuadRendererF = pointsQuad;
             _result.InvertNode = invertNode;
             _result.LinearSpreadB = linearSpreadB;
-            _result.LowFrequencyOscillatorD = lfoFast;
+            _result.__p_Es0wEndtEwKPaVg9iBMQro = lfoFast;
             _result.CircleSpreadB = circleSpreadB;
             _result.EdgeToggleB = loudEdge;
-            _result.CacheC = seedCacheC;
+            _result.__cache_UFfPgJZpXyjLl3tIsaXMla = seedCacheC;
             _result.RandomSpreadE = sparkRandom;
             _result.FlashlightB = flashlightB;
             _result.LoopLifetimeC = loopLifetimeC;
@@ -1155,36 +1155,36 @@ namespace __belvirix_.__auto
             _result.RadialGlowFilterB = radialGlowB;
             _result.GlowBlurFilterA = glowBlur;
             _result.QuadRendererG = sparksQuad;
-            _result.RendererGroupCInputs = groupInputsC;
+            _result.__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa = groupInputsC;
             _result.RendererGroupC = rendererGroupC;
             _result.RenderTextureG = renderTextureG;
-            _result.DamperG = morphDamper;
-            _result.EdgeToggleC = hitEdge;
-            _result.CacheD = jumpCache;
-            _result.FloatSettingG = jumpValue;
-            _result.FloatInputsC = morphSources;
-            _result.Vector2InputsB = positionKeys;
-            _result.FloatInputsD = scaleKeys;
-            _result.QuadRendererH = compositeQuad;
+            _result.__p_RazgYmhbRSoL0T5VG4LCRy = morphDamper;
+            _result.__p_EAID4KCLyzYQFH3PYnhW6s = hitEdge;
+            _result.__cache_P9lissdzzkJLgY4r3EtvMY = jumpCache;
+            _result.__slot_PeHxQNmbxMzLVIng5bHI6U = jumpValue;
+            _result.__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb = morphSources;
+            _result.__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X = positionKeys;
+            _result.__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi = scaleKeys;
+            _result.__p_BO2phmkkYgONh8I7owrkS6 = compositeQuad;
             _result.FlagSettingA = pastMorphCue;
-            _result.FloatSettingD = morphSum;
-            _result.FloatSettingH = morphSum;
+            _result.__slot_M28XVA1Yc36Pd52q8aQKxV = morphSum;
+            _result.__slot_JI4TLt3SG0eNXiBCRI1cfV = morphSum;
             _result.Vector2Setting = morphPosition;
             _result.EdgeToggleD = pianoEdge;
-            _result.CacheE = seedCacheD;
+            _result.__cache_Ko9H10QNxXTOFpNx6Zsuf1 = seedCacheD;
             _result.RandomSpread2DB = dotRandom;
             _result.RandomSpreadF = dotValueRandom;
-            _result.LoopLifetimeD = loopLifetimeD;
-            _result.LayerCollectionA = dotLayers;
+            _result.__loop_Pt9g9icQMYBQVRUiD74rc2 = loopLifetimeD;
+            _result.__cp_Jw1HrCoiaJ6ObKn2AoUpgb = dotLayers;
             _result.SpectralSkiaGroupA = dotGroup;
             _result.LowFrequencyOscillatorE = lfoE;
-            _result.TransformSrtA = dotsTransform;
+            _result.__p_Fns2NpFAU8GPRiOePwryBx = dotsTransform;
             _result.SkiaTextureSourceA = skiaTexture;
             _result.RadialGlowFilterC = radialGlowC;
             _result.DamperH = introDamper;
             _result.QuadRendererI = dotsQuad;
-            _result.RendererGroupDInputs = finalInputs;
-            _result.RendererGroupD = finalGroup;
+            _result.__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie = finalInputs;
+            _result.__p_EcexJY7NsS6LKQJZZDWiie = finalGroup;
             _result.EdgeToggleE = introEdge;
             _result.RenderTextureH = renderTextureH;
             _result.AnaglyphNode = anaglyph;
@@ -1199,11 +1199,11 @@ namespace __belvirix_.__auto
             _result.PIANO = pianoDetected;
             _result.HETS = hatsDetected;
             _result.BELLS = bellsDetected;
-            _result.IntSpreadInputsA = indexGroups;
+            _result.__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK = indexGroups;
             _result.IfState = analysisHolder;
             _result.Mean1 = meanLevel;
             _result.Position = playPosition;
-            _result.FloatSettingC = lowBand;
+            _result.__slot_Qk5ZoREg84lOVocv9V6jkK = lowBand;
             _result.bass = bassHit;
             _result.Higher_Mid = higherMid;
             _result.High = high;
@@ -1211,27 +1211,27 @@ namespace __belvirix_.__auto
             _result.DisplaceFilterA = displace;
             _result.AlphaAddBlendA = alphaAdd;
             _result.@not = invertOutput;
-            _result.FlagSettingB = matchesA;
+            _result.__slot_LM7pxG0G0iwQDrePH4CxrW = matchesA;
             // TurnOff_Points is rewritten each frame from the morphSum matches and read again next
             // frame to gate the point layer. The two settings only flip it when they equal 0 or 1,
             // the only values morphSum can take.
             _result.TurnOff_Points = turnOffPoints;
             _result.DamperJ = idleDamper;
-            _result.FlagSettingC = matchesC;
+            _result.__slot_JLyHPIKcXk6PRBL91DdIgO = matchesC;
             _result.FlagSettingD = matchesD;
-            _result.FloatSettingF = mean;
-            _result.ShiftRgbNode = jitterEffect;
-            _result.FloatSettingK = jitter;
+            _result.__slot_CC6wZvoNP8FO1x6GDZsIbR = mean;
+            _result.__p_LIRNe0elgGUOpFlbi6aG3X = jitterEffect;
+            _result.__slot_Dc1OvtQs04hL0zKL4thmrr = jitter;
             _result.DamperK = jitterDamper;
-            _result.FloatSettingI = jitterLevel;
+            _result.__slot_INUBycnlqkfMnLfItR0bVn = jitterLevel;
             _result.DisplaceNode = displaceNode;
-            _result.StopwatchC = liquishStopwatch;
+            _result.__p_PbJ1RsE2Ky7O88f6r4lefi = liquishStopwatch;
             _result.LiquishNode = liquish;
             _result.DamperL = outroDamper;
             _result.FloatSettingJ = outroLevel;
             _result.TransformNodeC = transformC;
             _result.DamperM = zoomDamper;
-            _result.FloatInputsE = zoomRange;
+            _result.__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI = zoomRange;
             _result.TextureWindowA = window;
             return _result;
         }

@@ -38,23 +38,23 @@ namespace __belvirix_.__auto
         internal _brinoro2Application_NAxya6aF7r7L4pWElkLKF4 __WITH__(float floatSettingA, Texture textureSetting, float floatSettingB, float floatSettingC, float floatSettingD, Stride.Core.Mathematics.Vector2 vector2Setting, float floatSettingE, bool flagSettingA, bool flagSettingB, bool flagSettingC, bool flagSettingD, float floatSettingF, float floatSettingG, float floatSettingH, float floatSettingI, float floatSettingJ, float floatSettingK, float floatSettingL, bool bass, float high, bool hight1, float mean1, float higher_Mid, bool pIANO, bool cLAP, bool kICK, bool hETS, bool bELLS, bool turnOff_Points, float position, bool @not, Stopwatch_Oy2h30sR8ODMEFMvzPCidW stopwatchMain, SetVar<float> timeValueA, IVLNode bubbleNoiseNode, SetVar<float> frequencyValue, SetVar<float> contrastValue, SetVar<Stride.Core.Mathematics.Color4> backgroundColorValueA, Damper_Qhw7aQNplhrMCum2sxpG8z damperA, SetVar<Stride.Core.Mathematics.Color4> bubbleColorValue, IVLNode haloNode, SetVar<Stride.Core.Mathematics.Color4> backgroundColorValueB, Blend_AFu86hoz4AgPNxFpUGXY6q blendMixerA, LinearSpread_UXyN8H5ad7xPndIfMqu94V linearSpreadA, Damper_Qhw7aQNplhrMCum2sxpG8z damperB, Spread<Stride.Core.Mathematics.Vector2> vector2InputsA, LowFrequencyOscillator lowFrequencyOscillatorA, CircleSpread_VtJNkGC54V8Ncx7LSXj8yA circleSpreadA, CacheManager<ValueTuple, ValueTuple<int>> cacheA, RandomSpread_UNv4cR9YdgkPYF08xpFER9 randomSpreadA, SetVar<Stride.Core.Mathematics.Color4> backgroundColorValueC, __ixlemex_.Main.Flashlight_AI6p3Qh3G8SPgNxxnpK4Uu flashlightA, RandomSpread_UNv4cR9YdgkPYF08xpFER9 randomSpreadB, Damper_Qhw7aQNplhrMCum2sxpG8z damperC, ImmutableLifetimeManager loopLifetimeA, Spread<IGraphicsRendererBase> rendererCollectionA, GraphicsRendererGroup spectralGroupA, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureA, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererA, TogEdge_GJoUlOOEtqiM4g67HVecyr edgeToggleA, MonoFlop_GeOV3KtNF5BPYMkYFPPAst monoFlopA, Damper_Qhw7aQNplhrMCum2sxpG8z damperD, Spread<float> floatInputsA, ApplicationPath_ShuYEpkkVg1LwRBozVImYu applicationPathA, Spread<string> stringInputsA, VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i videoPlayerA, VideoSourceToTexture_RqIBEg7VhqLPxGUJx8qQeO videoSourceA, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererB, Group_JjpUJ7D6yd9L6tZwkMXdAR rendererGroupA, Spread<IGraphicsRendererBase> rendererGroupAInputs, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureB, Dithering_Noise_C ditheringFilter, Stopwatch_Oy2h30sR8ODMEFMvzPCidW stopwatchB, SetVar<float> timeValueB, IVLNode haloNodeB, Blend_AFu86hoz4AgPNxFpUGXY6q blendMixerB, IVLNode transformNodeA, IVLNode samplerStateNode, LowFrequencyOscillator lowFrequencyOscillatorB, Blend_AFu86hoz4AgPNxFpUGXY6q blendMixerC, Damper_Qhw7aQNplhrMCum2sxpG8z damperE, Spread<float> floatInputsB, SetVar<float> faderValue, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererC, Group_JjpUJ7D6yd9L6tZwkMXdAR rendererGroupB, Spread<IGraphicsRendererBase> rendererGroupBInputs, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureC, IVLNode transformNodeB, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererD, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureD, Glow_Radial_C radialGlowFilterA, SetVar<Stride.Core.Mathematics.Vector2> directionValueA, SetVar<Stride.Core.Mathematics.Color4> glowColorValue, SetVar<Stride.Core.Mathematics.Vector4> controlVector4ValueA, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererE, RandomSpread_UNv4cR9YdgkPYF08xpFER9 randomSpreadC, LowFrequencyOscillator lowFrequencyOscillatorC, RandomSpread__2d_I9bqxWe8mNLM5M2fLOR7WK randomSpread2DA, CacheManager<ValueTuple, ValueTuple<int>> cacheB, RandomSpread_UNv4cR9YdgkPYF08xpFER9 randomSpreadD, IVLNode haloNodeC, SetVar<Stride.Core.Mathematics.Color4> haloColorValue, Damper_Qhw7aQNplhrMCum2sxpG8z damperF, ImmutableLifetimeManager loopLifetimeB, Spread<IGraphicsRendererBase> rendererCollectionB, GraphicsRendererGroup spectralGroupB, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureE, Colorize_C colorizeFilterA, SetVar<Stride.Core.Mathematics.Color4> colorBValue, SetVar<Stride.Core.Mathematics.Color4> colorCValue, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererF, IVLNode invertNode, LinearSpread_UXyN8H5ad7xPndIfMqu94V linearSpreadB, LowFrequencyOscillator lowFrequencyOscillatorD, CircleSpread_VtJNkGC54V8Ncx7LSXj8yA circleSpreadB, TogEdge_GJoUlOOEtqiM4g67HVecyr edgeToggleB, CacheManager<ValueTuple, ValueTuple<int>> cacheC, RandomSpread_UNv4cR9YdgkPYF08xpFER9 randomSpreadE, SetVar<Stride.Core.Mathematics.Color4> backgroundColorValueD, SetVar<Stride.Core.Mathematics.Color4> electricityColorValue, __ixlemex_.Main.Flashlight_AI6p3Qh3G8SPgNxxnpK4Uu flashlightB, ImmutableLifetimeManager loopLifetimeC, Spread<IGraphicsRendererBase> rendererCollectionC, GraphicsRendererGroup spectralGroupC, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureF, Glow_Radial_C radialGlowFilterB, SetVar<Stride.Core.Mathematics.Vector2> directionValueB, Blur_Glow_C glowBlurFilterA, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererG, Group_JjpUJ7D6yd9L6tZwkMXdAR rendererGroupC, Spread<IGraphicsRendererBase> rendererGroupCInputs, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureG, Damper_Qhw7aQNplhrMCum2sxpG8z damperG, TogEdge_GJoUlOOEtqiM4g67HVecyr edgeToggleC, CacheManager<ValueTuple, ValueTuple<float>> cacheD, Spread<float> floatInputsC, Spread<Stride.Core.Mathematics.Vector2> vector2InputsB, Spread<float> floatInputsD, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererH, SetVar<Stride.Core.Mathematics.Vector2> directionValueC, TogEdge_GJoUlOOEtqiM4g67HVecyr edgeToggleD, CacheManager<ValueTuple, ValueTuple<int>> cacheE, RandomSpread__2d_I9bqxWe8mNLM5M2fLOR7WK randomSpread2DB, RandomSpread_UNv4cR9YdgkPYF08xpFER9 randomSpreadF, ImmutableLifetimeManager loopLifetimeD, Spread<ILayer> layerCollectionA, Group_Spectral_R3dTESX62CMMHp8R1KPp2g spectralSkiaGroupA, LowFrequencyOscillator lowFrequencyOscillatorE, TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b transformSrtA, SkiaTexture_Hrgj4ViOldhQTrS0hDv9LB skiaTextureSourceA, Glow_Radial_C radialGlowFilterC, Damper_Qhw7aQNplhrMCum2sxpG8z damperH, FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE quadRendererI, Group_JjpUJ7D6yd9L6tZwkMXdAR rendererGroupD, Spread<IGraphicsRendererBase> rendererGroupDInputs, TogEdge_GJoUlOOEtqiM4g67HVecyr edgeToggleE, RenderTexture_IYQobGzVbWEQYcMFud8H4J renderTextureH, IVLNode anaglyphNode, Damper_Qhw7aQNplhrMCum2sxpG8z damperI, SetVar<Stride.Core.Mathematics.Vector4> controlVector4ValueB, __ixlemex_.Main.AudioAnalysis_Values_FhNTH3z3kUJPiFXhkQj0Ie audioAnalysisValuesA, Spread<Spread<int>> intSpreadInputsA, object ifState, Displace_C displaceFilterA, SetVar<Stride.Core.Mathematics.Vector2> offsetValueA, SetVar<Stride.Core.Mathematics.Vector2> offsetScaleValueA, AlphaAdd_QsVosKT6bf0LeBPDzGk6iq alphaAddBlendA, Damper_Qhw7aQNplhrMCum2sxpG8z damperJ, IVLNode shiftRgbNode, SetVar<float> shiftDirectionValue, SetVar<float> shiftValue, SetVar<float> hueValue, Damper_Qhw7aQNplhrMCum2sxpG8z damperK, SetVar<Stride.Core.Mathematics.Vector4> controlVector4ValueC, IVLNode displaceNode, Stopwatch_Oy2h30sR8ODMEFMvzPCidW stopwatchC, SetVar<float> timeValueC, IVLNode liquishNode, SetVar<Stride.Core.Mathematics.Vector2> offsetValueB, SetVar<Stride.Core.Mathematics.Vector2> offsetScaleValueB, Damper_Qhw7aQNplhrMCum2sxpG8z damperL, SetVar<Stride.Core.Mathematics.Vector4> controlVector4ValueD, IVLNode transformNodeC, Damper_Qhw7aQNplhrMCum2sxpG8z damperM, Spread<float> floatInputsE, TextureWindow_GIWyn63DIiaNrp8jRqD5z0 textureWindowA)
         {
             if (!this.__GetContext__().IsImmutable) {
-              this.FloatSettingA = floatSettingA;
-              this.TextureSetting = textureSetting;
-              this.FloatSettingB = floatSettingB;
-              this.FloatSettingC = floatSettingC;
-              this.FloatSettingD = floatSettingD;
+              this.__slot_CRzboTn0EypOhYvd9EJMco = floatSettingA;
+              this.__slot_Eqh44VKUBtBLxjkKl4hIto = textureSetting;
+              this.__slot_Ugek9S0ybNLONJSiAHB3Au = floatSettingB;
+              this.__slot_Qk5ZoREg84lOVocv9V6jkK = floatSettingC;
+              this.__slot_M28XVA1Yc36Pd52q8aQKxV = floatSettingD;
               this.Vector2Setting = vector2Setting;
-              this.FloatSettingE = floatSettingE;
+              this.__slot_Tu0vxpxItdjLh8sz9w4Q3Z = floatSettingE;
               this.FlagSettingA = flagSettingA;
-              this.FlagSettingB = flagSettingB;
-              this.FlagSettingC = flagSettingC;
+              this.__slot_LM7pxG0G0iwQDrePH4CxrW = flagSettingB;
+              this.__slot_JLyHPIKcXk6PRBL91DdIgO = flagSettingC;
               this.FlagSettingD = flagSettingD;
-              this.FloatSettingF = floatSettingF;
-              this.FloatSettingG = floatSettingG;
-              this.FloatSettingH = floatSettingH;
-              this.FloatSettingI = floatSettingI;
+              this.__slot_CC6wZvoNP8FO1x6GDZsIbR = floatSettingF;
+              this.__slot_PeHxQNmbxMzLVIng5bHI6U = floatSettingG;
+              this.__slot_JI4TLt3SG0eNXiBCRI1cfV = floatSettingH;
+              this.__slot_INUBycnlqkfMnLfItR0bVn = floatSettingI;
               this.FloatSettingJ = floatSettingJ;
-              this.FloatSettingK = floatSettingK;
+              this.__slot_Dc1OvtQs04hL0zKL4thmrr = floatSettingK;
               this.FloatSettingL = floatSettingL;
               this.bass = bass;
               this.High = high;
@@ -70,24 +70,24 @@ namespace __belvirix_.__auto
               this.Position = position;
               this.@not = @not;
               this.StopwatchMain = stopwatchMain;
-              this.TimeValueA = timeValueA;
+              this.__monadicValue_Na6dJRgXSliQTyHKaXkWgM = timeValueA;
               this.BubbleNoiseNode = bubbleNoiseNode;
-              this.FrequencyValue = frequencyValue;
-              this.ContrastValue = contrastValue;
-              this.BackgroundColorValueA = backgroundColorValueA;
+              this.__monadicValue_HRrM2Yt7LKxO1lzciKw5Vx = frequencyValue;
+              this.__monadicValue_I8sVSIPLrY7PUkXbE4SqQW = contrastValue;
+              this.__monadicValue_QiZaYtlrxJAMZk7VpJz2Gm = backgroundColorValueA;
               this.DamperA = damperA;
-              this.BubbleColorValue = bubbleColorValue;
+              this.__monadicValue_AOMv5po7c8JQIHJ4J5I43o = bubbleColorValue;
               this.HaloNode = haloNode;
-              this.BackgroundColorValueB = backgroundColorValueB;
+              this.__monadicValue_GZwjHl8xGy5ODbYL39t4R6 = backgroundColorValueB;
               this.BlendMixerA = blendMixerA;
               this.LinearSpreadA = linearSpreadA;
               this.DamperB = damperB;
-              this.Vector2InputsA = vector2InputsA;
+              this.__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE = vector2InputsA;
               this.LowFrequencyOscillatorA = lowFrequencyOscillatorA;
               this.CircleSpreadA = circleSpreadA;
-              this.CacheA = cacheA;
-              this.RandomSpreadA = randomSpreadA;
-              this.BackgroundColorValueC = backgroundColorValueC;
+              this.__cache_OQOupIrymJoMkJjejXlCaR = cacheA;
+              this.__p_TtOfupCiiwsPgaY2h9sQSz = randomSpreadA;
+              this.__monadicValue_C3IBf4LJDOrNzTMgndh64B = backgroundColorValueC;
               this.FlashlightA = flashlightA;
               this.RandomSpreadB = randomSpreadB;
               this.DamperC = damperC;
@@ -95,67 +95,67 @@ namespace __belvirix_.__auto
               this.RendererCollectionA = rendererCollectionA;
               this.SpectralGroupA = spectralGroupA;
               this.RenderTextureA = renderTextureA;
-              this.QuadRendererA = quadRendererA;
+              this.__p_MnHZRELbqCHOB8YsAcR164 = quadRendererA;
               this.EdgeToggleA = edgeToggleA;
               this.MonoFlopA = monoFlopA;
               this.DamperD = damperD;
-              this.FloatInputsA = floatInputsA;
+              this.__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9 = floatInputsA;
               this.ApplicationPathA = applicationPathA;
-              this.StringInputsA = stringInputsA;
-              this.VideoPlayerA = videoPlayerA;
+              this.__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq = stringInputsA;
+              this.__p_Hrr1am86CU2LahoU5XBatI = videoPlayerA;
               this.VideoSourceA = videoSourceA;
               this.QuadRendererB = quadRendererB;
               this.RendererGroupA = rendererGroupA;
-              this.RendererGroupAInputs = rendererGroupAInputs;
+              this.__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB = rendererGroupAInputs;
               this.RenderTextureB = renderTextureB;
               this.DitheringFilter = ditheringFilter;
-              this.StopwatchB = stopwatchB;
-              this.TimeValueB = timeValueB;
+              this.__p_PjJMPLCEavgPoapmoctyHc = stopwatchB;
+              this.__monadicValue_EMDO8wB8pjAN1ISq8NIUSZ = timeValueB;
               this.HaloNodeB = haloNodeB;
               this.BlendMixerB = blendMixerB;
               this.TransformNodeA = transformNodeA;
-              this.SamplerStateNode = samplerStateNode;
-              this.LowFrequencyOscillatorB = lowFrequencyOscillatorB;
+              this.__p_PE1B5xYCifxN4hK4B6UDZx = samplerStateNode;
+              this.__p_UQ8Rh8MYM04NYTBac6PWLA = lowFrequencyOscillatorB;
               this.BlendMixerC = blendMixerC;
-              this.DamperE = damperE;
-              this.FloatInputsB = floatInputsB;
-              this.FaderValue = faderValue;
+              this.__p_ArdimQwDWjPPlIgAgR71wZ = damperE;
+              this.__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j = floatInputsB;
+              this.__monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg = faderValue;
               this.QuadRendererC = quadRendererC;
               this.RendererGroupB = rendererGroupB;
-              this.RendererGroupBInputs = rendererGroupBInputs;
-              this.RenderTextureC = renderTextureC;
+              this.__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ = rendererGroupBInputs;
+              this.__p_A1iISmsMN5mMkwVOTNSg5Z = renderTextureC;
               this.TransformNodeB = transformNodeB;
               this.QuadRendererD = quadRendererD;
               this.RenderTextureD = renderTextureD;
-              this.RadialGlowFilterA = radialGlowFilterA;
-              this.DirectionValueA = directionValueA;
-              this.GlowColorValue = glowColorValue;
-              this.ControlVector4ValueA = controlVector4ValueA;
+              this.__p_Lu7aKOuOTX1MeceiGauvxa = radialGlowFilterA;
+              this.__monadicValue_EcBe5anUVlpOzNAQkrgRNm = directionValueA;
+              this.__monadicValue_ObuKAC4iaj3Nej9Shil6Qg = glowColorValue;
+              this.__monadicValue_MPITPwyuCJkPOxrqokClXN = controlVector4ValueA;
               this.QuadRendererE = quadRendererE;
               this.RandomSpreadC = randomSpreadC;
               this.LowFrequencyOscillatorC = lowFrequencyOscillatorC;
               this.RandomSpread2DA = randomSpread2DA;
               this.CacheB = cacheB;
-              this.RandomSpreadD = randomSpreadD;
+              this.__p_SAbje3Allb2OM0bgkqlHCp = randomSpreadD;
               this.HaloNodeC = haloNodeC;
               this.HaloColorValue = haloColorValue;
               this.DamperF = damperF;
-              this.LoopLifetimeB = loopLifetimeB;
+              this.__loop_J98KX81oDUPM2bTaAoMU73 = loopLifetimeB;
               this.RendererCollectionB = rendererCollectionB;
               this.SpectralGroupB = spectralGroupB;
               this.RenderTextureE = renderTextureE;
               this.ColorizeFilterA = colorizeFilterA;
-              this.ColorBValue = colorBValue;
-              this.ColorCValue = colorCValue;
+              this.__monadicValue_P8P0RR1cA8sL0KtOwlouAK = colorBValue;
+              this.__monadicValue_K0f7ZWWB0yCMBwZZBk1dwn = colorCValue;
               this.QuadRendererF = quadRendererF;
               this.InvertNode = invertNode;
               this.LinearSpreadB = linearSpreadB;
-              this.LowFrequencyOscillatorD = lowFrequencyOscillatorD;
+              this.__p_Es0wEndtEwKPaVg9iBMQro = lowFrequencyOscillatorD;
               this.CircleSpreadB = circleSpreadB;
               this.EdgeToggleB = edgeToggleB;
-              this.CacheC = cacheC;
+              this.__cache_UFfPgJZpXyjLl3tIsaXMla = cacheC;
               this.RandomSpreadE = randomSpreadE;
-              this.BackgroundColorValueD = backgroundColorValueD;
+              this.__monadicValue_PJ3q4bEL4glLQeyNbPi1eh = backgroundColorValueD;
               this.ElectricityColorValue = electricityColorValue;
               this.FlashlightB = flashlightB;
               this.LoopLifetimeC = loopLifetimeC;
@@ -163,85 +163,85 @@ namespace __belvirix_.__auto
               this.SpectralGroupC = spectralGroupC;
               this.RenderTextureF = renderTextureF;
               this.RadialGlowFilterB = radialGlowFilterB;
-              this.DirectionValueB = directionValueB;
+              this.__monadicValue_MEGRxLWoeFTOKgIhds6edI = directionValueB;
               this.GlowBlurFilterA = glowBlurFilterA;
               this.QuadRendererG = quadRendererG;
               this.RendererGroupC = rendererGroupC;
-              this.RendererGroupCInputs = rendererGroupCInputs;
+              this.__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa = rendererGroupCInputs;
               this.RenderTextureG = renderTextureG;
-              this.DamperG = damperG;
-              this.EdgeToggleC = edgeToggleC;
-              this.CacheD = cacheD;
-              this.FloatInputsC = floatInputsC;
-              this.Vector2InputsB = vector2InputsB;
-              this.FloatInputsD = floatInputsD;
-              this.QuadRendererH = quadRendererH;
-              this.DirectionValueC = directionValueC;
+              this.__p_RazgYmhbRSoL0T5VG4LCRy = damperG;
+              this.__p_EAID4KCLyzYQFH3PYnhW6s = edgeToggleC;
+              this.__cache_P9lissdzzkJLgY4r3EtvMY = cacheD;
+              this.__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb = floatInputsC;
+              this.__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X = vector2InputsB;
+              this.__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi = floatInputsD;
+              this.__p_BO2phmkkYgONh8I7owrkS6 = quadRendererH;
+              this.__monadicValue_CF6hWwSQqMdMzdAP4jaVce = directionValueC;
               this.EdgeToggleD = edgeToggleD;
-              this.CacheE = cacheE;
+              this.__cache_Ko9H10QNxXTOFpNx6Zsuf1 = cacheE;
               this.RandomSpread2DB = randomSpread2DB;
               this.RandomSpreadF = randomSpreadF;
-              this.LoopLifetimeD = loopLifetimeD;
-              this.LayerCollectionA = layerCollectionA;
+              this.__loop_Pt9g9icQMYBQVRUiD74rc2 = loopLifetimeD;
+              this.__cp_Jw1HrCoiaJ6ObKn2AoUpgb = layerCollectionA;
               this.SpectralSkiaGroupA = spectralSkiaGroupA;
               this.LowFrequencyOscillatorE = lowFrequencyOscillatorE;
-              this.TransformSrtA = transformSrtA;
+              this.__p_Fns2NpFAU8GPRiOePwryBx = transformSrtA;
               this.SkiaTextureSourceA = skiaTextureSourceA;
               this.RadialGlowFilterC = radialGlowFilterC;
               this.DamperH = damperH;
               this.QuadRendererI = quadRendererI;
-              this.RendererGroupD = rendererGroupD;
-              this.RendererGroupDInputs = rendererGroupDInputs;
+              this.__p_EcexJY7NsS6LKQJZZDWiie = rendererGroupD;
+              this.__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie = rendererGroupDInputs;
               this.EdgeToggleE = edgeToggleE;
               this.RenderTextureH = renderTextureH;
               this.AnaglyphNode = anaglyphNode;
               this.DamperI = damperI;
-              this.ControlVector4ValueB = controlVector4ValueB;
+              this.__monadicValue_QLudLSYyJRRMqxtoDQfyLc = controlVector4ValueB;
               this.AudioAnalysisValuesA = audioAnalysisValuesA;
-              this.IntSpreadInputsA = intSpreadInputsA;
+              this.__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK = intSpreadInputsA;
               this.IfState = ifState;
               this.DisplaceFilterA = displaceFilterA;
-              this.OffsetValueA = offsetValueA;
-              this.OffsetScaleValueA = offsetScaleValueA;
+              this.__monadicValue_AAXkwFwS3ntL9YqkLzPw9x = offsetValueA;
+              this.__monadicValue_BW6UMA1jWPPMkh83GPwVbl = offsetScaleValueA;
               this.AlphaAddBlendA = alphaAddBlendA;
               this.DamperJ = damperJ;
-              this.ShiftRgbNode = shiftRgbNode;
-              this.ShiftDirectionValue = shiftDirectionValue;
-              this.ShiftValue = shiftValue;
-              this.HueValue = hueValue;
+              this.__p_LIRNe0elgGUOpFlbi6aG3X = shiftRgbNode;
+              this.__monadicValue_PO5BdS4yYWqM2tzuYolfpz = shiftDirectionValue;
+              this.__monadicValue_HrkrawhlsXeQAtt21WWnzE = shiftValue;
+              this.__monadicValue_CsrRxkgET9XN8jGhVYtqqK = hueValue;
               this.DamperK = damperK;
               this.ControlVector4ValueC = controlVector4ValueC;
               this.DisplaceNode = displaceNode;
-              this.StopwatchC = stopwatchC;
-              this.TimeValueC = timeValueC;
+              this.__p_PbJ1RsE2Ky7O88f6r4lefi = stopwatchC;
+              this.__monadicValue_DmfVsJ7iZxGNLYTJaY5mF1 = timeValueC;
               this.LiquishNode = liquishNode;
-              this.OffsetValueB = offsetValueB;
-              this.OffsetScaleValueB = offsetScaleValueB;
+              this.__monadicValue_N2bVYyn1g0pQPBZL5Zo1rD = offsetValueB;
+              this.__monadicValue_VRMvSXngnVJPBtayrFfudl = offsetScaleValueB;
               this.DamperL = damperL;
-              this.ControlVector4ValueD = controlVector4ValueD;
+              this.__monadicValue_RivwbnI9euzLCBh35qjh3A = controlVector4ValueD;
               this.TransformNodeC = transformNodeC;
               this.DamperM = damperM;
-              this.FloatInputsE = floatInputsE;
+              this.__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI = floatInputsE;
               this.TextureWindowA = textureWindowA;
               return this;
             }
-            if (floatSettingA == this.FloatSettingA
-                && System.Collections.Generic.EqualityComparer<Texture>.Default.Equals(textureSetting, this.TextureSetting)
-                && floatSettingB == this.FloatSettingB
-                && floatSettingC == this.FloatSettingC
-                && floatSettingD == this.FloatSettingD
+            if (floatSettingA == this.__slot_CRzboTn0EypOhYvd9EJMco
+                && System.Collections.Generic.EqualityComparer<Texture>.Default.Equals(textureSetting, this.__slot_Eqh44VKUBtBLxjkKl4hIto)
+                && floatSettingB == this.__slot_Ugek9S0ybNLONJSiAHB3Au
+                && floatSettingC == this.__slot_Qk5ZoREg84lOVocv9V6jkK
+                && floatSettingD == this.__slot_M28XVA1Yc36Pd52q8aQKxV
                 && System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Vector2>.Default.Equals(vector2Setting, this.Vector2Setting)
-                && floatSettingE == this.FloatSettingE
+                && floatSettingE == this.__slot_Tu0vxpxItdjLh8sz9w4Q3Z
                 && flagSettingA == this.FlagSettingA
-                && flagSettingB == this.FlagSettingB
-                && flagSettingC == this.FlagSettingC
+                && flagSettingB == this.__slot_LM7pxG0G0iwQDrePH4CxrW
+                && flagSettingC == this.__slot_JLyHPIKcXk6PRBL91DdIgO
                 && flagSettingD == this.FlagSettingD
-                && floatSettingF == this.FloatSettingF
-                && floatSettingG == this.FloatSettingG
-                && floatSettingH == this.FloatSettingH
-                && floatSettingI == this.FloatSettingI
+                && floatSettingF == this.__slot_CC6wZvoNP8FO1x6GDZsIbR
+                && floatSettingG == this.__slot_PeHxQNmbxMzLVIng5bHI6U
+                && floatSettingH == this.__slot_JI4TLt3SG0eNXiBCRI1cfV
+                && floatSettingI == this.__slot_INUBycnlqkfMnLfItR0bVn
                 && floatSettingJ == this.FloatSettingJ
-                && floatSettingK == this.FloatSettingK
+                && floatSettingK == this.__slot_Dc1OvtQs04hL0zKL4thmrr
                 && floatSettingL == this.FloatSettingL
                 && bass == this.bass
                 && high == this.High
@@ -257,24 +257,24 @@ namespace __belvirix_.__auto
                 && position == this.Position
                 && @not == this.@not
                 && System.Collections.Generic.EqualityComparer<Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(stopwatchMain, this.StopwatchMain)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(timeValueA, this.TimeValueA)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(timeValueA, this.__monadicValue_Na6dJRgXSliQTyHKaXkWgM)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(bubbleNoiseNode, this.BubbleNoiseNode)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(frequencyValue, this.FrequencyValue)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(contrastValue, this.ContrastValue)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueA, this.BackgroundColorValueA)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(frequencyValue, this.__monadicValue_HRrM2Yt7LKxO1lzciKw5Vx)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(contrastValue, this.__monadicValue_I8sVSIPLrY7PUkXbE4SqQW)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueA, this.__monadicValue_QiZaYtlrxJAMZk7VpJz2Gm)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperA, this.DamperA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(bubbleColorValue, this.BubbleColorValue)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(bubbleColorValue, this.__monadicValue_AOMv5po7c8JQIHJ4J5I43o)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(haloNode, this.HaloNode)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueB, this.BackgroundColorValueB)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueB, this.__monadicValue_GZwjHl8xGy5ODbYL39t4R6)
                 && System.Collections.Generic.EqualityComparer<Blend_AFu86hoz4AgPNxFpUGXY6q>.Default.Equals(blendMixerA, this.BlendMixerA)
                 && System.Collections.Generic.EqualityComparer<LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(linearSpreadA, this.LinearSpreadA)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperB, this.DamperB)
-                && System.Collections.Generic.EqualityComparer<Spread<Stride.Core.Mathematics.Vector2>>.Default.Equals(vector2InputsA, this.Vector2InputsA)
+                && System.Collections.Generic.EqualityComparer<Spread<Stride.Core.Mathematics.Vector2>>.Default.Equals(vector2InputsA, this.__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE)
                 && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorA, this.LowFrequencyOscillatorA)
                 && System.Collections.Generic.EqualityComparer<CircleSpread_VtJNkGC54V8Ncx7LSXj8yA>.Default.Equals(circleSpreadA, this.CircleSpreadA)
-                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheA, this.CacheA)
-                && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadA, this.RandomSpreadA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueC, this.BackgroundColorValueC)
+                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheA, this.__cache_OQOupIrymJoMkJjejXlCaR)
+                && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadA, this.__p_TtOfupCiiwsPgaY2h9sQSz)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueC, this.__monadicValue_C3IBf4LJDOrNzTMgndh64B)
                 && System.Collections.Generic.EqualityComparer<__ixlemex_.Main.Flashlight_AI6p3Qh3G8SPgNxxnpK4Uu>.Default.Equals(flashlightA, this.FlashlightA)
                 && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadB, this.RandomSpreadB)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperC, this.DamperC)
@@ -282,67 +282,67 @@ namespace __belvirix_.__auto
                 && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererCollectionA, this.RendererCollectionA)
                 && System.Collections.Generic.EqualityComparer<GraphicsRendererGroup>.Default.Equals(spectralGroupA, this.SpectralGroupA)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureA, this.RenderTextureA)
-                && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererA, this.QuadRendererA)
+                && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererA, this.__p_MnHZRELbqCHOB8YsAcR164)
                 && System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(edgeToggleA, this.EdgeToggleA)
                 && System.Collections.Generic.EqualityComparer<MonoFlop_GeOV3KtNF5BPYMkYFPPAst>.Default.Equals(monoFlopA, this.MonoFlopA)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperD, this.DamperD)
-                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsA, this.FloatInputsA)
+                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsA, this.__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9)
                 && System.Collections.Generic.EqualityComparer<ApplicationPath_ShuYEpkkVg1LwRBozVImYu>.Default.Equals(applicationPathA, this.ApplicationPathA)
-                && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(stringInputsA, this.StringInputsA)
-                && System.Collections.Generic.EqualityComparer<VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i>.Default.Equals(videoPlayerA, this.VideoPlayerA)
+                && System.Collections.Generic.EqualityComparer<Spread<string>>.Default.Equals(stringInputsA, this.__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq)
+                && System.Collections.Generic.EqualityComparer<VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i>.Default.Equals(videoPlayerA, this.__p_Hrr1am86CU2LahoU5XBatI)
                 && System.Collections.Generic.EqualityComparer<VideoSourceToTexture_RqIBEg7VhqLPxGUJx8qQeO>.Default.Equals(videoSourceA, this.VideoSourceA)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererB, this.QuadRendererB)
                 && System.Collections.Generic.EqualityComparer<Group_JjpUJ7D6yd9L6tZwkMXdAR>.Default.Equals(rendererGroupA, this.RendererGroupA)
-                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupAInputs, this.RendererGroupAInputs)
+                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupAInputs, this.__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureB, this.RenderTextureB)
                 && System.Collections.Generic.EqualityComparer<Dithering_Noise_C>.Default.Equals(ditheringFilter, this.DitheringFilter)
-                && System.Collections.Generic.EqualityComparer<Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(stopwatchB, this.StopwatchB)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(timeValueB, this.TimeValueB)
+                && System.Collections.Generic.EqualityComparer<Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(stopwatchB, this.__p_PjJMPLCEavgPoapmoctyHc)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(timeValueB, this.__monadicValue_EMDO8wB8pjAN1ISq8NIUSZ)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(haloNodeB, this.HaloNodeB)
                 && System.Collections.Generic.EqualityComparer<Blend_AFu86hoz4AgPNxFpUGXY6q>.Default.Equals(blendMixerB, this.BlendMixerB)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(transformNodeA, this.TransformNodeA)
-                && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(samplerStateNode, this.SamplerStateNode)
-                && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorB, this.LowFrequencyOscillatorB)
+                && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(samplerStateNode, this.__p_PE1B5xYCifxN4hK4B6UDZx)
+                && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorB, this.__p_UQ8Rh8MYM04NYTBac6PWLA)
                 && System.Collections.Generic.EqualityComparer<Blend_AFu86hoz4AgPNxFpUGXY6q>.Default.Equals(blendMixerC, this.BlendMixerC)
-                && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperE, this.DamperE)
-                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsB, this.FloatInputsB)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(faderValue, this.FaderValue)
+                && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperE, this.__p_ArdimQwDWjPPlIgAgR71wZ)
+                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsB, this.__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(faderValue, this.__monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererC, this.QuadRendererC)
                 && System.Collections.Generic.EqualityComparer<Group_JjpUJ7D6yd9L6tZwkMXdAR>.Default.Equals(rendererGroupB, this.RendererGroupB)
-                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupBInputs, this.RendererGroupBInputs)
-                && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureC, this.RenderTextureC)
+                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupBInputs, this.__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ)
+                && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureC, this.__p_A1iISmsMN5mMkwVOTNSg5Z)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(transformNodeB, this.TransformNodeB)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererD, this.QuadRendererD)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureD, this.RenderTextureD)
-                && System.Collections.Generic.EqualityComparer<Glow_Radial_C>.Default.Equals(radialGlowFilterA, this.RadialGlowFilterA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(directionValueA, this.DirectionValueA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(glowColorValue, this.GlowColorValue)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueA, this.ControlVector4ValueA)
+                && System.Collections.Generic.EqualityComparer<Glow_Radial_C>.Default.Equals(radialGlowFilterA, this.__p_Lu7aKOuOTX1MeceiGauvxa)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(directionValueA, this.__monadicValue_EcBe5anUVlpOzNAQkrgRNm)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(glowColorValue, this.__monadicValue_ObuKAC4iaj3Nej9Shil6Qg)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueA, this.__monadicValue_MPITPwyuCJkPOxrqokClXN)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererE, this.QuadRendererE)
                 && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadC, this.RandomSpreadC)
                 && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorC, this.LowFrequencyOscillatorC)
                 && System.Collections.Generic.EqualityComparer<RandomSpread__2d_I9bqxWe8mNLM5M2fLOR7WK>.Default.Equals(randomSpread2DA, this.RandomSpread2DA)
                 && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheB, this.CacheB)
-                && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadD, this.RandomSpreadD)
+                && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadD, this.__p_SAbje3Allb2OM0bgkqlHCp)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(haloNodeC, this.HaloNodeC)
                 && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(haloColorValue, this.HaloColorValue)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperF, this.DamperF)
-                && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(loopLifetimeB, this.LoopLifetimeB)
+                && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(loopLifetimeB, this.__loop_J98KX81oDUPM2bTaAoMU73)
                 && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererCollectionB, this.RendererCollectionB)
                 && System.Collections.Generic.EqualityComparer<GraphicsRendererGroup>.Default.Equals(spectralGroupB, this.SpectralGroupB)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureE, this.RenderTextureE)
                 && System.Collections.Generic.EqualityComparer<Colorize_C>.Default.Equals(colorizeFilterA, this.ColorizeFilterA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(colorBValue, this.ColorBValue)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(colorCValue, this.ColorCValue)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(colorBValue, this.__monadicValue_P8P0RR1cA8sL0KtOwlouAK)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(colorCValue, this.__monadicValue_K0f7ZWWB0yCMBwZZBk1dwn)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererF, this.QuadRendererF)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(invertNode, this.InvertNode)
                 && System.Collections.Generic.EqualityComparer<LinearSpread_UXyN8H5ad7xPndIfMqu94V>.Default.Equals(linearSpreadB, this.LinearSpreadB)
-                && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorD, this.LowFrequencyOscillatorD)
+                && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorD, this.__p_Es0wEndtEwKPaVg9iBMQro)
                 && System.Collections.Generic.EqualityComparer<CircleSpread_VtJNkGC54V8Ncx7LSXj8yA>.Default.Equals(circleSpreadB, this.CircleSpreadB)
                 && System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(edgeToggleB, this.EdgeToggleB)
-                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheC, this.CacheC)
+                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheC, this.__cache_UFfPgJZpXyjLl3tIsaXMla)
                 && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadE, this.RandomSpreadE)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueD, this.BackgroundColorValueD)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(backgroundColorValueD, this.__monadicValue_PJ3q4bEL4glLQeyNbPi1eh)
                 && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Color4>>.Default.Equals(electricityColorValue, this.ElectricityColorValue)
                 && System.Collections.Generic.EqualityComparer<__ixlemex_.Main.Flashlight_AI6p3Qh3G8SPgNxxnpK4Uu>.Default.Equals(flashlightB, this.FlashlightB)
                 && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(loopLifetimeC, this.LoopLifetimeC)
@@ -350,86 +350,86 @@ namespace __belvirix_.__auto
                 && System.Collections.Generic.EqualityComparer<GraphicsRendererGroup>.Default.Equals(spectralGroupC, this.SpectralGroupC)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureF, this.RenderTextureF)
                 && System.Collections.Generic.EqualityComparer<Glow_Radial_C>.Default.Equals(radialGlowFilterB, this.RadialGlowFilterB)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(directionValueB, this.DirectionValueB)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(directionValueB, this.__monadicValue_MEGRxLWoeFTOKgIhds6edI)
                 && System.Collections.Generic.EqualityComparer<Blur_Glow_C>.Default.Equals(glowBlurFilterA, this.GlowBlurFilterA)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererG, this.QuadRendererG)
                 && System.Collections.Generic.EqualityComparer<Group_JjpUJ7D6yd9L6tZwkMXdAR>.Default.Equals(rendererGroupC, this.RendererGroupC)
-                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupCInputs, this.RendererGroupCInputs)
+                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupCInputs, this.__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureG, this.RenderTextureG)
-                && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperG, this.DamperG)
-                && System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(edgeToggleC, this.EdgeToggleC)
-                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<float>>>.Default.Equals(cacheD, this.CacheD)
-                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsC, this.FloatInputsC)
-                && System.Collections.Generic.EqualityComparer<Spread<Stride.Core.Mathematics.Vector2>>.Default.Equals(vector2InputsB, this.Vector2InputsB)
-                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsD, this.FloatInputsD)
-                && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererH, this.QuadRendererH)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(directionValueC, this.DirectionValueC)
+                && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperG, this.__p_RazgYmhbRSoL0T5VG4LCRy)
+                && System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(edgeToggleC, this.__p_EAID4KCLyzYQFH3PYnhW6s)
+                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<float>>>.Default.Equals(cacheD, this.__cache_P9lissdzzkJLgY4r3EtvMY)
+                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsC, this.__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb)
+                && System.Collections.Generic.EqualityComparer<Spread<Stride.Core.Mathematics.Vector2>>.Default.Equals(vector2InputsB, this.__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X)
+                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsD, this.__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi)
+                && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererH, this.__p_BO2phmkkYgONh8I7owrkS6)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(directionValueC, this.__monadicValue_CF6hWwSQqMdMzdAP4jaVce)
                 && System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(edgeToggleD, this.EdgeToggleD)
-                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheE, this.CacheE)
+                && System.Collections.Generic.EqualityComparer<CacheManager<ValueTuple, ValueTuple<int>>>.Default.Equals(cacheE, this.__cache_Ko9H10QNxXTOFpNx6Zsuf1)
                 && System.Collections.Generic.EqualityComparer<RandomSpread__2d_I9bqxWe8mNLM5M2fLOR7WK>.Default.Equals(randomSpread2DB, this.RandomSpread2DB)
                 && System.Collections.Generic.EqualityComparer<RandomSpread_UNv4cR9YdgkPYF08xpFER9>.Default.Equals(randomSpreadF, this.RandomSpreadF)
-                && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(loopLifetimeD, this.LoopLifetimeD)
-                && System.Collections.Generic.EqualityComparer<Spread<ILayer>>.Default.Equals(layerCollectionA, this.LayerCollectionA)
+                && System.Collections.Generic.EqualityComparer<ImmutableLifetimeManager>.Default.Equals(loopLifetimeD, this.__loop_Pt9g9icQMYBQVRUiD74rc2)
+                && System.Collections.Generic.EqualityComparer<Spread<ILayer>>.Default.Equals(layerCollectionA, this.__cp_Jw1HrCoiaJ6ObKn2AoUpgb)
                 && System.Collections.Generic.EqualityComparer<Group_Spectral_R3dTESX62CMMHp8R1KPp2g>.Default.Equals(spectralSkiaGroupA, this.SpectralSkiaGroupA)
                 && System.Collections.Generic.EqualityComparer<LowFrequencyOscillator>.Default.Equals(lowFrequencyOscillatorE, this.LowFrequencyOscillatorE)
-                && System.Collections.Generic.EqualityComparer<TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b>.Default.Equals(transformSrtA, this.TransformSrtA)
+                && System.Collections.Generic.EqualityComparer<TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b>.Default.Equals(transformSrtA, this.__p_Fns2NpFAU8GPRiOePwryBx)
                 && System.Collections.Generic.EqualityComparer<SkiaTexture_Hrgj4ViOldhQTrS0hDv9LB>.Default.Equals(skiaTextureSourceA, this.SkiaTextureSourceA)
                 && System.Collections.Generic.EqualityComparer<Glow_Radial_C>.Default.Equals(radialGlowFilterC, this.RadialGlowFilterC)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperH, this.DamperH)
                 && System.Collections.Generic.EqualityComparer<FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE>.Default.Equals(quadRendererI, this.QuadRendererI)
-                && System.Collections.Generic.EqualityComparer<Group_JjpUJ7D6yd9L6tZwkMXdAR>.Default.Equals(rendererGroupD, this.RendererGroupD)
-                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupDInputs, this.RendererGroupDInputs)
+                && System.Collections.Generic.EqualityComparer<Group_JjpUJ7D6yd9L6tZwkMXdAR>.Default.Equals(rendererGroupD, this.__p_EcexJY7NsS6LKQJZZDWiie)
+                && System.Collections.Generic.EqualityComparer<Spread<IGraphicsRendererBase>>.Default.Equals(rendererGroupDInputs, this.__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie)
                 && System.Collections.Generic.EqualityComparer<TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(edgeToggleE, this.EdgeToggleE)
                 && System.Collections.Generic.EqualityComparer<RenderTexture_IYQobGzVbWEQYcMFud8H4J>.Default.Equals(renderTextureH, this.RenderTextureH)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(anaglyphNode, this.AnaglyphNode)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperI, this.DamperI)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueB, this.ControlVector4ValueB)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueB, this.__monadicValue_QLudLSYyJRRMqxtoDQfyLc)
                 && System.Collections.Generic.EqualityComparer<__ixlemex_.Main.AudioAnalysis_Values_FhNTH3z3kUJPiFXhkQj0Ie>.Default.Equals(audioAnalysisValuesA, this.AudioAnalysisValuesA)
-                && System.Collections.Generic.EqualityComparer<Spread<Spread<int>>>.Default.Equals(intSpreadInputsA, this.IntSpreadInputsA)
+                && System.Collections.Generic.EqualityComparer<Spread<Spread<int>>>.Default.Equals(intSpreadInputsA, this.__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK)
                 && System.Collections.Generic.EqualityComparer<object>.Default.Equals(ifState, this.IfState)
                 && System.Collections.Generic.EqualityComparer<Displace_C>.Default.Equals(displaceFilterA, this.DisplaceFilterA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetValueA, this.OffsetValueA)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetScaleValueA, this.OffsetScaleValueA)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetValueA, this.__monadicValue_AAXkwFwS3ntL9YqkLzPw9x)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetScaleValueA, this.__monadicValue_BW6UMA1jWPPMkh83GPwVbl)
                 && System.Collections.Generic.EqualityComparer<AlphaAdd_QsVosKT6bf0LeBPDzGk6iq>.Default.Equals(alphaAddBlendA, this.AlphaAddBlendA)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperJ, this.DamperJ)
-                && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(shiftRgbNode, this.ShiftRgbNode)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(shiftDirectionValue, this.ShiftDirectionValue)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(shiftValue, this.ShiftValue)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(hueValue, this.HueValue)
+                && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(shiftRgbNode, this.__p_LIRNe0elgGUOpFlbi6aG3X)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(shiftDirectionValue, this.__monadicValue_PO5BdS4yYWqM2tzuYolfpz)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(shiftValue, this.__monadicValue_HrkrawhlsXeQAtt21WWnzE)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(hueValue, this.__monadicValue_CsrRxkgET9XN8jGhVYtqqK)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperK, this.DamperK)
                 && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueC, this.ControlVector4ValueC)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(displaceNode, this.DisplaceNode)
-                && System.Collections.Generic.EqualityComparer<Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(stopwatchC, this.StopwatchC)
-                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(timeValueC, this.TimeValueC)
+                && System.Collections.Generic.EqualityComparer<Stopwatch_Oy2h30sR8ODMEFMvzPCidW>.Default.Equals(stopwatchC, this.__p_PbJ1RsE2Ky7O88f6r4lefi)
+                && System.Collections.Generic.EqualityComparer<SetVar<float>>.Default.Equals(timeValueC, this.__monadicValue_DmfVsJ7iZxGNLYTJaY5mF1)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(liquishNode, this.LiquishNode)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetValueB, this.OffsetValueB)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetScaleValueB, this.OffsetScaleValueB)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetValueB, this.__monadicValue_N2bVYyn1g0pQPBZL5Zo1rD)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector2>>.Default.Equals(offsetScaleValueB, this.__monadicValue_VRMvSXngnVJPBtayrFfudl)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperL, this.DamperL)
-                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueD, this.ControlVector4ValueD)
+                && System.Collections.Generic.EqualityComparer<SetVar<Stride.Core.Mathematics.Vector4>>.Default.Equals(controlVector4ValueD, this.__monadicValue_RivwbnI9euzLCBh35qjh3A)
                 && System.Collections.Generic.EqualityComparer<IVLNode>.Default.Equals(transformNodeC, this.TransformNodeC)
                 && System.Collections.Generic.EqualityComparer<Damper_Qhw7aQNplhrMCum2sxpG8z>.Default.Equals(damperM, this.DamperM)
-                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsE, this.FloatInputsE)
+                && System.Collections.Generic.EqualityComparer<Spread<float>>.Default.Equals(floatInputsE, this.__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI)
                 && System.Collections.Generic.EqualityComparer<TextureWindow_GIWyn63DIiaNrp8jRqD5z0>.Default.Equals(textureWindowA, this.TextureWindowA)) {
               return this;
             }
             var copy = new _brinoro2Application_NAxya6aF7r7L4pWElkLKF4(this);
-            copy.FloatSettingA = floatSettingA;
-            copy.TextureSetting = textureSetting;
-            copy.FloatSettingB = floatSettingB;
-            copy.FloatSettingC = floatSettingC;
-            copy.FloatSettingD = floatSettingD;
+            copy.__slot_CRzboTn0EypOhYvd9EJMco = floatSettingA;
+            copy.__slot_Eqh44VKUBtBLxjkKl4hIto = textureSetting;
+            copy.__slot_Ugek9S0ybNLONJSiAHB3Au = floatSettingB;
+            copy.__slot_Qk5ZoREg84lOVocv9V6jkK = floatSettingC;
+            copy.__slot_M28XVA1Yc36Pd52q8aQKxV = floatSettingD;
             copy.Vector2Setting = vector2Setting;
-            copy.FloatSettingE = floatSettingE;
+            copy.__slot_Tu0vxpxItdjLh8sz9w4Q3Z = floatSettingE;
             copy.FlagSettingA = flagSettingA;
-            copy.FlagSettingB = flagSettingB;
-            copy.FlagSettingC = flagSettingC;
+            copy.__slot_LM7pxG0G0iwQDrePH4CxrW = flagSettingB;
+            copy.__slot_JLyHPIKcXk6PRBL91DdIgO = flagSettingC;
             copy.FlagSettingD = flagSettingD;
-            copy.FloatSettingF = floatSettingF;
-            copy.FloatSettingG = floatSettingG;
-            copy.FloatSettingH = floatSettingH;
-            copy.FloatSettingI = floatSettingI;
+            copy.__slot_CC6wZvoNP8FO1x6GDZsIbR = floatSettingF;
+            copy.__slot_PeHxQNmbxMzLVIng5bHI6U = floatSettingG;
+            copy.__slot_JI4TLt3SG0eNXiBCRI1cfV = floatSettingH;
+            copy.__slot_INUBycnlqkfMnLfItR0bVn = floatSettingI;
             copy.FloatSettingJ = floatSettingJ;
-            copy.FloatSettingK = floatSettingK;
+            copy.__slot_Dc1OvtQs04hL0zKL4thmrr = floatSettingK;
             copy.FloatSettingL = floatSettingL;
             copy.bass = bass;
             copy.High = high;
@@ -445,24 +445,24 @@ namespace __belvirix_.__auto
             copy.Position = position;
             copy.@not = @not;
             copy.StopwatchMain = stopwatchMain;
-            copy.TimeValueA = timeValueA;
+            copy.__monadicValue_Na6dJRgXSliQTyHKaXkWgM = timeValueA;
             copy.BubbleNoiseNode = bubbleNoiseNode;
-            copy.FrequencyValue = frequencyValue;
-            copy.ContrastValue = contrastValue;
-            copy.BackgroundColorValueA = backgroundColorValueA;
+            copy.__monadicValue_HRrM2Yt7LKxO1lzciKw5Vx = frequencyValue;
+            copy.__monadicValue_I8sVSIPLrY7PUkXbE4SqQW = contrastValue;
+            copy.__monadicValue_QiZaYtlrxJAMZk7VpJz2Gm = backgroundColorValueA;
             copy.DamperA = damperA;
-            copy.BubbleColorValue = bubbleColorValue;
+            copy.__monadicValue_AOMv5po7c8JQIHJ4J5I43o = bubbleColorValue;
             copy.HaloNode = haloNode;
-            copy.BackgroundColorValueB = backgroundColorValueB;
+            copy.__monadicValue_GZwjHl8xGy5ODbYL39t4R6 = backgroundColorValueB;
             copy.BlendMixerA = blendMixerA;
             copy.LinearSpreadA = linearSpreadA;
             copy.DamperB = damperB;
-            copy.Vector2InputsA = vector2InputsA;
+            copy.__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE = vector2InputsA;
             copy.LowFrequencyOscillatorA = lowFrequencyOscillatorA;
             copy.CircleSpreadA = circleSpreadA;
-            copy.CacheA = cacheA;
-            copy.RandomSpreadA = randomSpreadA;
-            copy.BackgroundColorValueC = backgroundColorValueC;
+            copy.__cache_OQOupIrymJoMkJjejXlCaR = cacheA;
+            copy.__p_TtOfupCiiwsPgaY2h9sQSz = randomSpreadA;
+            copy.__monadicValue_C3IBf4LJDOrNzTMgndh64B = backgroundColorValueC;
             copy.FlashlightA = flashlightA;
             copy.RandomSpreadB = randomSpreadB;
             copy.DamperC = damperC;
@@ -470,67 +470,67 @@ namespace __belvirix_.__auto
             copy.RendererCollectionA = rendererCollectionA;
             copy.SpectralGroupA = spectralGroupA;
             copy.RenderTextureA = renderTextureA;
-            copy.QuadRendererA = quadRendererA;
+            copy.__p_MnHZRELbqCHOB8YsAcR164 = quadRendererA;
             copy.EdgeToggleA = edgeToggleA;
             copy.MonoFlopA = monoFlopA;
             copy.DamperD = damperD;
-            copy.FloatInputsA = floatInputsA;
+            copy.__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9 = floatInputsA;
             copy.ApplicationPathA = applicationPathA;
-            copy.StringInputsA = stringInputsA;
-            copy.VideoPlayerA = videoPlayerA;
+            copy.__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq = stringInputsA;
+            copy.__p_Hrr1am86CU2LahoU5XBatI = videoPlayerA;
             copy.VideoSourceA = videoSourceA;
             copy.QuadRendererB = quadRendererB;
             copy.RendererGroupA = rendererGroupA;
-            copy.RendererGroupAInputs = rendererGroupAInputs;
+            copy.__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB = rendererGroupAInputs;
             copy.RenderTextureB = renderTextureB;
             copy.DitheringFilter = ditheringFilter;
-            copy.StopwatchB = stopwatchB;
-            copy.TimeValueB = timeValueB;
+            copy.__p_PjJMPLCEavgPoapmoctyHc = stopwatchB;
+            copy.__monadicValue_EMDO8wB8pjAN1ISq8NIUSZ = timeValueB;
             copy.HaloNodeB = haloNodeB;
             copy.BlendMixerB = blendMixerB;
             copy.TransformNodeA = transformNodeA;
-            copy.SamplerStateNode = samplerStateNode;
-            copy.LowFrequencyOscillatorB = lowFrequencyOscillatorB;
+            copy.__p_PE1B5xYCifxN4hK4B6UDZx = samplerStateNode;
+            copy.__p_UQ8Rh8MYM04NYTBac6PWLA = lowFrequencyOscillatorB;
             copy.BlendMixerC = blendMixerC;
-            copy.DamperE = damperE;
-            copy.FloatInputsB = floatInputsB;
-            copy.FaderValue = faderValue;
+            copy.__p_ArdimQwDWjPPlIgAgR71wZ = damperE;
+            copy.__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j = floatInputsB;
+            copy.__monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg = faderValue;
             copy.QuadRendererC = quadRendererC;
             copy.RendererGroupB = rendererGroupB;
-            copy.RendererGroupBInputs = rendererGroupBInputs;
-            copy.RenderTextureC = renderTextureC;
+            copy.__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ = rendererGroupBInputs;
+            copy.__p_A1iISmsMN5mMkwVOTNSg5Z = renderTextureC;
             copy.TransformNodeB = transformNodeB;
             copy.QuadRendererD = quadRendererD;
             copy.RenderTextureD = renderTextureD;
-            copy.RadialGlowFilterA = radialGlowFilterA;
-            copy.DirectionValueA = directionValueA;
-            copy.GlowColorValue = glowColorValue;
-            copy.ControlVector4ValueA = controlVector4ValueA;
+            copy.__p_Lu7aKOuOTX1MeceiGauvxa = radialGlowFilterA;
+            copy.__monadicValue_EcBe5anUVlpOzNAQkrgRNm = directionValueA;
+            copy.__monadicValue_ObuKAC4iaj3Nej9Shil6Qg = glowColorValue;
+            copy.__monadicValue_MPITPwyuCJkPOxrqokClXN = controlVector4ValueA;
             copy.QuadRendererE = quadRendererE;
             copy.RandomSpreadC = randomSpreadC;
             copy.LowFrequencyOscillatorC = lowFrequencyOscillatorC;
             copy.RandomSpread2DA = randomSpread2DA;
             copy.CacheB = cacheB;
-            copy.RandomSpreadD = randomSpreadD;
+            copy.__p_SAbje3Allb2OM0bgkqlHCp = randomSpreadD;
             copy.HaloNodeC = haloNodeC;
             copy.HaloColorValue = haloColorValue;
             copy.DamperF = damperF;
-            copy.LoopLifetimeB = loopLifetimeB;
+            copy.__loop_J98KX81oDUPM2bTaAoMU73 = loopLifetimeB;
             copy.RendererCollectionB = rendererCollectionB;
             copy.SpectralGroupB = spectralGroupB;
             copy.RenderTextureE = renderTextureE;
             copy.ColorizeFilterA = colorizeFilterA;
-            copy.ColorBValue = colorBValue;
-            copy.ColorCValue = colorCValue;
+            copy.__monadicValue_P8P0RR1cA8sL0KtOwlouAK = colorBValue;
+            copy.__monadicValue_K0f7ZWWB0yCMBwZZBk1dwn = colorCValue;
             copy.QuadRendererF = quadRendererF;
             copy.InvertNode = invertNode;
             copy.LinearSpreadB = linearSpreadB;
-            copy.LowFrequencyOscillatorD = lowFrequencyOscillatorD;
+            copy.__p_Es0wEndtEwKPaVg9iBMQro = lowFrequencyOscillatorD;
             copy.CircleSpreadB = circleSpreadB;
             copy.EdgeToggleB = edgeToggleB;
-            copy.CacheC = cacheC;
+            copy.__cache_UFfPgJZpXyjLl3tIsaXMla = cacheC;
             copy.RandomSpreadE = randomSpreadE;
-            copy.BackgroundColorValueD = backgroundColorValueD;
+            copy.__monadicValue_PJ3q4bEL4glLQeyNbPi1eh = backgroundColorValueD;
             copy.ElectricityColorValue = electricityColorValue;
             copy.FlashlightB = flashlightB;
             copy.LoopLifetimeC = loopLifetimeC;
@@ -538,65 +538,65 @@ namespace __belvirix_.__auto
             copy.SpectralGroupC = spectralGroupC;
             copy.RenderTextureF = renderTextureF;
             copy.RadialGlowFilterB = radialGlowFilterB;
-            copy.DirectionValueB = directionValueB;
+            copy.__monadicValue_MEGRxLWoeFTOKgIhds6edI = directionValueB;
             copy.GlowBlurFilterA = glowBlurFilterA;
             copy.QuadRendererG = quadRendererG;
             copy.RendererGroupC = rendererGroupC;
-            copy.RendererGroupCInputs = rendererGroupCInputs;
+            copy.__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa = rendererGroupCInputs;
             copy.RenderTextureG = renderTextureG;
-            copy.DamperG = damperG;
-            copy.EdgeToggleC = edgeToggleC;
-            copy.CacheD = cacheD;
-            copy.FloatInputsC = floatInputsC;
-            copy.Vector2InputsB = vector2InputsB;
-            copy.FloatInputsD = floatInputsD;
-            copy.QuadRendererH = quadRendererH;
-            copy.DirectionValueC = directionValueC;
+            copy.__p_RazgYmhbRSoL0T5VG4LCRy = damperG;
+            copy.__p_EAID4KCLyzYQFH3PYnhW6s = edgeToggleC;
+            copy.__cache_P9lissdzzkJLgY4r3EtvMY = cacheD;
+            copy.__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb = floatInputsC;
+            copy.__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X = vector2InputsB;
+            copy.__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi = floatInputsD;
+            copy.__p_BO2phmkkYgONh8I7owrkS6 = quadRendererH;
+            copy.__monadicValue_CF6hWwSQqMdMzdAP4jaVce = directionValueC;
             copy.EdgeToggleD = edgeToggleD;
-            copy.CacheE = cacheE;
+            copy.__cache_Ko9H10QNxXTOFpNx6Zsuf1 = cacheE;
             copy.RandomSpread2DB = randomSpread2DB;
             copy.RandomSpreadF = randomSpreadF;
-            copy.LoopLifetimeD = loopLifetimeD;
-            copy.LayerCollectionA = layerCollectionA;
+            copy.__loop_Pt9g9icQMYBQVRUiD74rc2 = loopLifetimeD;
+            copy.__cp_Jw1HrCoiaJ6ObKn2AoUpgb = layerCollectionA;
             copy.SpectralSkiaGroupA = spectralSkiaGroupA;
             copy.LowFrequencyOscillatorE = lowFrequencyOscillatorE;
-            copy.TransformSrtA = transformSrtA;
+            copy.__p_Fns2NpFAU8GPRiOePwryBx = transformSrtA;
             copy.SkiaTextureSourceA = skiaTextureSourceA;
             copy.RadialGlowFilterC = radialGlowFilterC;
             copy.DamperH = damperH;
             copy.QuadRendererI = quadRendererI;
-            copy.RendererGroupD = rendererGroupD;
-            copy.RendererGroupDInputs = rendererGroupDInputs;
+            copy.__p_EcexJY7NsS6LKQJZZDWiie = rendererGroupD;
+            copy.__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie = rendererGroupDInputs;
             copy.EdgeToggleE = edgeToggleE;
             copy.RenderTextureH = renderTextureH;
             copy.AnaglyphNode = anaglyphNode;
             copy.DamperI = damperI;
-            copy.ControlVector4ValueB = controlVector4ValueB;
+            copy.__monadicValue_QLudLSYyJRRMqxtoDQfyLc = controlVector4ValueB;
             copy.AudioAnalysisValuesA = audioAnalysisValuesA;
-            copy.IntSpreadInputsA = intSpreadInputsA;
+            copy.__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK = intSpreadInputsA;
             copy.IfState = ifState;
             copy.DisplaceFilterA = displaceFilterA;
-            copy.OffsetValueA = offsetValueA;
-            copy.OffsetScaleValueA = offsetScaleValueA;
+            copy.__monadicValue_AAXkwFwS3ntL9YqkLzPw9x = offsetValueA;
+            copy.__monadicValue_BW6UMA1jWPPMkh83GPwVbl = offsetScaleValueA;
             copy.AlphaAddBlendA = alphaAddBlendA;
             copy.DamperJ = damperJ;
-            copy.ShiftRgbNode = shiftRgbNode;
-            copy.ShiftDirectionValue = shiftDirectionValue;
-            copy.ShiftValue = shiftValue;
-            copy.HueValue = hueValue;
+            copy.__p_LIRNe0elgGUOpFlbi6aG3X = shiftRgbNode;
+            copy.__monadicValue_PO5BdS4yYWqM2tzuYolfpz = shiftDirectionValue;
+            copy.__monadicValue_HrkrawhlsXeQAtt21WWnzE = shiftValue;
+            copy.__monadicValue_CsrRxkgET9XN8jGhVYtqqK = hueValue;
             copy.DamperK = damperK;
             copy.ControlVector4ValueC = controlVector4ValueC;
             copy.DisplaceNode = displaceNode;
-            copy.StopwatchC = stopwatchC;
-            copy.TimeValueC = timeValueC;
+            copy.__p_PbJ1RsE2Ky7O88f6r4lefi = stopwatchC;
+            copy.__monadicValue_DmfVsJ7iZxGNLYTJaY5mF1 = timeValueC;
             copy.LiquishNode = liquishNode;
-            copy.OffsetValueB = offsetValueB;
-            copy.OffsetScaleValueB = offsetScaleValueB;
+            copy.__monadicValue_N2bVYyn1g0pQPBZL5Zo1rD = offsetValueB;
+            copy.__monadicValue_VRMvSXngnVJPBtayrFfudl = offsetScaleValueB;
             copy.DamperL = damperL;
-            copy.ControlVector4ValueD = controlVector4ValueD;
+            copy.__monadicValue_RivwbnI9euzLCBh35qjh3A = controlVector4ValueD;
             copy.TransformNodeC = transformNodeC;
             copy.DamperM = damperM;
-            copy.FloatInputsE = floatInputsE;
+            copy.__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI = floatInputsE;
             copy.TextureWindowA = textureWindowA;
             return copy;
         }

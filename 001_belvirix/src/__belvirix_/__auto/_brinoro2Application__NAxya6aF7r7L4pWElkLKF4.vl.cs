@@ -21,23 +21,23 @@ namespace __belvirix_.__auto
             // callers must cast or unbox to the stored type.
             if (key == "__slot_CRzboTn0EypOhYvd9EJMco") 
             {
-                return FloatSettingA;
+                return __slot_CRzboTn0EypOhYvd9EJMco;
             }
             if (key == "__slot_Eqh44VKUBtBLxjkKl4hIto") 
             {
-                return TextureSetting;
+                return __slot_Eqh44VKUBtBLxjkKl4hIto;
             }
             if (key == "__slot_Ugek9S0ybNLONJSiAHB3Au") 
             {
-                return FloatSettingB;
+                return __slot_Ugek9S0ybNLONJSiAHB3Au;
             }
             if (key == "__slot_Qk5ZoREg84lOVocv9V6jkK") 
             {
-                return FloatSettingC;
+                return __slot_Qk5ZoREg84lOVocv9V6jkK;
             }
             if (key == "__slot_M28XVA1Yc36Pd52q8aQKxV") 
             {
-                return FloatSettingD;
+                return __slot_M28XVA1Yc36Pd52q8aQKxV;
             }
             if (key == "__slot_TtESEm8VvVXPgWBuhWTSmb") 
             {
@@ -49,7 +49,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_Tu0vxpxItdjLh8sz9w4Q3Z") 
             {
-                return FloatSettingE;
+                return __slot_Tu0vxpxItdjLh8sz9w4Q3Z;
             }
             if (key == "__slot_Vkjsm8JtfCuM5YMxPchLL3") 
             {
@@ -57,11 +57,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_LM7pxG0G0iwQDrePH4CxrW") 
             {
-                return FlagSettingB;
+                return __slot_LM7pxG0G0iwQDrePH4CxrW;
             }
             if (key == "__slot_JLyHPIKcXk6PRBL91DdIgO") 
             {
-                return FlagSettingC;
+                return __slot_JLyHPIKcXk6PRBL91DdIgO;
             }
             if (key == "__slot_PLTfygwUt2cMOvvpBOObdV") 
             {
@@ -69,19 +69,19 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_CC6wZvoNP8FO1x6GDZsIbR") 
             {
-                return FloatSettingF;
+                return __slot_CC6wZvoNP8FO1x6GDZsIbR;
             }
             if (key == "__slot_PeHxQNmbxMzLVIng5bHI6U") 
             {
-                return FloatSettingG;
+                return __slot_PeHxQNmbxMzLVIng5bHI6U;
             }
             if (key == "__slot_JI4TLt3SG0eNXiBCRI1cfV") 
             {
-                return FloatSettingH;
+                return __slot_JI4TLt3SG0eNXiBCRI1cfV;
             }
             if (key == "__slot_INUBycnlqkfMnLfItR0bVn") 
             {
-                return FloatSettingI;
+                return __slot_INUBycnlqkfMnLfItR0bVn;
             }
             if (key == "__slot_MhvxpB5TSm6OQcgQ0mshtE") 
             {
@@ -89,7 +89,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__slot_Dc1OvtQs04hL0zKL4thmrr") 
             {
-                return FloatSettingK;
+                return __slot_Dc1OvtQs04hL0zKL4thmrr;
             }
             if (key == "__slot_FWwvr0pRxbzNyvWf3Eei7o") 
             {
@@ -162,7 +162,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_Na6dJRgXSliQTyHKaXkWgM") 
             {
-                return TimeValueA;
+                return __monadicValue_Na6dJRgXSliQTyHKaXkWgM;
             }
             if (key == "__p_J3AbFwcefZsLxq9pdlOjt0") 
             {
@@ -170,15 +170,15 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_HRrM2Yt7LKxO1lzciKw5Vx") 
             {
-                return FrequencyValue;
+                return __monadicValue_HRrM2Yt7LKxO1lzciKw5Vx;
             }
             if (key == "__monadicValue_I8sVSIPLrY7PUkXbE4SqQW") 
             {
-                return ContrastValue;
+                return __monadicValue_I8sVSIPLrY7PUkXbE4SqQW;
             }
             if (key == "__monadicValue_QiZaYtlrxJAMZk7VpJz2Gm") 
             {
-                return BackgroundColorValueA;
+                return __monadicValue_QiZaYtlrxJAMZk7VpJz2Gm;
             }
             if (key == "__p_I2OYHXcuAttP82ITjLdbBK") 
             {
@@ -186,7 +186,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_AOMv5po7c8JQIHJ4J5I43o") 
             {
-                return BubbleColorValue;
+                return __monadicValue_AOMv5po7c8JQIHJ4J5I43o;
             }
             if (key == "__p_PUT8pWVREk9LFRRPrHIyrj") 
             {
@@ -194,7 +194,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_GZwjHl8xGy5ODbYL39t4R6") 
             {
-                return BackgroundColorValueB;
+                return __monadicValue_GZwjHl8xGy5ODbYL39t4R6;
             }
             if (key == "__p_URQfFZs4NGDOcxp9GkZqgw") 
             {
@@ -212,7 +212,7 @@ namespace __belvirix_.__auto
             // and the __p_ keys are matched independently, so each needs its own branch.
             if (key == "__pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE") 
             {
-                return Vector2InputsA;
+                return __pin_group_Input_In_OBCJ9QRdHNjQT8hwZivSRE;
             }
             if (key == "__p_J92uCkbIpd1QHn66K7cHKq") 
             {
@@ -226,15 +226,15 @@ namespace __belvirix_.__auto
             // reads them and never refreshes or clears them.
             if (key == "__cache_OQOupIrymJoMkJjejXlCaR") 
             {
-                return CacheA;
+                return __cache_OQOupIrymJoMkJjejXlCaR;
             }
             if (key == "__p_TtOfupCiiwsPgaY2h9sQSz") 
             {
-                return RandomSpreadA;
+                return __p_TtOfupCiiwsPgaY2h9sQSz;
             }
             if (key == "__monadicValue_C3IBf4LJDOrNzTMgndh64B") 
             {
-                return BackgroundColorValueC;
+                return __monadicValue_C3IBf4LJDOrNzTMgndh64B;
             }
             if (key == "__p_G9xDMsLYhw3QANs2gzrgbk") 
             {
@@ -270,7 +270,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_MnHZRELbqCHOB8YsAcR164") 
             {
-                return QuadRendererA;
+                return __p_MnHZRELbqCHOB8YsAcR164;
             }
             if (key == "__p_V1LazlZoNTEMrVetHU1lQF") 
             {
@@ -286,7 +286,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_L368KyE37jWMUnxlQZpqH9") 
             {
-                return FloatInputsA;
+                return __pin_group_Input_In_L368KyE37jWMUnxlQZpqH9;
             }
             if (key == "__p_AMXSbWxcF1xPneFcKwIEz3") 
             {
@@ -294,11 +294,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq") 
             {
-                return StringInputsA;
+                return __pin_group_Input_In_Sv6j8LI83bbNeRlTTSsktq;
             }
             if (key == "__p_Hrr1am86CU2LahoU5XBatI") 
             {
-                return VideoPlayerA;
+                return __p_Hrr1am86CU2LahoU5XBatI;
             }
             if (key == "__p_NzzPuhhCVtuLzxfMng6U3k") 
             {
@@ -316,7 +316,7 @@ namespace __belvirix_.__auto
             // renderer group node, the other its input pin group, and they must not be merged.
             if (key == "__pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB") 
             {
-                return RendererGroupAInputs;
+                return __pin_group_Input_In_H38yeFlVBPWLSWSYr01hUB;
             }
             if (key == "__p_Sl5r8P3hC2oMvZmNB5icBg") 
             {
@@ -328,11 +328,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_PjJMPLCEavgPoapmoctyHc") 
             {
-                return StopwatchB;
+                return __p_PjJMPLCEavgPoapmoctyHc;
             }
             if (key == "__monadicValue_EMDO8wB8pjAN1ISq8NIUSZ") 
             {
-                return TimeValueB;
+                return __monadicValue_EMDO8wB8pjAN1ISq8NIUSZ;
             }
             if (key == "__p_HJ4qupvASwVNVBz9q8Pxs9") 
             {
@@ -348,11 +348,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_PE1B5xYCifxN4hK4B6UDZx") 
             {
-                return SamplerStateNode;
+                return __p_PE1B5xYCifxN4hK4B6UDZx;
             }
             if (key == "__p_UQ8Rh8MYM04NYTBac6PWLA") 
             {
-                return LowFrequencyOscillatorB;
+                return __p_UQ8Rh8MYM04NYTBac6PWLA;
             }
             if (key == "__p_BfEwEuczfu9LOiIGbQKorG") 
             {
@@ -360,15 +360,15 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_ArdimQwDWjPPlIgAgR71wZ") 
             {
-                return DamperE;
+                return __p_ArdimQwDWjPPlIgAgR71wZ;
             }
             if (key == "__pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j") 
             {
-                return FloatInputsB;
+                return __pin_group_Input_In_RDt3OR5sbscPhfhsIHzY2j;
             }
             if (key == "__monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg") 
             {
-                return FaderValue;
+                return __monadicValue_Rmu5YmZyGF1MsgMMbc1Jlg;
             }
             if (key == "__p_ULs5kKZLUzfMEUgGqaTheJ") 
             {
@@ -380,11 +380,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ") 
             {
-                return RendererGroupBInputs;
+                return __pin_group_Input_In_Txwe86vnWvWPBiUrRLmIgZ;
             }
             if (key == "__p_A1iISmsMN5mMkwVOTNSg5Z") 
             {
-                return RenderTextureC;
+                return __p_A1iISmsMN5mMkwVOTNSg5Z;
             }
             if (key == "__p_G4Hi40KcXPJLEijgK0nNU0") 
             {
@@ -400,19 +400,19 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_Lu7aKOuOTX1MeceiGauvxa") 
             {
-                return RadialGlowFilterA;
+                return __p_Lu7aKOuOTX1MeceiGauvxa;
             }
             if (key == "__monadicValue_EcBe5anUVlpOzNAQkrgRNm") 
             {
-                return DirectionValueA;
+                return __monadicValue_EcBe5anUVlpOzNAQkrgRNm;
             }
             if (key == "__monadicValue_ObuKAC4iaj3Nej9Shil6Qg") 
             {
-                return GlowColorValue;
+                return __monadicValue_ObuKAC4iaj3Nej9Shil6Qg;
             }
             if (key == "__monadicValue_MPITPwyuCJkPOxrqokClXN") 
             {
-                return ControlVector4ValueA;
+                return __monadicValue_MPITPwyuCJkPOxrqokClXN;
             }
             if (key == "__p_JMT0mZ3SJYWMET8LQsorRk") 
             {
@@ -436,7 +436,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_SAbje3Allb2OM0bgkqlHCp") 
             {
-                return RandomSpreadD;
+                return __p_SAbje3Allb2OM0bgkqlHCp;
             }
             if (key == "__p_FBw50qvfIkyOlipXF1TkbZ") 
             {
@@ -452,7 +452,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__loop_J98KX81oDUPM2bTaAoMU73") 
             {
-                return LoopLifetimeB;
+                return __loop_J98KX81oDUPM2bTaAoMU73;
             }
             if (key == "__cp_E9Gl1O5bPiQQBxQ3AGPb6u") 
             {
@@ -472,11 +472,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_P8P0RR1cA8sL0KtOwlouAK") 
             {
-                return ColorBValue;
+                return __monadicValue_P8P0RR1cA8sL0KtOwlouAK;
             }
             if (key == "__monadicValue_K0f7ZWWB0yCMBwZZBk1dwn") 
             {
-                return ColorCValue;
+                return __monadicValue_K0f7ZWWB0yCMBwZZBk1dwn;
             }
             if (key == "__p_OZuXB6JHG7TOXuj0KHnjCI") 
             {
@@ -492,7 +492,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_Es0wEndtEwKPaVg9iBMQro") 
             {
-                return LowFrequencyOscillatorD;
+                return __p_Es0wEndtEwKPaVg9iBMQro;
             }
             if (key == "__p_IizoLjZZ0V6PbDVQfbbuBT") 
             {
@@ -504,7 +504,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__cache_UFfPgJZpXyjLl3tIsaXMla") 
             {
-                return CacheC;
+                return __cache_UFfPgJZpXyjLl3tIsaXMla;
             }
             if (key == "__p_HgXt8kNfbpbN8QqfoqByKL") 
             {
@@ -512,7 +512,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_PJ3q4bEL4glLQeyNbPi1eh") 
             {
-                return BackgroundColorValueD;
+                return __monadicValue_PJ3q4bEL4glLQeyNbPi1eh;
             }
             if (key == "__monadicValue_NvxuZjOsfelNMwZp3vPTzd") 
             {
@@ -544,7 +544,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_MEGRxLWoeFTOKgIhds6edI") 
             {
-                return DirectionValueB;
+                return __monadicValue_MEGRxLWoeFTOKgIhds6edI;
             }
             if (key == "__p_AQln5A0cEhWQYYTGA8flpV") 
             {
@@ -560,7 +560,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa") 
             {
-                return RendererGroupCInputs;
+                return __pin_group_Input_In_ROAMBu94ZJfP7L35f2IIUa;
             }
             if (key == "__p_BxAH1bBYskxQAkeg28ZwL7") 
             {
@@ -568,35 +568,35 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_RazgYmhbRSoL0T5VG4LCRy") 
             {
-                return DamperG;
+                return __p_RazgYmhbRSoL0T5VG4LCRy;
             }
             if (key == "__p_EAID4KCLyzYQFH3PYnhW6s") 
             {
-                return EdgeToggleC;
+                return __p_EAID4KCLyzYQFH3PYnhW6s;
             }
             if (key == "__cache_P9lissdzzkJLgY4r3EtvMY") 
             {
-                return CacheD;
+                return __cache_P9lissdzzkJLgY4r3EtvMY;
             }
             if (key == "__pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb") 
             {
-                return FloatInputsC;
+                return __pin_group_Input_In_QArfDDnSCCBLw33LnsTeXb;
             }
             if (key == "__pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X") 
             {
-                return Vector2InputsB;
+                return __pin_group_Input_In_NY5da2TvZgoQHt3iXxeV8X;
             }
             if (key == "__pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi") 
             {
-                return FloatInputsD;
+                return __pin_group_Input_In_L4FPvqynAmyPEhuVF8gKLi;
             }
             if (key == "__p_BO2phmkkYgONh8I7owrkS6") 
             {
-                return QuadRendererH;
+                return __p_BO2phmkkYgONh8I7owrkS6;
             }
             if (key == "__monadicValue_CF6hWwSQqMdMzdAP4jaVce") 
             {
-                return DirectionValueC;
+                return __monadicValue_CF6hWwSQqMdMzdAP4jaVce;
             }
             if (key == "__p_A27fYxDpDlBLHzvq2LdXB7") 
             {
@@ -604,7 +604,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__cache_Ko9H10QNxXTOFpNx6Zsuf1") 
             {
-                return CacheE;
+                return __cache_Ko9H10QNxXTOFpNx6Zsuf1;
             }
             if (key == "__p_SiFsSQoJy49OK5KtcnXVXY") 
             {
@@ -616,11 +616,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__loop_Pt9g9icQMYBQVRUiD74rc2") 
             {
-                return LoopLifetimeD;
+                return __loop_Pt9g9icQMYBQVRUiD74rc2;
             }
             if (key == "__cp_Jw1HrCoiaJ6ObKn2AoUpgb") 
             {
-                return LayerCollectionA;
+                return __cp_Jw1HrCoiaJ6ObKn2AoUpgb;
             }
             if (key == "__p_CK2qzKM54pFMtPpkuUL8A7") 
             {
@@ -632,7 +632,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_Fns2NpFAU8GPRiOePwryBx") 
             {
-                return TransformSrtA;
+                return __p_Fns2NpFAU8GPRiOePwryBx;
             }
             if (key == "__p_MUHkEhMrbXJLWIcSpSctyQ") 
             {
@@ -652,11 +652,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_EcexJY7NsS6LKQJZZDWiie") 
             {
-                return RendererGroupD;
+                return __p_EcexJY7NsS6LKQJZZDWiie;
             }
             if (key == "__pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie") 
             {
-                return RendererGroupDInputs;
+                return __pin_group_Input_In_EcexJY7NsS6LKQJZZDWiie;
             }
             if (key == "__p_F9xsHyE98e8LYqTUGjSmg0") 
             {
@@ -676,7 +676,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_QLudLSYyJRRMqxtoDQfyLc") 
             {
-                return ControlVector4ValueB;
+                return __monadicValue_QLudLSYyJRRMqxtoDQfyLc;
             }
             if (key == "__p_QeYr68dyT6sLN0p3mbQQpH") 
             {
@@ -684,7 +684,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK") 
             {
-                return IntSpreadInputsA;
+                return __pin_group_Input_In_FeRXGa9uDZOOSmRgyil4VK;
             }
             // The __if_ key returns the state kept for a conditional region, exposed through
             // IfState.
@@ -698,11 +698,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_AAXkwFwS3ntL9YqkLzPw9x") 
             {
-                return OffsetValueA;
+                return __monadicValue_AAXkwFwS3ntL9YqkLzPw9x;
             }
             if (key == "__monadicValue_BW6UMA1jWPPMkh83GPwVbl") 
             {
-                return OffsetScaleValueA;
+                return __monadicValue_BW6UMA1jWPPMkh83GPwVbl;
             }
             if (key == "__p_TkAzMMsZKM4OgW5ZXlDuCk") 
             {
@@ -714,19 +714,19 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_LIRNe0elgGUOpFlbi6aG3X") 
             {
-                return ShiftRgbNode;
+                return __p_LIRNe0elgGUOpFlbi6aG3X;
             }
             if (key == "__monadicValue_PO5BdS4yYWqM2tzuYolfpz") 
             {
-                return ShiftDirectionValue;
+                return __monadicValue_PO5BdS4yYWqM2tzuYolfpz;
             }
             if (key == "__monadicValue_HrkrawhlsXeQAtt21WWnzE") 
             {
-                return ShiftValue;
+                return __monadicValue_HrkrawhlsXeQAtt21WWnzE;
             }
             if (key == "__monadicValue_CsrRxkgET9XN8jGhVYtqqK") 
             {
-                return HueValue;
+                return __monadicValue_CsrRxkgET9XN8jGhVYtqqK;
             }
             if (key == "__p_G1evgjs9tXQOLzWzZtAQtO") 
             {
@@ -742,11 +742,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__p_PbJ1RsE2Ky7O88f6r4lefi") 
             {
-                return StopwatchC;
+                return __p_PbJ1RsE2Ky7O88f6r4lefi;
             }
             if (key == "__monadicValue_DmfVsJ7iZxGNLYTJaY5mF1") 
             {
-                return TimeValueC;
+                return __monadicValue_DmfVsJ7iZxGNLYTJaY5mF1;
             }
             if (key == "__p_REFUIhw7WcbLbmPrXnL15N") 
             {
@@ -754,11 +754,11 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_N2bVYyn1g0pQPBZL5Zo1rD") 
             {
-                return OffsetValueB;
+                return __monadicValue_N2bVYyn1g0pQPBZL5Zo1rD;
             }
             if (key == "__monadicValue_VRMvSXngnVJPBtayrFfudl") 
             {
-                return OffsetScaleValueB;
+                return __monadicValue_VRMvSXngnVJPBtayrFfudl;
             }
             if (key == "__p_SiMyWzr8bxGNrcq0m9Wy69") 
             {
@@ -766,7 +766,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__monadicValue_RivwbnI9euzLCBh35qjh3A") 
             {
-                return ControlVector4ValueD;
+                return __monadicValue_RivwbnI9euzLCBh35qjh3A;
             }
             if (key == "__p_QhnItKFFGhRMviXrld3y5W") 
             {
@@ -778,7 +778,7 @@ namespace __belvirix_.__auto
             }
             if (key == "__pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI") 
             {
-                return FloatInputsE;
+                return __pin_group_Input_In_V5uw9zyPQKPNaVtS2A7LXI;
             }
             if (key == "__p_TI1OjfUacnYOz8nlJeUMig") 
             {
