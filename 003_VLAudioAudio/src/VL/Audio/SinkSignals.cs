@@ -18,7 +18,7 @@ namespace VL.Audio
             AudioService.Engine.AddSink(this);
         }
 
-        public AudioSignal Input { get; set; }
+        public AudioSignal Input { get; }
 
         internal void Pull(int count)
         {

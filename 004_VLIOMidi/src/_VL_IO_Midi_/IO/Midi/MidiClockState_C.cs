@@ -63,7 +63,7 @@ namespace _VL_IO_Midi_.IO.Midi
             if (ticksSinceBPM == 0 && lastBPMTimestamp >= 0)
                 return this; // no clock tick since the last reading
             var elapsed = message.Timestamp - lastBPMTimestamp;
-            if (lastBPMTimestamp >= 0 && ticksSinceBPM > 0 && elapsed > 0)
+            if (lastBPMTimestamp >= 0 && elapsed > 0)
                 bpm = 60000f * ticksSinceBPM / (TicksPerQuarter * elapsed);
             lastBPMTimestamp = message.Timestamp;
             ticksSinceBPM = 0;
