@@ -39,12 +39,8 @@ namespace Sanford.Multimedia.Midi
 
     public enum MessageType
     {
-        Channel,
         SystemExclusive,
-        SystemCommon,
-        SystemRealtime,
-        Meta,
-        Short
+        SystemRealtime
     }
 
     public enum MetaType
@@ -67,57 +63,15 @@ namespace Sanford.Multimedia.Midi
         ProprietaryEvent = 0x7F
     }
 
-    public enum SequenceType
-    {
-        Ppqn,
-        Smpte
-    }
+    public enum SequenceType { }
 
-    public enum SmpteFrameRate
-    {
-        Smpte24 = 24,
-        Smpte25 = 25,
-        Smpte30Drop = 29,
-        Smpte30 = 30
-    }
+    public enum SmpteFrameRate { }
 
     public enum ControllerType
     {
-        BankSelect = 0, ModulationWheel = 1, BreathControl = 2, FootPedal = 4, PortamentoTime = 5,
-        DataEntrySlider = 6, Volume = 7, Balance = 8, Pan = 10, Expression = 11,
-        EffectControl1 = 12, EffectControl2 = 13, GeneralPurposeSlider1 = 16, GeneralPurposeSlider2 = 17,
-        GeneralPurposeSlider3 = 18, GeneralPurposeSlider4 = 19, BankSelectFine = 32, ModulationWheelFine = 33,
-        BreathControlFine = 34, FootPedalFine = 36, PortamentoTimeFine = 37, DataEntrySliderFine = 38,
-        VolumeFine = 39, BalanceFine = 40, PanFine = 42, ExpressionFine = 43, EffectControl1Fine = 44,
-        EffectControl2Fine = 45, HoldPedal1 = 64, Portamento = 65, SustenutoPedal = 66, SoftPedal = 67,
-        LegatoPedal = 68, HoldPedal2 = 69, SoundVariation = 70, SoundTimbre = 71, SoundReleaseTime = 72,
-        SoundAttackTime = 73, SoundBrightness = 74, SoundControl6 = 75, SoundControl7 = 76, SoundControl8 = 77,
-        SoundControl9 = 78, SoundControl10 = 79, GeneralPurposeButton1 = 80, GeneralPurposeButton2 = 81,
-        GeneralPurposeButton3 = 82, GeneralPurposeButton4 = 83, EffectsLevel = 91, TremoloLevel = 92,
-        ChorusLevel = 93, CelesteLevel = 94, PhaserLevel = 95, DataButtonIncrement = 96, DataButtonDecrement = 97,
-        NonRegisteredParameterFine = 98, NonRegisteredParameter = 99, RegisteredParameterFine = 100,
-        RegisteredParameter = 101, AllSoundOff = 120, AllControllersOff = 121, LocalKeyboard = 122,
-        AllNotesOff = 123, OmniModeOff = 124, OmniModeOn = 125, MonoOperation = 126, PolyOperation = 127
+        AllSoundOff = 120,
+        AllNotesOff = 123
     }
 
-    // The 128 General MIDI programs, numbered as the program change message carries them.
-    public enum GeneralMidiInstrument
-    {
-        AcousticGrandPiano, BrightAcousticPiano, ElectricGrandPiano, HonkyTonkPiano, ElectricPiano1, ElectricPiano2, Harpsichord, Clavinet,
-        Celesta, Glockenspiel, MusicBox, Vibraphone, Marimba, Xylophone, TubularBells, Dulcimer,
-        DrawbarOrgan, PercussiveOrgan, RockOrgan, ChurchOrgan, ReedOrgan, Accordion, Harmonica, TangoAccordion,
-        AcousticGuitarNylon, AcousticGuitarSteel, ElectricGuitarJazz, ElectricGuitarClean, ElectricGuitarMuted, OverdrivenGuitar, DistortionGuitar, GuitarHarmonics,
-        AcousticBass, ElectricBassFinger, ElectricBassPick, FretlessBass, SlapBass1, SlapBass2, SynthBass1, SynthBass2,
-        Violin, Viola, Cello, Contrabass, TremoloStrings, PizzicatoStrings, OrchestralHarp, Timpani,
-        StringEnsemble1, StringEnsemble2, SynthStrings1, SynthStrings2, ChoirAahs, VoiceOohs, SynthVoice, OrchestraHit,
-        Trumpet, Trombone, Tuba, MutedTrumpet, FrenchHorn, BrassSection, SynthBrass1, SynthBrass2,
-        SopranoSax, AltoSax, TenorSax, BaritoneSax, Oboe, EnglishHorn, Bassoon, Clarinet,
-        Piccolo, Flute, Recorder, PanFlute, BlownBottle, Shakuhachi, Whistle, Ocarina,
-        Lead1Square, Lead2Sawtooth, Lead3Calliope, Lead4Chiff, Lead5Charang, Lead6Voice, Lead7Fifths, Lead8BassAndLead,
-        Pad1NewAge, Pad2Warm, Pad3Polysynth, Pad4Choir, Pad5Bowed, Pad6Metallic, Pad7Halo, Pad8Sweep,
-        Fx1Rain, Fx2Soundtrack, Fx3Crystal, Fx4Atmosphere, Fx5Brightness, Fx6Goblins, Fx7Echoes, Fx8SciFi,
-        Sitar, Banjo, Shamisen, Koto, Kalimba, BagPipe, Fiddle, Shanai,
-        TinkleBell, Agogo, SteelDrums, Woodblock, TaikoDrum, MelodicTom, SynthDrum, ReverseCymbal,
-        GuitarFretNoise, BreathNoise, Seashore, BirdTweet, TelephoneRing, Helicopter, Applause, Gunshot
-    }
+    public enum GeneralMidiInstrument { }
 }

@@ -1,16 +1,12 @@
 // Stand-in of the MIDI library's messages: channel, system common, realtime, exclusive and meta messages over their MIDI bytes.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Text;
 
 namespace Sanford.Multimedia.Midi
 {
     public interface IMidiMessage
     {
-        byte[] GetBytes();
-        int Status { get; }
-        MessageType MessageType { get; }
     }
 
     /// <summary>A message of up to three bytes packed into one int: status | data1 &lt;&lt; 8 | data2 &lt;&lt; 16.</summary>
@@ -23,8 +19,6 @@ namespace Sanford.Multimedia.Midi
         public int Timestamp { get; set; }
 
         public int Status => Message & 0xFF;
-
-        public virtual MessageType MessageType => MessageType.Short;
 
         protected int Byte1 => (Message >> 8) & 0x7F;
 
@@ -59,8 +53,6 @@ namespace Sanford.Multimedia.Midi
 
         public int Data2 => Byte2;
 
-        public override MessageType MessageType => MessageType.Channel;
-
         protected override int ByteCount => Command == ChannelCommand.ProgramChange || Command == ChannelCommand.ChannelPressure ? 2 : 3;
 
         static int CheckStatus(ChannelCommand command, int midiChannel)
@@ -80,8 +72,6 @@ namespace Sanford.Multimedia.Midi
 
     public sealed class SysCommonMessage : ShortMessage
     {
-        public SysCommonMessage(int message) : base(message) { }
-
         public SysCommonMessage(SysCommonType type, int data1 = 0, int data2 = 0) : base(Pack((int)type, data1, data2)) { }
 
         public SysCommonType SysCommonType => (SysCommonType)Status;
@@ -89,8 +79,6 @@ namespace Sanford.Multimedia.Midi
         public int Data1 => Byte1;
 
         public int Data2 => Byte2;
-
-        public override MessageType MessageType => MessageType.SystemCommon;
 
         protected override int ByteCount => SysCommonType switch
         {
@@ -114,7 +102,7 @@ namespace Sanford.Multimedia.Midi
 
         public SysRealtimeType SysRealtimeType => (SysRealtimeType)Status;
 
-        public override MessageType MessageType => MessageType.SystemRealtime;
+        public MessageType MessageType => MessageType.SystemRealtime;
 
         protected override int ByteCount => 1;
     }
@@ -125,8 +113,6 @@ namespace Sanford.Multimedia.Midi
 
         public SysExMessage(byte[] message)
         {
-            if (message.Length < 1 || (message[0] != (byte)SysExType.Start && message[0] != (byte)SysExType.Continuation))
-                throw new ArgumentException("A system exclusive message starts with 0xF0 or 0xF7.", nameof(message));
             data = (byte[])message.Clone();
         }
 
@@ -159,13 +145,7 @@ namespace Sanford.Multimedia.Midi
 
         public MetaType MetaType { get; }
 
-        public int Length => data.Length;
-
         public byte this[int index] => data[index];
-
-        public int Status => 0xFF;
-
-        public MessageType MessageType => MessageType.Meta;
 
         /// <summary>The message's data bytes (without status, type and length).</summary>
         public byte[] GetBytes() => (byte[])data.Clone();
@@ -174,8 +154,6 @@ namespace Sanford.Multimedia.Midi
     /// <summary>Builds meta messages that carry text (text, copyright, track name ... device name).</summary>
     public sealed class MetaTextBuilder
     {
-        MetaType type = MetaType.Text;
-
         public MetaTextBuilder() { }
 
         public MetaTextBuilder(MetaType type) { Type = type; }
@@ -186,16 +164,7 @@ namespace Sanford.Multimedia.Midi
 
         public string Text { get; set; } = "";
 
-        public MetaType Type
-        {
-            get => type;
-            set
-            {
-                if (!IsTextType(value))
-                    throw new ArgumentException($"{value} is not a text meta type.", nameof(value));
-                type = value;
-            }
-        }
+        public MetaType Type { get; set; } = MetaType.Text;
 
         public MetaMessage Result { get; private set; }
 
@@ -206,20 +175,12 @@ namespace Sanford.Multimedia.Midi
         }
 
         public void Build() => Result = new MetaMessage(Type, Encoding.ASCII.GetBytes(Text ?? ""));
-
-        static bool IsTextType(MetaType type) => type >= MetaType.Text && type <= MetaType.DeviceName;
     }
 
     public sealed class ChannelMessageEventArgs : EventArgs
     {
         public ChannelMessageEventArgs(ChannelMessage message) { Message = message; }
         public ChannelMessage Message { get; }
-    }
-
-    public sealed class MetaMessageEventArgs : EventArgs
-    {
-        public MetaMessageEventArgs(MetaMessage message) { Message = message; }
-        public MetaMessage Message { get; }
     }
 
     /// <summary>The messages a sequencer sends on a jump to bring the receiver to the state at the new position.</summary>

@@ -3,92 +3,47 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using N = NAudio.Midi;
 
 namespace Sanford.Multimedia.Midi
 {
     public sealed class MidiEvent
     {
-        internal MidiEvent(int absoluteTicks, int deltaTicks, IMidiMessage message)
+        internal MidiEvent(int absoluteTicks, IMidiMessage message)
         {
             AbsoluteTicks = absoluteTicks;
-            DeltaTicks = deltaTicks;
             MidiMessage = message;
         }
 
         public int AbsoluteTicks { get; }
 
-        public int DeltaTicks { get; }
-
         public IMidiMessage MidiMessage { get; }
     }
 
+    /// <summary>The events of one track in the order of their ticks (as the file has them).</summary>
     public sealed class Track
     {
-        readonly List<(int Ticks, IMidiMessage Message)> events = new List<(int, IMidiMessage)>();
+        internal readonly List<MidiEvent> Events = new List<MidiEvent>();
 
-        public int Count => events.Count;
-
-        /// <summary>The ticks of the last event.</summary>
-        public int Length => events.Count == 0 ? 0 : events[events.Count - 1].Ticks;
-
-        /// <summary>Inserts the message at the given ticks, after the messages already there.</summary>
-        public void Insert(int position, IMidiMessage message)
-        {
-            if (position < 0)
-                throw new ArgumentOutOfRangeException(nameof(position));
-            int i = events.Count;
-            while (i > 0 && events[i - 1].Ticks > position)
-                i--;
-            events.Insert(i, (position, message));
-        }
-
-        public MidiEvent GetMidiEvent(int index)
-        {
-            var e = events[index];
-            return new MidiEvent(e.Ticks, index == 0 ? e.Ticks : e.Ticks - events[index - 1].Ticks, e.Message);
-        }
-
-        public IEnumerable<MidiEvent> Iterator()
-        {
-            for (int i = 0; i < events.Count; i++)
-                yield return GetMidiEvent(i);
-        }
+        public IEnumerable<MidiEvent> Iterator() => Events;
     }
 
     public sealed class Sequence : IEnumerable<Track>
     {
         readonly List<Track> tracks = new List<Track>();
 
-        public Sequence() : this(24) { }
+        public Sequence() { }
 
-        public Sequence(int division) { Division = division; }
-
-        public Sequence(string fileName) : this() { Load(fileName); }
+        public Sequence(string fileName) { Load(fileName); }
 
         /// <summary>Ticks per quarter note.</summary>
-        public int Division { get; private set; }
-
-        public int Format { get; set; } = 1;
-
-        public SequenceType SequenceType => Division < 0 ? SequenceType.Smpte : SequenceType.Ppqn;
-
-        public int Count => tracks.Count;
-
-        public Track this[int index] => tracks[index];
-
-        public void Add(Track track) => tracks.Add(track);
-
-        /// <summary>The ticks of the last event of all tracks.</summary>
-        public int GetLength() => tracks.Count == 0 ? 0 : tracks.Max(t => t.Length);
+        public int Division { get; private set; } = 24;
 
         public void Load(string fileName)
         {
             var file = new N.MidiFile(fileName, false);
             tracks.Clear();
             Division = file.DeltaTicksPerQuarterNote;
-            Format = file.FileFormat;
             for (int t = 0; t < file.Events.Tracks; t++)
             {
                 var track = new Track();
@@ -96,7 +51,7 @@ namespace Sanford.Multimedia.Midi
                 {
                     var message = ToMessage(e);
                     if (message != null)
-                        track.Insert((int)e.AbsoluteTime, message);
+                        track.Events.Add(new MidiEvent((int)e.AbsoluteTime, message));
                 }
                 tracks.Add(track);
             }

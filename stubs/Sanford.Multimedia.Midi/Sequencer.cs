@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace Sanford.Multimedia.Midi
 {
-    public sealed class Sequencer : IComponent
+    public sealed class Sequencer : IDisposable
     {
         const int DefaultTempo = 500000; // microseconds per quarter note (120 BPM)
 
@@ -24,11 +24,9 @@ namespace Sanford.Multimedia.Midi
         volatile bool running;
 
         public event EventHandler<ChannelMessageEventArgs> ChannelMessagePlayed;
-        public event EventHandler<MetaMessageEventArgs> MetaMessagePlayed;
         public event EventHandler<ChasedEventArgs> Chased;
         public event EventHandler<StoppedEventArgs> Stopped;
         public event EventHandler PlayingCompleted;
-        public event EventHandler Disposed;
 
         public ISite Site { get; set; }
 
@@ -43,7 +41,7 @@ namespace Sanford.Multimedia.Midi
                     sequence = value;
                     // all tracks in one list, ordered by ticks; the order of the tracks stays among equal ticks
                     events = value == null ? new List<MidiEvent>() : value.SelectMany(t => t.Iterator()).OrderBy(e => e.AbsoluteTicks).ToList();
-                    length = value?.GetLength() ?? 0;
+                    length = events.Count == 0 ? 0 : events[events.Count - 1].AbsoluteTicks;
                     ticks = 0;
                     next = 0;
                     tempo = DefaultTempo;
@@ -119,18 +117,14 @@ namespace Sanford.Multimedia.Midi
             Stopped?.Invoke(this, new StoppedEventArgs(silenced));
         }
 
-        public void Dispose()
-        {
-            Stop();
-            Disposed?.Invoke(this, EventArgs.Empty);
-        }
+        public void Dispose() => Stop();
 
         void Play()
         {
             var clock = Stopwatch.StartNew();
             double last = 0;
             bool completed = false;
-            var due = new List<IMidiMessage>();
+            var due = new List<ChannelMessage>();
             while (running && !completed)
             {
                 Thread.Sleep(1);
@@ -152,8 +146,10 @@ namespace Sanford.Multimedia.Midi
                             if (e.MidiMessage is MetaMessage meta && meta.MetaType == MetaType.Tempo)
                                 tempo = TempoOf(meta);
                             else if (e.MidiMessage is ChannelMessage m)
+                            {
                                 Track(m);
-                            due.Add(e.MidiMessage);
+                                due.Add(m);
+                            }
                             continue;
                         }
                         ticks += seconds * ticksPerSecond;
@@ -173,15 +169,10 @@ namespace Sanford.Multimedia.Midi
                 PlayingCompleted?.Invoke(this, EventArgs.Empty);
         }
 
-        void Raise<T>(List<T> messages) where T : IMidiMessage
+        void Raise(List<ChannelMessage> messages)
         {
             foreach (var message in messages)
-            {
-                if (message is ChannelMessage channelMessage)
-                    ChannelMessagePlayed?.Invoke(this, new ChannelMessageEventArgs(channelMessage));
-                else if (message is MetaMessage metaMessage)
-                    MetaMessagePlayed?.Invoke(this, new MetaMessageEventArgs(metaMessage));
-            }
+                ChannelMessagePlayed?.Invoke(this, new ChannelMessageEventArgs(message));
         }
 
         void Track(ChannelMessage m)
@@ -199,6 +190,6 @@ namespace Sanford.Multimedia.Midi
             return off;
         }
 
-        internal static int TempoOf(MetaMessage meta) => (meta[0] << 16) | (meta[1] << 8) | meta[2];
+        static int TempoOf(MetaMessage meta) => (meta[0] << 16) | (meta[1] << 8) | meta[2];
     }
 }
