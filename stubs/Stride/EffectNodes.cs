@@ -4,11 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
-using Stride.Rendering;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Stride.Graphics;
-using VL.Stride.Rendering.ComputeEffect;
 
 namespace VL.Stride
 {
@@ -200,11 +198,11 @@ namespace VL.Stride
         public override void Configure(AppHost appHost)
         {
             foreach (var (category, names) in nodes)
+            {
+                var output = Rendering.EffectNode.OutputOf(category);
                 foreach (var name in names)
-                {
-                    var output = Rendering.EffectNode.OutputOf(name, category);
                     appHost.NodeRegistry.Register(name, category, context => new Rendering.EffectNode(context, output));
-                }
+            }
         }
     }
 }
@@ -238,50 +236,17 @@ namespace VL.Stride.Rendering
 
         T In<T>(int index, T defaultValue = default) => index < inputs.Count && inputs[index].Value is T value ? value : defaultValue;
 
-        /// <summary>What output 0 of the node of that name and category gives.</summary>
-        public static Func<EffectNode, object> OutputOf(string name, string category)
+        /// <summary>
+        /// What output 0 of a node of that category gives. Only texture effects give something; the states, meshes,
+        /// dispatchers and shaders of the others are handed only to stand-ins that draw nothing, so they give none.
+        /// </summary>
+        public static Func<EffectNode, object> OutputOf(string category)
         {
-            switch (name)
-            {
-                case "SamplerState":
-                    var sampler = new SamplerState();
-                    return node => sampler;
-                case "BlendStateRenderTargetDescription":
-                    return node => new BlendStateRenderTargetDescription
-                    {
-                        BlendEnable = node.In<bool>(0),
-                        ColorSourceBlend = node.In<Blend>(1),
-                        ColorDestinationBlend = node.In<Blend>(2),
-                        ColorBlendFunction = node.In<BlendFunction>(3),
-                        AlphaSourceBlend = node.In<Blend>(4),
-                        AlphaDestinationBlend = node.In<Blend>(5),
-                        AlphaBlendFunction = node.In<BlendFunction>(6),
-                        ColorWriteChannels = node.In<ColorWriteChannels>(7),
-                    };
-                case "BlendStateDescription":
-                    return node => new BlendStateDescription
-                    {
-                        AlphaToCoverageEnable = node.In<bool>(0),
-                        IndependentBlendEnable = node.In<bool>(1),
-                        RenderTarget0 = node.In<BlendStateRenderTargetDescription>(2),
-                    };
-                case "DirectDispatcher":
-                    var dispatcher = new DirectDispatcher();
-                    return node => dispatcher;
-                case "PlaneMesh":
-                    var mesh = new Mesh();
-                    return node => mesh;
-            }
-            if (category == "Stride.Rendering.ComputeShaders")
-                return node => node.renderer ??= new ShaderRenderer();
-            if (category.StartsWith("Stride.Rendering.DrawShaders", StringComparison.Ordinal))
-                return node => node.effect ??= new ShaderEffect();
+            if (!category.StartsWith("Stride.Textures", StringComparison.Ordinal))
+                return node => null;
             var isSource = category.StartsWith("Stride.Textures.Source", StringComparison.Ordinal);
             return node => node.TextureOutput(isSource);
         }
-
-        IGraphicsRendererBase renderer;
-        IEffect effect;
 
         Texture TextureOutput(bool isSource)
         {
@@ -340,20 +305,5 @@ namespace VL.Stride.Rendering
 
             public object Value { get => compute(); set { } }
         }
-    }
-
-    /// <summary>Dispatches a compute shader with the thread group count written to it.</summary>
-    sealed partial class DirectDispatcher : IComputeEffectDispatcher
-    {
-    }
-
-    /// <summary>A shader that draws or computes when the renderer runs it.</summary>
-    sealed partial class ShaderRenderer : IGraphicsRendererBase
-    {
-    }
-
-    /// <summary>A shader effect for a mesh renderer.</summary>
-    sealed partial class ShaderEffect : IEffect
-    {
     }
 }

@@ -26,19 +26,9 @@ namespace Stride.Graphics
         public void Dispose() { }
     }
 
-    public partial class Buffer : IDisposable
+    /// <summary>A buffer without memory.</summary>
+    public partial class Buffer
     {
-        public Buffer(int elementCount, int structureByteStride)
-        {
-            ElementCount = elementCount;
-            StructureByteStride = structureByteStride;
-        }
-
-        public int ElementCount { get; }
-
-        public int StructureByteStride { get; }
-
-        public void Dispose() { }
     }
 
     public partial class SamplerState
@@ -91,36 +81,12 @@ namespace Stride.Graphics
 
     public partial struct BlendStateRenderTargetDescription
     {
-        public bool BlendEnable;
-        public Blend ColorSourceBlend;
-        public Blend ColorDestinationBlend;
-        public BlendFunction ColorBlendFunction;
-        public Blend AlphaSourceBlend;
-        public Blend AlphaDestinationBlend;
-        public BlendFunction AlphaBlendFunction;
-        public ColorWriteChannels ColorWriteChannels;
     }
 
+    /// <summary>A blend state: nothing is drawn, so it keeps none of its blends.</summary>
     public partial struct BlendStateDescription
     {
-        public bool AlphaToCoverageEnable;
-        public bool IndependentBlendEnable;
-        public BlendStateRenderTargetDescription RenderTarget0;
-
-        public BlendStateDescription(Blend sourceBlend, Blend destinationBlend) : this()
-        {
-            RenderTarget0 = new BlendStateRenderTargetDescription
-            {
-                BlendEnable = true,
-                ColorSourceBlend = sourceBlend,
-                ColorDestinationBlend = destinationBlend,
-                ColorBlendFunction = BlendFunction.Add,
-                AlphaSourceBlend = sourceBlend,
-                AlphaDestinationBlend = destinationBlend,
-                AlphaBlendFunction = BlendFunction.Add,
-                ColorWriteChannels = ColorWriteChannels.All,
-            };
-        }
+        public BlendStateDescription(Blend sourceBlend, Blend destinationBlend) : this() { }
     }
 
     public partial struct RasterizerStateDescription

@@ -12,14 +12,12 @@ namespace Stride.Shaders { static partial class NamespaceMarker { } }
 namespace VL.Stride.Animations { static partial class NamespaceMarker { } }
 namespace VL.Stride.Assets { static partial class NamespaceMarker { } }
 namespace VL.Stride.Controls { static partial class NamespaceMarker { } }
-namespace VL.Stride.Core { static partial class NamespaceMarker { } }
 namespace VL.Stride.Core.Design { static partial class NamespaceMarker { } }
 namespace VL.Stride.Core.Serialization { static partial class NamespaceMarker { } }
 namespace VL.Stride.Data { static partial class NamespaceMarker { } }
 namespace VL.Stride.Effects.Lights { static partial class NamespaceMarker { } }
 namespace VL.Stride.Engine.Prefabs { static partial class NamespaceMarker { } }
 namespace VL.Stride.Games { static partial class NamespaceMarker { } }
-namespace VL.Stride.Input { static partial class NamespaceMarker { } }
 namespace VL.Stride.Input.Devices { static partial class NamespaceMarker { } }
 namespace VL.Stride.Input.Gamepad { static partial class NamespaceMarker { } }
 namespace VL.Stride.Input.Pointer { static partial class NamespaceMarker { } }
@@ -33,7 +31,6 @@ namespace VL.Stride.Rendering.Data { static partial class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Fragments { static partial class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Images { static partial class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Lights { static partial class NamespaceMarker { } }
-namespace VL.Stride.Rendering.Materials { static partial class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Materials.ComputeColors { static partial class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Meshes { static partial class NamespaceMarker { } }
 namespace VL.Stride.Rendering.Particles.Components { static partial class NamespaceMarker { } }
@@ -52,7 +49,6 @@ namespace VL.Stride.Shaders.ConstantBuffers { static partial class NamespaceMark
 namespace VL.Stride.Shaders.ImageEffects { static partial class NamespaceMarker { } }
 namespace VL.Stride.Shaders.Parameter { static partial class NamespaceMarker { } }
 namespace VL.Stride.Shaders.ShaderFX.BlendStates { static partial class NamespaceMarker { } }
-namespace VL.Stride.Shaders.ShaderFX.ShaderGraphs { static partial class NamespaceMarker { } }
 namespace VL.Stride.Shaders.ShaderFX.ShaderGraphs.Core { static partial class NamespaceMarker { } }
 namespace VL.Stride.Shaders.ShaderFX.ShaderLibrary { static partial class NamespaceMarker { } }
 namespace VL.Stride.StrideNodes.Commands { static partial class NamespaceMarker { } }

@@ -247,8 +247,6 @@ namespace _VL_Stride_Rendering_.Stride.Models.Meshes
 
         public static QuadRenderer_THN6uQm7kG3OaRum91XHwL Create(NodeContext context) => new QuadRenderer_THN6uQm7kG3OaRum91XHwL();
 
-        public static QuadRenderer_THN6uQm7kG3OaRum91XHwL CreateDefault() => new QuadRenderer_THN6uQm7kG3OaRum91XHwL();
-
         public QuadRenderer_THN6uQm7kG3OaRum91XHwL Update(Matrix Transformation, Texture Texture, Color4 Color, BlendStateDescription Blend_State, RasterizerStateDescription Rasterizer_State, DepthStencilStateDescription Depth_Stencil_State, VL.Lib.Mathematics.SizeMode Size_Mode, VL.Lib.Mathematics.RectangleAnchor Anchor,
             out _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C Output)
         {
@@ -285,21 +283,17 @@ namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils
 
 namespace _VL_Stride_Graphics_.Stride.Buffers
 {
-    /// <summary>A structured buffer of the given element count and stride.</summary>
+    /// <summary>A structured buffer, made once.</summary>
     public partial class ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM : IDisposable
     {
         Buffer buffer;
 
         public static ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM Create(NodeContext context) => new ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM();
 
-        public static ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM CreateDefault() => new ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM();
-
         public ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM Update(int Element_Count, int Structure_Byte_Stride, IGraphicsDataProvider Initial_Data, bool Recreate, StructuredBufferType Buffer_Type, bool Has_Counter, bool Is_Raw, bool Apply, out Buffer Output, out bool Changed)
         {
-            Changed = buffer == null || Recreate || buffer.ElementCount != Element_Count || buffer.StructureByteStride != Structure_Byte_Stride;
-            if (Changed)
-                buffer = new Buffer(Element_Count, Structure_Byte_Stride);
-            Output = buffer;
+            Changed = buffer == null;
+            Output = buffer ??= new Buffer();
             return this;
         }
 
@@ -315,8 +309,6 @@ namespace _VL_Stride_Graphics_.Stride.Textures
         Texture texture;
 
         public static ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy Create(NodeContext context) => new ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy();
-
-        public static ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy CreateDefault() => new ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy();
 
         public ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy Update(Int2 Size, IGraphicsDataProvider[] Initial_Data, int Array_Size, int Mip_Levels, PixelFormat Format, bool Shader_Resource, bool Unordered_Access, bool Render_Target, bool Recreate, bool Apply, out Texture Output, out bool Changed)
         {
@@ -364,8 +356,6 @@ namespace _VL_Stride_Games_.Stride.Utils
     {
         public static RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D Create(NodeContext context) => new RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D();
 
-        public static RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D CreateDefault() => new RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D();
-
         public RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D Schedule(IGraphicsRendererBase Input) => this;
 
         public void Dispose() { }
@@ -395,11 +385,11 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescrip
 {
     public static partial class _Operations_
     {
-        public static global::Stride.Graphics.BlendStateDescription CreateDefault_H() => new global::Stride.Graphics.BlendStateDescription(Blend.One, Blend.Zero) { RenderTarget0 = { BlendEnable = false } };
+        public static global::Stride.Graphics.BlendStateDescription CreateDefault_H() => default;
 
-        public static void Additive(out global::Stride.Graphics.BlendStateDescription Output) => Output = new global::Stride.Graphics.BlendStateDescription(Blend.SourceAlpha, Blend.One);
+        public static void Additive(out global::Stride.Graphics.BlendStateDescription Output) => Output = default;
 
-        public static void AlphaBlend(out global::Stride.Graphics.BlendStateDescription Output) => Output = new global::Stride.Graphics.BlendStateDescription(Blend.One, Blend.InverseSourceAlpha);
+        public static void AlphaBlend(out global::Stride.Graphics.BlendStateDescription Output) => Output = default;
     }
 }
 

@@ -8,21 +8,9 @@ namespace SkiaSharp
     }
 }
 
-namespace VL.Skia
-{
-    static partial class NamespaceMarker { }
-}
-
 namespace VL.Skia.Egl
 {
     static partial class NamespaceMarker { }
-}
-
-namespace _VL_Skia_.Graphics.Skia
-{
-    public sealed partial record SkiaPaint_R
-    {
-    }
 }
 
 namespace _VL_Skia_.Graphics.Skia.Text.Paint
