@@ -4,7 +4,7 @@ using System;
 namespace Stride.Graphics
 {
     /// <summary>A texture description without pixels: its size and format.</summary>
-    public partial class Texture : IDisposable
+    public partial class Texture
     {
         public Texture(int width, int height, PixelFormat format)
         {
@@ -22,8 +22,6 @@ namespace Stride.Graphics
         public int ViewHeight => Height;
 
         public PixelFormat Format { get; }
-
-        public void Dispose() { }
     }
 
     /// <summary>A buffer without memory.</summary>

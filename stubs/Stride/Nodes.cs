@@ -34,7 +34,7 @@ namespace VL.Stride.Graphics
 namespace _VL_Stride_Engine_.Stride
 {
     /// <summary>Renders a renderer into a color and a depth texture of the given size.</summary>
-    public partial class RenderTexture_IYQobGzVbWEQYcMFud8H4J : IDisposable
+    public partial class RenderTexture_IYQobGzVbWEQYcMFud8H4J
     {
         Texture color, depth;
         readonly WithRenderTargetAndViewPort renderer = new WithRenderTargetAndViewPort();
@@ -51,15 +51,13 @@ namespace _VL_Stride_Engine_.Stride
             Depth_Texture = Depth_Format == PixelFormat.None ? null : Resources.Texture(ref depth, Size, Depth_Format);
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering
 {
     /// <summary>Draws a texture over the whole render target.</summary>
-    public partial class FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE : IDisposable
+    public partial class FullscreenQuadRenderer_BhJSftTYy1YMqMFg7MasQE
     {
         readonly _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C renderer = new _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C();
 
@@ -73,15 +71,13 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering
             Output = renderer;
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Operations
 {
     /// <summary>Multiplies two shader values.</summary>
-    public partial class OperatorMultiply_VBMyNtatVpwMyhKFHrKpuZ<T> : IDisposable
+    public partial class OperatorMultiply_VBMyNtatVpwMyhKFHrKpuZ<T>
     {
         readonly SetVar<T> output = new SetVar<T>();
 
@@ -95,15 +91,13 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Operations
             Output = output;
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Rendering_.Stride.Rendering
 {
     /// <summary>Draws a mesh with an effect.</summary>
-    public partial class MeshRenderer_C : IGraphicsRendererBase, IDisposable
+    public partial class MeshRenderer_C : IGraphicsRendererBase
     {
         public static MeshRenderer_C Create(NodeContext context) => new MeshRenderer_C();
 
@@ -112,8 +106,6 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
         public MeshRenderer_C SetEffect(IEffect Effect) => this;
 
         public MeshRenderer_C Update(Mesh Mesh, int Instance_Count, string Profiling_Name) => this;
-
-        public void Dispose() { }
     }
 
     /// <summary>Copies a texture when the renderer runs.</summary>
@@ -122,7 +114,7 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
     }
 
     /// <summary>Groups renderers into one.</summary>
-    public partial class Group_JjpUJ7D6yd9L6tZwkMXdAR : IDisposable
+    public partial class Group_JjpUJ7D6yd9L6tZwkMXdAR
     {
         readonly GraphicsRendererGroup group = new GraphicsRendererGroup();
 
@@ -135,8 +127,6 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
             Output = group;
             return this;
         }
-
-        public void Dispose() { }
     }
 
     public static partial class Group_Spectral
@@ -177,7 +167,7 @@ namespace _VL_Stride_Rendering_.Stride.Rendering.Utils
 namespace _VL_Stride_Rendering_.Stride.Textures
 {
     /// <summary>Copies a texture into one of the same size and the given format.</summary>
-    public partial class CopyTexture_UGdw4Tvemx5QK60AS7AHcT : IDisposable
+    public partial class CopyTexture_UGdw4Tvemx5QK60AS7AHcT
     {
         readonly _VL_Stride_Rendering_.Stride.Rendering.CopyTextureRenderer_C renderer = new _VL_Stride_Rendering_.Stride.Rendering.CopyTextureRenderer_C();
         Texture copy;
@@ -193,12 +183,10 @@ namespace _VL_Stride_Rendering_.Stride.Textures
             Output = Input == null ? (copy = null) : Resources.Texture(ref copy, new Int2(Input.Width, Input.Height), Format == PixelFormat.None ? Input.Format : Format);
             return this;
         }
-
-        public void Dispose() { }
     }
 
     /// <summary>Keeps the textures of the last frames, newest first.</summary>
-    public partial class TextureQueue_GZJJW0WG84XOekDeZqK4yE : IDisposable
+    public partial class TextureQueue_GZJJW0WG84XOekDeZqK4yE
     {
         readonly List<Texture> queue = new List<Texture>();
         readonly SchedulerSystem scheduler = new SchedulerSystem();
@@ -221,27 +209,23 @@ namespace _VL_Stride_Rendering_.Stride.Textures
             Scheduler = scheduler;
             return this;
         }
-
-        public void Dispose() { }
     }
 
     /// <summary>Writes a texture to an image file; the stand-in has no pixels, so it writes nothing.</summary>
-    public partial class TextureWriter_JxlPbXDCEoNPBOO4zIeoGa : IDisposable
+    public partial class TextureWriter_JxlPbXDCEoNPBOO4zIeoGa
     {
         public static TextureWriter_JxlPbXDCEoNPBOO4zIeoGa Create(NodeContext context) => new TextureWriter_JxlPbXDCEoNPBOO4zIeoGa();
 
         public static TextureWriter_JxlPbXDCEoNPBOO4zIeoGa CreateDefault() => new TextureWriter_JxlPbXDCEoNPBOO4zIeoGa();
 
         public TextureWriter_JxlPbXDCEoNPBOO4zIeoGa Update(Texture Texture, VL.Lib.IO.Path Path, ImageFileType Image_File_Type, bool Write) => this;
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Rendering_.Stride.Models.Meshes
 {
     /// <summary>Draws a texture on a quad.</summary>
-    public partial class QuadRenderer_THN6uQm7kG3OaRum91XHwL : IDisposable
+    public partial class QuadRenderer_THN6uQm7kG3OaRum91XHwL
     {
         readonly _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C renderer = new _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C();
 
@@ -253,15 +237,13 @@ namespace _VL_Stride_Rendering_.Stride.Models.Meshes
             Output = renderer;
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils
 {
     /// <summary>Converts a texture to another format.</summary>
-    public partial class ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV : IDisposable
+    public partial class ChangeFormat_RrwOcCmgdsKOgmTkIHE6fV
     {
         Texture output;
 
@@ -276,15 +258,13 @@ namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils
             Changed = before != output;
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Graphics_.Stride.Buffers
 {
     /// <summary>A structured buffer, made once.</summary>
-    public partial class ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM : IDisposable
+    public partial class ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM
     {
         Buffer buffer;
 
@@ -296,15 +276,13 @@ namespace _VL_Stride_Graphics_.Stride.Buffers
             Output = buffer ??= new Buffer();
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Graphics_.Stride.Textures
 {
     /// <summary>A texture a compute shader writes into.</summary>
-    public partial class ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy : IDisposable
+    public partial class ComputeTexture2D_Vao5mu9muXYOjpaceyFIMy
     {
         Texture texture;
 
@@ -317,8 +295,6 @@ namespace _VL_Stride_Graphics_.Stride.Textures
             Changed = before != texture;
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
@@ -352,20 +328,18 @@ namespace _VL_Stride_Graphics_.Stride.Utils
 namespace _VL_Stride_Games_.Stride.Utils
 {
     /// <summary>Runs a renderer once in the current frame.</summary>
-    public partial class RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D : IDisposable
+    public partial class RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D
     {
         public static RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D Create(NodeContext context) => new RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D();
 
         public RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D Schedule(IGraphicsRendererBase Input) => this;
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Games_.Stride.Assets
 {
     /// <summary>An asset of the game's content by its url; the stand-in has no content, so it gives the default.</summary>
-    public partial class GameAsset_EjW2888H8y2L6BeMp02X17<T> : IDisposable
+    public partial class GameAsset_EjW2888H8y2L6BeMp02X17<T>
     {
         public static GameAsset_EjW2888H8y2L6BeMp02X17<T> Create<TAdaptive>(NodeContext context) => new GameAsset_EjW2888H8y2L6BeMp02X17<T>();
 
@@ -376,8 +350,6 @@ namespace _VL_Stride_Games_.Stride.Assets
             Output = default;
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 

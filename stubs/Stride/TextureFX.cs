@@ -1,5 +1,4 @@
 // Stand-in of the rendering library's texture nodes that the program calls directly: blend mixer, electricity source, file texture.
-using System;
 using System.IO;
 using Stride.Assets.Textures;
 using Stride.Core.Mathematics;
@@ -11,7 +10,7 @@ using VL.Stride.Shaders.ShaderFX;
 namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
 {
     /// <summary>Blends two textures; the result has the size and format of the first one.</summary>
-    public partial class Blend_AFu86hoz4AgPNxFpUGXY6q : IDisposable
+    public partial class Blend_AFu86hoz4AgPNxFpUGXY6q
     {
         Texture input, input2, output;
         bool apply = true;
@@ -44,15 +43,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
                 Output = Resources.Texture(ref output, new Int2(first.Width, first.Height), first.Format);
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_TextureFX_.Stride.Textures.Source
 {
     /// <summary>The electricity source: a texture of the output size.</summary>
-    public partial class Electricity_C : IDisposable
+    public partial class Electricity_C
     {
         Texture output;
         Int2 outputSize = new Int2(512, 512);
@@ -80,15 +77,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Source
             Output = Resources.Texture(ref output, outputSize, PixelFormat.R8G8B8A8_UNorm_SRgb);
             return this;
         }
-
-        public void Dispose() { }
     }
 }
 
 namespace _VL_Stride_Assets_Windows_.Stride.Assets
 {
     /// <summary>A texture loaded from an image file: the stand-in reads only the size of a PNG file.</summary>
-    public partial class FileTexture_VHk2U8mzzVePYWKVz5dr4z : IDisposable
+    public partial class FileTexture_VHk2U8mzzVePYWKVz5dr4z
     {
         string loadedPath;
         Texture texture;
@@ -123,7 +118,5 @@ namespace _VL_Stride_Assets_Windows_.Stride.Assets
             int At(int i) => header[i] << 24 | header[i + 1] << 16 | header[i + 2] << 8 | header[i + 3];
             return new Texture(At(16), At(20), srgb ? PixelFormat.R8G8B8A8_UNorm_SRgb : PixelFormat.R8G8B8A8_UNorm);
         }
-
-        public void Dispose() { }
     }
 }

@@ -1,4 +1,4 @@
-// Plain stand-in of the Skia 2D library: layers and paints that only keep what they were given (nothing is drawn).
+// Plain stand-in of the Skia 2D library: layers and paints that keep nothing (nothing is drawn).
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using VL.Lib.Mathematics;
@@ -21,60 +21,19 @@ namespace VL.Skia
     public enum CommonSpace
     {
         Normalized,
-        DIP,
-        DIPTopLeft,
-        PixelTopLeft,
     }
 
-    /// <summary>A rectangle or circle with its paint.</summary>
-    public sealed partial class ShapeLayer : ILayer
+    /// <summary>A layer of the stand-in: nothing is drawn, so it keeps nothing.</summary>
+    public sealed partial class Layer : ILayer
     {
-        public ShapeLayer(string shape, Vector2 position, Vector2 size, RectangleAnchor anchor, _VL_Skia_.Graphics.Skia.SkiaPaint_R paint)
-        {
-            Shape = shape;
-            Position = position;
-            Size = size;
-            Anchor = anchor;
-            Paint = paint;
-        }
-
-        public string Shape { get; }
-        public Vector2 Position { get; }
-        public Vector2 Size { get; }
-        public RectangleAnchor Anchor { get; }
-        public _VL_Skia_.Graphics.Skia.SkiaPaint_R Paint { get; }
-    }
-
-    /// <summary>Layers drawn one after the other.</summary>
-    public sealed partial class GroupLayer : ILayer
-    {
-        public GroupLayer(IReadOnlyList<ILayer> layers) { Layers = layers; }
-
-        public IReadOnlyList<ILayer> Layers { get; }
-    }
-
-    /// <summary>A layer drawn under a transformation.</summary>
-    public sealed partial class TransformLayer : ILayer
-    {
-        public TransformLayer(ILayer input, Matrix transformation)
-        {
-            Input = input;
-            Transformation = transformation;
-        }
-
-        public ILayer Input { get; }
-        public Matrix Transformation { get; }
     }
 }
 
 namespace _VL_Skia_.Graphics.Skia
 {
-    /// <summary>A paint: its colour and shader.</summary>
-    public sealed partial record SkiaPaint_R
+    /// <summary>A paint: nothing is drawn, so it keeps nothing.</summary>
+    public sealed partial class SkiaPaint_R
     {
-        public Color4 Color { get; init; } = Color4.White;
-        public SkiaSharp.SKShader Shader { get; init; }
-
         public static SkiaPaint_R CreateDefault() => new SkiaPaint_R();
     }
 
@@ -86,12 +45,7 @@ namespace _VL_Skia_.Graphics.Skia
 
         public Group_Spectral_R3dTESX62CMMHp8R1KPp2g Update(IEnumerable<VL.Skia.ILayer> Input_In, bool Debug_In, bool Enabled_In, out VL.Skia.ILayer Output_Out)
         {
-            var layers = new List<VL.Skia.ILayer>();
-            if (Input_In != null)
-                foreach (var layer in Input_In)
-                    if (layer != null)
-                        layers.Add(layer);
-            Output_Out = Enabled_In ? new VL.Skia.GroupLayer(layers) : null;
+            Output_Out = Enabled_In ? new VL.Skia.Layer() : null;
             return this;
         }
     }
@@ -103,11 +57,9 @@ namespace _VL_Skia_.Graphics.Skia.Paint
     {
         public static Fill Create(VL.Core.NodeContext Node_Context) => new Fill();
 
-        public static Fill CreateDefault() => new Fill();
-
         public Fill Update(SkiaPaint_R Input_In, Color4 Color_In, SkiaSharp.SKShader Shader_In, out SkiaPaint_R Output_Out)
         {
-            Output_Out = (Input_In ?? SkiaPaint_R.CreateDefault()) with { Color = Color_In, Shader = Shader_In };
+            Output_Out = Input_In ?? SkiaPaint_R.CreateDefault();
             return this;
         }
     }
@@ -119,11 +71,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     {
         public static Circle_PkBNwasMVJjOdYsVSPoZ1g Create(VL.Core.NodeContext Node_Context) => new Circle_PkBNwasMVJjOdYsVSPoZ1g();
 
-        public static Circle_PkBNwasMVJjOdYsVSPoZ1g CreateDefault() => new Circle_PkBNwasMVJjOdYsVSPoZ1g();
-
         public Circle_PkBNwasMVJjOdYsVSPoZ1g Update(Vector2 Position_In, float Radius_In, RectangleAnchor Anchor_In, SkiaPaint_R Paint_In, bool Enabled_In, out VL.Skia.ILayer Output_Out)
         {
-            Output_Out = Enabled_In ? new VL.Skia.ShapeLayer("Circle", Position_In, new Vector2(Radius_In * 2), Anchor_In, Paint_In) : null;
+            Output_Out = Enabled_In ? new VL.Skia.Layer() : null;
             return this;
         }
     }
@@ -132,11 +82,9 @@ namespace _VL_Skia_.Graphics.Skia.Layers
     {
         public static Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh Create(VL.Core.NodeContext Node_Context) => new Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh();
 
-        public static Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh CreateDefault() => new Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh();
-
         public Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh Update(Vector2 Position_In, Vector2 Size_In, RectangleAnchor Anchor_In, SkiaPaint_R Paint_In, bool Enabled_In, out VL.Skia.ILayer Output_Out)
         {
-            Output_Out = Enabled_In ? new VL.Skia.ShapeLayer("Rectangle", Position_In, Size_In, Anchor_In, Paint_In) : null;
+            Output_Out = Enabled_In ? new VL.Skia.Layer() : null;
             return this;
         }
     }
@@ -150,11 +98,10 @@ namespace _VL_Skia_.Graphics.Skia.Transform
 
         public static TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b CreateDefault() => new TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b();
 
-        /// <summary>Rotation is in cycles (1 = a full turn).</summary>
+        /// <summary>Nothing is drawn, so the layer is handed on untransformed.</summary>
         public TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b Update(VL.Skia.ILayer Input_In, Vector2 Scaling_In, float Rotation_In, Vector2 Translation_In, out VL.Skia.ILayer Output_Out)
         {
-            var transformation = Matrix.Scaling(Scaling_In.X, Scaling_In.Y, 1f) * Matrix.RotationZ(Rotation_In * MathUtil.TwoPi) * Matrix.Translation(Translation_In.X, Translation_In.Y, 0f);
-            Output_Out = Input_In != null ? new VL.Skia.TransformLayer(Input_In, transformation) : null;
+            Output_Out = Input_In;
             return this;
         }
     }

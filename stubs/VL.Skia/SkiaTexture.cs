@@ -4,7 +4,7 @@ using Stride.Graphics;
 
 namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Source
 {
-    public sealed partial class SkiaTexture_Hrgj4ViOldhQTrS0hDv9LB : System.IDisposable
+    public sealed partial class SkiaTexture_Hrgj4ViOldhQTrS0hDv9LB
     {
         private Texture texture;
 
@@ -18,12 +18,6 @@ namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Source
                 texture = new Texture(Size_In.X, Size_In.Y, Format_In);
             Output_Out = texture;
             return this;
-        }
-
-        public void Dispose()
-        {
-            texture?.Dispose();
-            texture = null;
         }
     }
 }

@@ -1,5 +1,4 @@
 // Plain stand-in of the video player: it decodes nothing; it hands on a video source that tells the file and frame size.
-using System;
 using Stride.Core.Mathematics;
 
 namespace VL.Video
@@ -21,7 +20,7 @@ namespace VL.Video
 
 namespace _VL_Video_.Video
 {
-    public sealed partial class VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i : IDisposable
+    public sealed partial class VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i
     {
         // Frame size handed on when the player is not told one.
         private static readonly Int2 DefaultSize = new Int2(1920, 1080);
@@ -45,11 +44,6 @@ namespace _VL_Video_.Video
             Ended_Out = false;
             Error_Out = null;
             return this;
-        }
-
-        public void Dispose()
-        {
-            source = null;
         }
     }
 }

@@ -3,7 +3,7 @@ using Stride.Graphics;
 
 namespace _VL_Stride_Video_.Stride.Video
 {
-    public sealed partial class VideoSourceToTexture_RqIBEg7VhqLPxGUJx8qQeO : System.IDisposable
+    public sealed partial class VideoSourceToTexture_RqIBEg7VhqLPxGUJx8qQeO
     {
         private Texture texture;
 
@@ -24,12 +24,6 @@ namespace _VL_Stride_Video_.Stride.Video
             }
             Output_Out = texture;
             return this;
-        }
-
-        public void Dispose()
-        {
-            texture?.Dispose();
-            texture = null;
         }
     }
 }
