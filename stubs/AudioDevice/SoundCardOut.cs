@@ -10,7 +10,7 @@ namespace AudioDevice
     /// A sound card with no speaker. Once playing, a thread of its own reads one block of the
     /// provider every block period (block size / sample rate) and keeps the peak of what it read.
     /// </summary>
-    public sealed class SoundCardOut : IWavePlayer
+    public sealed class SoundCardOut : IDisposable
     {
         readonly int blockSize;
         IWaveProvider provider;
@@ -24,13 +24,7 @@ namespace AudioDevice
             this.blockSize = blockSize;
         }
 
-        public float Volume { get; set; } = 1f;
-
-        public PlaybackState PlaybackState { get; private set; } = PlaybackState.Stopped;
-
         public WaveFormat OutputWaveFormat => provider?.WaveFormat;
-
-        public event EventHandler<StoppedEventArgs> PlaybackStopped;
 
         /// <summary>The highest absolute sample value played so far.</summary>
         public float Peak => Volatile.Read(ref peak);
@@ -50,26 +44,8 @@ namespace AudioDevice
             var format = provider.WaveFormat;
             Console.WriteLine($"Sound card open: {format.SampleRate} Hz, {format.Channels} channels, blocks of {blockSize} frames.");
             running = true;
-            PlaybackState = PlaybackState.Playing;
             thread = new Thread(Run) { IsBackground = true, Name = "Sound card" };
             thread.Start();
-        }
-
-        public void Pause()
-        {
-            Stop();
-        }
-
-        public void Stop()
-        {
-            if (!running)
-                return;
-            running = false;
-            if (thread != Thread.CurrentThread)
-                thread.Join();
-            PlaybackState = PlaybackState.Stopped;
-            Console.WriteLine($"Sound card closed: {FramesPlayed} frames played, peak {Peak:0.000}.");
-            PlaybackStopped?.Invoke(this, new StoppedEventArgs());
         }
 
         void Run()
@@ -84,7 +60,7 @@ namespace AudioDevice
                 int read = provider.Read(bytes, 0, bytes.Length);
                 float blockPeak = Peak;
                 for (int i = 0; i < read / 4; i++)
-                    blockPeak = Math.Max(blockPeak, Math.Abs(samples.FloatBuffer[i] * Volume));
+                    blockPeak = Math.Max(blockPeak, Math.Abs(samples.FloatBuffer[i]));
                 Volatile.Write(ref peak, blockPeak);
                 Interlocked.Add(ref framesPlayed, read / format.BlockAlign);
                 blocks++;
@@ -98,7 +74,11 @@ namespace AudioDevice
 
         public void Dispose()
         {
-            Stop();
+            if (!running)
+                return;
+            running = false;
+            thread.Join();
+            Console.WriteLine($"Sound card closed: {FramesPlayed} frames played, peak {Peak:0.000}.");
         }
     }
 }
