@@ -27,11 +27,7 @@ namespace VL.Core.CompilerServices
 
         public IReadOnlyList<AssemblyInitializer> Dependencies => dependencies;
 
-        public void AddDependency(AssemblyInitializer initializer)
-        {
-            if (initializer != null && !dependencies.Contains(initializer))
-                dependencies.Add(initializer);
-        }
+        public void AddDependency(AssemblyInitializer initializer) => dependencies.Add(initializer);
 
         public void AddPath(string path, string name) { }
     }
