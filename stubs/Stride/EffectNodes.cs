@@ -234,8 +234,6 @@ namespace VL.Stride.Rendering
 
         public void Dispose() { }
 
-        T In<T>(int index, T defaultValue = default) => index < inputs.Count && inputs[index].Value is T value ? value : defaultValue;
-
         /// <summary>
         /// What output 0 of a node of that category gives. Only texture effects give something; the states, meshes,
         /// dispatchers and shaders of the others are handed only to stand-ins that draw nothing, so they give none.

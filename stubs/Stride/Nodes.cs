@@ -9,7 +9,6 @@ using VL.Lib.Collections;
 using VL.Stride.Engine;
 using VL.Stride.Graphics;
 using VL.Stride.Rendering;
-using VL.Stride.Rendering.ComputeEffect;
 using VL.Stride.Shaders.ShaderFX;
 using Buffer = Stride.Graphics.Buffer;
 
