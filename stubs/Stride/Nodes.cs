@@ -108,7 +108,7 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
     }
 
     /// <summary>Copies a texture when the renderer runs.</summary>
-    public partial class CopyTextureRenderer_C : IGraphicsRendererBase
+    public partial class CopyTextureRenderer_C
     {
     }
 

@@ -46,7 +46,7 @@ namespace VL.Stride.Rendering
     }
 
     /// <summary>A renderer drawn into a render target of a given size.</summary>
-    public partial class WithRenderTargetAndViewPort : IGraphicsRendererBase
+    public partial class WithRenderTargetAndViewPort
     {
     }
 }
@@ -65,7 +65,7 @@ namespace VL.Stride.Graphics
     }
 
     /// <summary>Data handed to a buffer or texture.</summary>
-    public partial class MemoryDataProvider : IGraphicsDataProvider
+    public partial class MemoryDataProvider
     {
     }
 
