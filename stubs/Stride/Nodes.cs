@@ -9,7 +9,6 @@ using VL.Lib.Collections;
 using VL.Stride.Engine;
 using VL.Stride.Graphics;
 using VL.Stride.Rendering;
-using VL.Stride.Rendering.ComputeEffect;
 using VL.Stride.Shaders.ShaderFX;
 using Buffer = Stride.Graphics.Buffer;
 
@@ -109,7 +108,7 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
     }
 
     /// <summary>Copies a texture when the renderer runs.</summary>
-    public partial class CopyTextureRenderer_C : IGraphicsRendererBase
+    public partial class CopyTextureRenderer_C
     {
     }
 
