@@ -41,7 +41,7 @@ namespace VL.Model
 
 namespace VL.Lang.PublicAPI
 {
-    /// <summary>The patch being edited. There is no editor here: setting a pin value and confirming change nothing.</summary>
+    /// <summary>The patch being edited. There is no editor here: the solution keeps the pin values set on it; confirming changes nothing.</summary>
     public partial interface ISolution
     {
         ISolution SetPinValue(System.Collections.Generic.IEnumerable<string> path, string pinName, object value);
@@ -50,7 +50,16 @@ namespace VL.Lang.PublicAPI
 
     public sealed partial class Solution : ISolution
     {
-        public ISolution SetPinValue(System.Collections.Generic.IEnumerable<string> path, string pinName, object value) => this;
+        readonly System.Collections.Concurrent.ConcurrentDictionary<string, object> pinValues = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
+
+        /// <summary>Pin values by "node path/pin name".</summary>
+        public System.Collections.Generic.IReadOnlyDictionary<string, object> PinValues => pinValues;
+
+        public ISolution SetPinValue(System.Collections.Generic.IEnumerable<string> path, string pinName, object value)
+        {
+            pinValues[string.Join("/", path ?? System.Array.Empty<string>()) + "/" + pinName] = value;
+            return this;
+        }
 
         public ISolution Confirm(VL.Model.SolutionUpdateKind updateKind) => this;
     }

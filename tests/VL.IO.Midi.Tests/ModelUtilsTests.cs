@@ -36,13 +36,14 @@ namespace VL.IO.Midi.Tests
         }
 
         [Fact]
-        public void SaveToModelPinRunsTheSaveOnExitActionWhenDisposed()
+        public void SaveToModelPinWritesTheModelAndRunsTheSaveOnExitActionWhenDisposed()
         {
             using var host = new Host();
             var saved = 0;
-            var node = _ModelUtils_.Modules.Utils.SaveToModelPin_C<int>.Create<ObservableAdM>(new Channel<int>(1), host.Context, () => saved++, true);
+            var node = _ModelUtils_.Modules.Utils.SaveToModelPin_C<int>.Create<ObservableAdM>(new Channel<int>(41), host.Context, () => saved++, true);
             ((IDisposable)node).Dispose();
             Assert.Equal(1, saved);
+            Assert.Contains(((VL.Lang.PublicAPI.Solution)VL.Lang.PublicAPI.SessionNodes.CurrentSolution).PinValues, p => p.Key.EndsWith("/Model") && Equals(p.Value, 41));
         }
 
         struct ObservableAdM : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<IObservable<int>>
