@@ -1,5 +1,6 @@
 // The VL runtime's app host: current host, node registry, initializers, frame clock, application path.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 using VL.Core.CompilerServices;
@@ -14,6 +15,7 @@ namespace VL.Core
 
         readonly HashSet<Type> initialized = new HashSet<Type>();
         readonly FrameClock frameClock = new FrameClock();
+        readonly ConcurrentQueue<Action> mainThread = new ConcurrentQueue<Action>();
 
         public AppHost()
         {
@@ -36,8 +38,16 @@ namespace VL.Core
 
         public bool IsDisposed { get; private set; }
 
-        /// <summary>Moves the frame clock on by the given seconds.</summary>
-        public void AdvanceFrame(double seconds) => frameClock.Advance(seconds);
+        /// <summary>Moves the frame clock on by the given seconds, then runs the actions queued for the main thread, in order.</summary>
+        public void AdvanceFrame(double seconds)
+        {
+            frameClock.Advance(seconds);
+            while (mainThread.TryDequeue(out var action))
+                action();
+        }
+
+        /// <summary>Queues the action to run on the main thread at the next frame.</summary>
+        public void RunOnMainThread(Action action) => mainThread.Enqueue(action);
 
         /// <summary>Runs the dependencies of the initializer first, then its Configure; each initializer once per host.</summary>
         public void Initialize(AssemblyInitializer initializer)

@@ -174,30 +174,43 @@ namespace _VL_Reactive_.Reactive
         }
     }
 
-    /// <summary>Queues what arrives on any thread and runs the action on it in the thread that updates the node.</summary>
+    /// <summary>Queues what arrives on any thread and runs the action on it in the host's next frame (or the node's next Update, if sooner).</summary>
     public partial class ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T> : IDisposable
     {
         readonly ConcurrentQueue<T> pending = new ConcurrentQueue<T>();
         IObservable<T> source;
         IDisposable subscription;
+        AppHost host;
+        Action<T> action;
 
         public static ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T> Create<AdM>(NodeContext Node_Context) where AdM : struct => new ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T>();
 
         public ReactOnMainThread_AQwd5D1b4nXLUb46HTAFTF<T> Update<AdM>(IObservable<T> Input_In, AppHost App_Host_In, Action<T> Action_In) where AdM : struct
         {
+            host = App_Host_In ?? AppHost.Current;
+            action = Action_In;
             if (!ReferenceEquals(Input_In, source))
             {
                 subscription?.Dispose();
                 source = Input_In;
-                subscription = Input_In?.Subscribe(pending.Enqueue);
+                subscription = Input_In?.Subscribe(value => { pending.Enqueue(value); host.RunOnMainThread(Run); });
             }
-            using (App_Host_In?.MakeCurrentIfNone())
-                while (pending.TryDequeue(out var value))
-                    Action_In?.Invoke(value);
+            Run();
             return this;
         }
 
-        public void Dispose() => subscription?.Dispose();
+        void Run()
+        {
+            using (host.MakeCurrentIfNone())
+                while (pending.TryDequeue(out var value))
+                    action?.Invoke(value);
+        }
+
+        public void Dispose()
+        {
+            subscription?.Dispose();
+            pending.Clear();
+        }
     }
 
     /// <summary>Sends what either input sends.</summary>

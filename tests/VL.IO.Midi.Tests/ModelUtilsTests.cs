@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using VL.Lib.Reactive;
 using Xunit;
 using AdM = _MIDIControllerModule_.__AdaptiveImplementations__Jynpo0iYAYaNdMJ3Fwpxdi;
@@ -36,14 +37,24 @@ namespace VL.IO.Midi.Tests
         }
 
         [Fact]
-        public void SaveToModelPinWritesTheModelAndRunsTheSaveOnExitActionWhenDisposed()
+        public void SaveToModelPinWritesTheChangedModelInTheHostsFrameAndRunsTheSaveOnExitActionWhenDisposed()
         {
             using var host = new Host();
             var saved = 0;
-            var node = _ModelUtils_.Modules.Utils.SaveToModelPin_C<int>.Create<ObservableAdM>(new Channel<int>(41), host.Context, () => saved++, true);
+            var model = new Channel<int>(41);
+            var node = _ModelUtils_.Modules.Utils.SaveToModelPin_C<int>.Create<ObservableAdM>(model, host.Context, () => saved++, true);
+            bool PinHolds(int value) => ((VL.Lang.PublicAPI.Solution)VL.Lang.PublicAPI.SessionNodes.CurrentSolution).PinValues.Any(p => p.Key.EndsWith("/Model") && Equals(p.Value, value));
+            model.Value = 42;
+            for (var frame = 0; frame < 60 && !PinHolds(42); frame++)
+            {
+                System.Threading.Thread.Sleep(16);
+                VL.Core.AppHost.Current.AdvanceFrame(1 / 60.0);
+            }
+            Assert.True(PinHolds(42));
+            model.Value = 43;
             ((IDisposable)node).Dispose();
             Assert.Equal(1, saved);
-            Assert.Contains(((VL.Lang.PublicAPI.Solution)VL.Lang.PublicAPI.SessionNodes.CurrentSolution).PinValues, p => p.Key.EndsWith("/Model") && Equals(p.Value, 41));
+            Assert.True(PinHolds(43));
         }
 
         struct ObservableAdM : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<IObservable<int>>
