@@ -70,7 +70,7 @@ namespace VL.AppServices
             return monad;
         }
 
-        /// <summary>Reads a literal as the patch stores it: enums by name, numbers, vectors and colors as comma lists.</summary>
+        /// <summary>Reads a literal as the patch stores it: enums by name, numbers, vectors and colors as comma lists, spreads also as XML items.</summary>
         public static T Deserialize<T>(string value, bool IsNode, string documentId, string persistentId)
             => (T)Deserialize(typeof(T), value);
 
@@ -83,7 +83,7 @@ namespace VL.AppServices
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>))
             {
                 var itemType = type.GetGenericArguments()[0];
-                var parts = value.Length == 0 ? Array.Empty<string>() : value.Split(',');
+                var parts = value.StartsWith('<') ? System.Xml.Linq.XElement.Parse(value).Elements().Select(e => e.Value).ToArray() : value.Length == 0 ? Array.Empty<string>() : value.Split(',');
                 var items = Array.CreateInstance(itemType, parts.Length);
                 for (int i = 0; i < parts.Length; i++)
                     items.SetValue(Deserialize(itemType, parts[i].Trim()), i);

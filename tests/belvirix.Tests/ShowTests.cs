@@ -31,6 +31,31 @@ namespace belvirix.Tests
         }
 
         [Fact]
+        public void RootClassWithItsBarGraphFlagOnLaysOneRectangleLayerPerSpectrumSlice()
+        {
+            using var show = new Show();
+            foreach (var name in MidiFiles.Append("SIYANIE_Preview.mp3"))
+                show.Put("", name);
+            _brinoro2Application_NAxya6aF7r7L4pWElkLKF4.__slot_LkvliBr3KFYNk1N6R8o0m2 = true;
+            try
+            {
+                var app = _brinoro2Application_NAxya6aF7r7L4pWElkLKF4.Create(show.Context);
+                for (var i = 0; i < 5; i++)
+                    show.Frame(() => app = app.Update());
+                var visuals = (AudioAnalysis_Visuals_QTldjaXzJupNXkiXKE2oqk)app.IfState.GetType().GetField("AudioAnalysisVisuals").GetValue(app.IfState);
+                var spectrumSlices = app.AudioAnalysisValuesA.SpectrumBuffer.Count;
+                ((IDisposable)app).Dispose();
+
+                Assert.True(spectrumSlices > 0);
+                Assert.Equal(spectrumSlices, visuals.LayersSpread.Count);
+            }
+            finally
+            {
+                _brinoro2Application_NAxya6aF7r7L4pWElkLKF4.__slot_LkvliBr3KFYNk1N6R8o0m2 = false;
+            }
+        }
+
+        [Fact]
         public void RootClassSetsAndReadsItsMembersUnderTheSameKeys()
         {
             using var show = new Show();
