@@ -59,7 +59,7 @@ namespace VL.AppServices
 
         public static void ReadPin<T>(IVLPin pin, out T value) => value = pin.Value is T t ? t : default;
 
-        public static int GetMaxCount(int[] counts) => counts == null || counts.Length == 0 ? 0 : counts.Max();
+        public static int GetMaxCount(int[] counts) => counts == null || counts.Length == 0 || counts.Contains(0) ? 0 : counts.Max();
 
         public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context) => Activator.CreateInstance<TMonad>();
 

@@ -7,7 +7,7 @@ using VL.Lib.Collections;
 namespace VL.AppServices.CompilerServices.Intrinsics
 {
     /// <summary>Keeps the outputs of a cached region while its inputs stay the same.</summary>
-    public sealed partial class CacheManager<TInputs, TOutputs>
+    public sealed partial class CacheManager<TInputs, TOutputs> : IDisposable
     {
         bool hasInputs;
 
@@ -53,6 +53,8 @@ namespace VL.AppServices.CompilerServices.Intrinsics
             }
             CompilationHelper.ShieldedDisposeForManagedFields(State);
         }
+
+        public void Dispose() => DisposeOutputs();
     }
 
     /// <summary>The states of a loop's iterations, carried from one frame to the next.</summary>

@@ -4,6 +4,7 @@ namespace VL.Lib.Mathematics
     public enum TweenerTransition
     {
         Linear,
+        Quad,
         Cubic,
         Expo,
     }

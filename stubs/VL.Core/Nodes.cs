@@ -24,6 +24,12 @@ namespace VL.Core
     /// <summary>A value that may be missing.</summary>
     public readonly partial struct Optional<T>
     {
+        public Optional(T value)
+        {
+            Value = value;
+            HasValue = true;
+        }
+
         public bool HasValue { get; }
 
         public T Value { get; }

@@ -53,6 +53,7 @@ namespace _CoreLibBasics_.Math
         {
             switch (transition)
             {
+                case TweenerTransition.Quad: return x * x;
                 case TweenerTransition.Cubic: return x * x * x;
                 case TweenerTransition.Expo: return x <= 0f ? 0f : MathF.Pow(2f, 10f * (x - 1f));
                 default: return x;

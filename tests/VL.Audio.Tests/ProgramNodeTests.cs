@@ -40,6 +40,35 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void MeterReadsAPlayersLevelWithoutAnAudioOut()
+        {
+            var file = WriteWav("song.wav", 44100, 1, (f, c) => 0.5f, 44100);
+            var channel = Play(AudioPlayer_ItYymiDKOMELD9d43wjAYV.Create(Context), file).Output[0];
+            using var meter = Meter_UF5dEH2A8JiPAkhTTconda.Create(Context);
+            float level = 0;
+            for (int i = 0; i < 500 && level == 0; i++, Thread.Sleep(10))
+                meter.Update(channel, out level, out _);
+            Assert.Equal(0.5f, level, 2);
+        }
+
+        [Fact]
+        public void APlayerReadByAMeterAndAResamplePlaysInRealTime()
+        {
+            var file = WriteWav("song.wav", 44100, 1, (f, c) => 0.5f, 44100);
+            var player = AudioPlayer_ItYymiDKOMELD9d43wjAYV.Create(Context);
+            var channel = Play(player, file).Output[0];
+            Resample_TVQlTQ2jaaKODQ4WsOyh42.Create(Context).Update(channel, 44100, 22050, 3, false, out var resampled, out _);
+            using var meter = Meter_UF5dEH2A8JiPAkhTTconda.Create(Context);
+            using var resampledMeter = Meter_UF5dEH2A8JiPAkhTTconda.Create(Context);
+            var start = Engine.BlockNumber;
+            meter.Update(channel, out _, out _);
+            resampledMeter.Update(resampled, out _, out _);
+            Pump(20);
+            var position = Play(player, file).Position;
+            Assert.InRange(position, 20 * 512 / 44100f, (Engine.BlockNumber - start) * 512 / 44100f);
+        }
+
+        [Fact]
         public void AudioPlayerReadsAnMp3File()
         {
             // Silent MPEG-1 layer III frames: 48 kHz, 32 kbit/s, mono, 96 bytes each.

@@ -5,6 +5,7 @@ using VL.Lib.Collections;
 using Xunit;
 using _VL_Audio_.Audio;
 using _VL_Audio_.Audio.Analysis;
+using _VL_Audio_.Audio.Conversion;
 using _VL_Audio_.Audio.Operators;
 using _VL_Audio_.Audio.Sink;
 
@@ -45,6 +46,20 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void AudioSourceToAudioSignalTakesTheGivenChannelCount()
+        {
+            AudioSourceToAudioSignal_Qf7l8fgyAVbLT7FSeLwI4O.Create(Context).Update(new StereoSource(), new VL.Core.Optional<int>(1), out var signals);
+            Assert.Single(signals);
+        }
+
+        sealed class StereoSource : VL.Lib.Basics.Audio.IAudioSource
+        {
+            public int ChannelCount => 2;
+
+            public int Read(float[] buffer, int offset, int count) => count;
+        }
+
+        [Fact]
         public void OperatorsAddSubtractAndMultiply()
         {
             var inputs = Spread.Create<AudioSignal>(new ValueSignal { Value = 2 }, new ValueSignal { Value = 3 });
@@ -61,7 +76,7 @@ namespace VL.Audio.Tests
         [Fact]
         public void A2VGivesTheSignalsValue()
         {
-            var node = A2V_IfxNUkID71bMzKOMadtbgU.Create(Context);
+            using var node = A2V_IfxNUkID71bMzKOMadtbgU.Create(Context);
             var input = new ValueSignal { Value = 0.25f };
             node.Update(input, out _);
             Pump();
@@ -72,18 +87,20 @@ namespace VL.Audio.Tests
         [Fact]
         public void GetSamplesKeepsTheLatestSamples()
         {
-            var node = GetSamples_HLSuzSaWCLgODBuZ9kxQ1E.Create(Context);
+            using var node = GetSamples_HLSuzSaWCLgODBuZ9kxQ1E.Create(Context);
             var input = new TestSignal { Counter = true };
             node.Update(input, 8, out _);
             Pump(2);
             node.Update(input, 8, out var samples);
-            Assert.Equal(Enumerable.Range(1016, 8).Select(i => (float)i), samples);
+            // The sound card the sink opens may pull blocks besides the two pumped ones.
+            Assert.Equal(Enumerable.Range((int)samples[0], 8).Select(i => (float)i), samples);
+            Assert.True(samples[7] >= 1023 && (samples[7] + 1) % 512 == 0);
         }
 
         [Fact]
         public void FFTPeaksInTheBinOfTheSine()
         {
-            var node = FFT_BeqQjRlr5kVOJ0N5Txrqtn.Create(Context);
+            using var node = FFT_BeqQjRlr5kVOJ0N5Txrqtn.Create(Context);
             var input = new TestSignal { Frequency = 40 * 44100f / 1024 };
             // Bin count and window as the program deserializes them.
             var binCount = VL.AppServices.CompilationHelper.Deserialize<FFTBinCountEnum>("512", false, "", "");
@@ -99,7 +116,7 @@ namespace VL.Audio.Tests
         [Fact]
         public void MeterGivesThePeakLevel()
         {
-            var node = Meter_UF5dEH2A8JiPAkhTTconda.Create(Context);
+            using var node = Meter_UF5dEH2A8JiPAkhTTconda.Create(Context);
             var input = new TestSignal { Amplitude = 0.5f };
             node.Update(input, out _, out _);
             Pump();

@@ -95,6 +95,13 @@ namespace VL.Audio.Tests
         }
 
         [Fact]
+        public void StepSequencerWithoutValuesIsSilent()
+        {
+            StepSequencer_FTrfDzlpu8fLL1f68ccMm3.Create(Context).Update(1, Spread.Create(0f, 0.5f), Spread.Create(0.25f), new SpreadBuilder<float>(), false, out var signal, out _);
+            Assert.Equal(new float[512], Block(signal));
+        }
+
+        [Fact]
         public void GranulatorPlaysGrainsOfTheFile()
         {
             var file = WriteWav("grain.wav", 44100, 1, (f, c) => 0.5f, 44100);

@@ -21,7 +21,7 @@ namespace VL.Audio
 
     /// <summary>
     /// The running engine. Once a block it pulls every registered sink, then mixes the signals the
-    /// outputs handed it into the output channels. The sound card pulls it while an output is set.
+    /// outputs handed it into the output channels. The sound card pulls it while a sink or an output is registered.
     /// </summary>
     public partial class AudioEngine : ISampleProvider
     {
@@ -48,15 +48,20 @@ namespace VL.Audio
         {
             lock (sync)
                 sinks.Add(sink);
+            if (Device == null)
+                Start();
         }
 
         internal void RemoveSink(SinkSignal sink)
         {
+            bool last;
             lock (sync)
-                sinks.Remove(sink);
+                last = sinks.Remove(sink) && sinks.Count == 0 && outputs.Count == 0;
+            if (last)
+                Stop();
         }
 
-        /// <summary>Hands the engine the signals of one output, from the given channel on; the first output opens the sound card.</summary>
+        /// <summary>Hands the engine the signals of one output, from the given channel on; the first output or sink opens the sound card.</summary>
         public void SetOutput(object owner, IReadOnlyList<AudioSignal> signals, int offset)
         {
             lock (sync)
@@ -65,12 +70,12 @@ namespace VL.Audio
                 Start();
         }
 
-        /// <summary>Takes an output away; the last one closes the sound card.</summary>
+        /// <summary>Takes an output away; the last output or sink closes the sound card.</summary>
         public void RemoveOutput(object owner)
         {
             bool last;
             lock (sync)
-                last = outputs.Remove(owner) && outputs.Count == 0;
+                last = outputs.Remove(owner) && outputs.Count == 0 && sinks.Count == 0;
             if (last)
                 Stop();
         }

@@ -52,8 +52,8 @@ namespace VL.Audio
             // * 0.5 s = 24000 samples.
             float samples = Size_In > 0 ? Size_In : samplesFromLength;
             // Truncates toward zero, so 100.9 becomes 100. A zero or negative product leaves an
-            // empty or invalid length.
-            int sampleCount = (int)samples;
+            // empty buffer.
+            int sampleCount = Math.Max((int)samples, 0);
 
             // Rebuilds only when forced or when the computed size changes. A size change with the
             // same initial samples therefore re-copies them, and the new length is theirs, not

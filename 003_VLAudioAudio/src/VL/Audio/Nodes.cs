@@ -30,19 +30,18 @@ namespace VL.Audio
             lock (this)
             {
                 var current = AudioService.Engine.BlockNumber;
-                if (current != blockNumber || count != blockLength || block.Length != outputs.Length)
+                if (current != blockNumber || block.Length != outputs.Length)
                 {
+                    blockLength = AudioService.Engine.Settings.BufferSize;
                     block = new float[outputs.Length][];
                     for (int c = 0; c < block.Length; c++)
-                        block[c] = new float[count];
-                    Render(block, count);
+                        block[c] = new float[blockLength];
+                    Render(block, blockLength);
                     blockNumber = current;
-                    blockLength = count;
                 }
+                Array.Clear(buffer, offset, count);
                 if (channel < block.Length)
-                    Array.Copy(block[channel], 0, buffer, offset, count);
-                else
-                    Array.Clear(buffer, offset, count);
+                    Array.Copy(block[channel], 0, buffer, offset, Math.Min(count, blockLength));
             }
         }
 
