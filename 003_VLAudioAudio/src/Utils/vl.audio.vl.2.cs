@@ -719,16 +719,8 @@ namespace _VL_Audio_.Audio.Utils
         [ShowCategoryAttribute(false)]
         public static void RemoveFirst(Spread<float> Input_In, out Spread<float> Result_Out)
         {
-            // Reads slice 1 and writes it into slice 0. The count stays the same; the first
-            // element is overwritten, not removed.
-            float fromInput = 0.0f;
-            int Input_Count = 1;
-            float fromInput1;
-            g.Spread._Operations_.GetSlice(Input_In, fromInput, Input_Count, out fromInput1);
-            int Start_In = 0;
-            Spread<float> mo;
-            g.Spread._Operations_.SetSlice(Input_In, fromInput1, Start_In, out mo);
-            Result_Out = mo;
+            // Returns the spread without its first element, so the count drops by one.
+            Result_Out = Input_In.Skip(1).ToSpread();
         }
         [ElementAttribute(Name = "SlicePick", DocumentId = "HTX4axw4uH5NDghqAqpe1F", PersistentId = "ES1nVa8wmcqMt3JBQto5EI")]
         [SmellAttribute((SymbolSmell) 2)]
