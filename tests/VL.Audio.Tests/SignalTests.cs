@@ -30,6 +30,8 @@ namespace VL.Audio.Tests
             buffer.Update(0, 0.5f, null, false, out var count).GetKey(out var key).GetBuffer(out var samples);
             Assert.Equal(22050, count);
             Assert.True(AudioService.BufferStorage.TryGetBuffer(key, out var stored) && stored == samples && samples.Length == 22050);
+            buffer.Update(0, 0.5f, new float[] { 1, 2, 3 }, true, out count);
+            Assert.Equal(3, count);
             buffer.Dispose();
             Assert.False(AudioService.BufferStorage.TryGetBuffer(key, out _));
         }

@@ -74,7 +74,7 @@ namespace VL.Audio
                 cachedSampleCount = sampleCount;
             }
 
-            Sample_Count_Out = sampleCount;
+            Sample_Count_Out = buffer.Length;
             return this;
         }
 
