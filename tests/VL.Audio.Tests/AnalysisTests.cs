@@ -110,6 +110,9 @@ namespace VL.Audio.Tests
             Assert.Equal((60f, true, 1), (pitch, active, bangs));
             node.Update(60, 10, 10, 0, 0.1f, out _, out _, out active, out _, out _, out var loud);
             Assert.False(active || loud);
+            // The same note again after the pause bangs once more on its start.
+            node.Update(60, 10, 10, 1, 0.1f, out _, out _, out active, out _, out var again, out _);
+            Assert.True(active && again);
         }
     }
 }
