@@ -444,8 +444,9 @@ namespace VL.Stride.TextureFX.Filter.Feedback
         }
 
         /// <summary>
-        /// For each field, uses the dictionary entry whose key is that field's exact name, or else
-        /// keeps the current value, and then applies the results through __WITH__.
+        /// For each field, uses the dictionary entry under its key ("Tex", or "__p_" plus the
+        /// element's PersistentId), or else keeps the current value, and then applies the results
+        /// through __WITH__.
         /// </summary>
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
@@ -469,8 +470,9 @@ namespace VL.Stride.TextureFX.Filter.Feedback
         }
 
         /// <summary>
-        /// Keys must match field names exactly. Any other key returns null rather than throwing, so
-        /// a null result cannot tell an unknown key apart from a field that holds null.
+        /// Keys are "Tex" and "__p_" plus the element's PersistentId. Any other key returns null
+        /// rather than throwing, so a null result cannot tell an unknown key apart from a field that
+        /// holds null.
         /// </summary>
         protected override object __ReadProperty__(string key)
         {
