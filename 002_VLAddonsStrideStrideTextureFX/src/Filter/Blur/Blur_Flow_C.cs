@@ -667,9 +667,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Blur
         }
         
         /// <summary>
-        /// For each of the four fields, takes the dictionary entry stored under the field's exact
-        /// name, or keeps the current value if there is none, then assigns all four through
-        /// __WITH__. Keys must match the field names exactly, including the __p_ prefixes.
+        /// For each of the four fields, takes the dictionary entry stored under its key ("Tex", or
+        /// "__p_" plus the element's PersistentId), or keeps the current value if there is none,
+        /// then assigns all four through __WITH__.
         /// </summary>
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
