@@ -414,8 +414,8 @@ namespace __belvirix_.__auto
             {
                 seedCacheB.Update(seedKeyB, context.IsImmutable, false);
             }
-            RandomSpreadNode alphaRandomB = __p_SAbje3Allb2OM0bgkqlHCp;
-            alphaRandomB = alphaRandomB.Update(FloatSetting08, FloatSetting07, seedB.Item1, pointCountB, out FloatSpread randomValuesB);
+            RandomSpreadNode scaleRandomB = __p_SAbje3Allb2OM0bgkqlHCp;
+            scaleRandomB = scaleRandomB.Update(FloatSetting08, FloatSetting07, seedB.Item1, pointCountB, out FloatSpread randomValuesB);
             VL.Core.IVLNode haloC = HaloNodeC;
             float haloCValueA = FloatSetting10;
             CompilationHelper.WritePin<float>(haloC.Inputs[0], ref haloCValueA);
@@ -517,10 +517,10 @@ namespace __belvirix_.__auto
             int pointCountC = __slot_I6VbOkmhKRsOIsKK3kiPmO;
             LinearSpreadNode linearSpreadB = LinearSpreadB;
             linearSpreadB = linearSpreadB.Update(0f, 1f, Alignment02, __slot_ELLOiloME2pLP1B4cPbyG5, pointCountC, out FloatSpread rotationsC);
-            Lfo lfoFast = __p_Es0wEndtEwKPaVg9iBMQro;
+            Lfo slowLfo = __p_Es0wEndtEwKPaVg9iBMQro;
             // The very long LFO period makes the spark circle rotate very slowly.
-            lfoFast = lfoFast.Update(1200.11f, false);
-            lfoFast = lfoFast.GetValues(out float lfoPhaseC, out _, out _);
+            slowLfo = slowLfo.Update(1200.11f, false);
+            slowLfo = slowLfo.GetValues(out float lfoPhaseC, out _, out _);
             CircleSpreadNode circleSpreadB = CircleSpreadB;
             circleSpreadB = circleSpreadB.Update(CenterPoint03, VectorSetting10, 1f, lfoPhaseC, pointCountC, out Vector2Spread positionsC);
             // A mean level above 0.53 counts as loud. Only the rising edge reseeds the sparks, so
@@ -775,15 +775,15 @@ namespace __belvirix_.__auto
                     }
                     // Dots with a value above 0.6 get alpha 2.44 and the rest 0.46. Alpha above 1
                     // is passed on unclamped here.
-                    Float32Ops.OperatorGreater(dotValueEnumerator.Current, 0.6f, out bool large);
-                    BooleanOps.ToFloat32(large, out float largeAmount);
+                    Float32Ops.OperatorGreater(dotValueEnumerator.Current, 0.6f, out bool bright);
+                    BooleanOps.ToFloat32(bright, out float brightAmount);
                     // Each dot keeps its own alpha spread in its item, so the builder can reuse it
                     // per slot.
                     var alphaBuilder = CollectionBuilders.GetBuilder<float>(item.InputPins, 2);
                     alphaBuilder.Add(0.46f);
                     alphaBuilder.Add(2.44f);
                     FloatSpread alphaRange = alphaBuilder.Commit();
-                    MathOps.Morph<float, __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI>(largeAmount, alphaRange, out float dotAlpha);
+                    MathOps.Morph<float, __AdaptiveImplementations__R5Ar3xeiR6ENLwbtGgsOzI>(brightAmount, alphaRange, out float dotAlpha);
                     RgbaOps.SetAlpha(InputColor03, dotAlpha, out Color4 dotColor);
                     _VL_Skia_.Graphics.Skia.Paint.Fill fill = item.Fill;
                     fill = fill.Update(SkiaPaintInput, dotColor, null, out _VL_Skia_.Graphics.Skia.SkiaPaint_R paint);
@@ -1034,10 +1034,10 @@ namespace __belvirix_.__auto
                 && Same(bubbleHaloTexture, __slot_Eqh44VKUBtBLxjkKl4hIto) && Same(mainQuad, QuadRendererD) && Same(renderTextureD, RenderTextureD)
                 && Same(radialGlowA, __p_Lu7aKOuOTX1MeceiGauvxa) && Same(glowQuad, QuadRendererE) && Same(sizeRandomB, RandomSpreadC)
                 && Same(lfoC, LowFrequencyOscillatorC) && Same(positionRandomB, RandomSpread2DA) && Same(seedCacheB, CacheB)
-                && Same(alphaRandomB, __p_SAbje3Allb2OM0bgkqlHCp) && Same(haloC, HaloNodeC) && Same(pointsDamper, DamperF)
+                && Same(scaleRandomB, __p_SAbje3Allb2OM0bgkqlHCp) && Same(haloC, HaloNodeC) && Same(pointsDamper, DamperF)
                 && Same(loopLifetimeB, __loop_J98KX81oDUPM2bTaAoMU73) && Same(renderersB, RendererCollectionB) && Same(spectralGroupB, SpectralGroupB)
                 && Same(renderTextureE, RenderTextureE) && Same(colorize, ColorizeFilterA) && Same(pointsQuad, QuadRendererF)
-                && Same(invertNode, InvertNode) && Same(linearSpreadB, LinearSpreadB) && Same(lfoFast, __p_Es0wEndtEwKPaVg9iBMQro)
+                && Same(invertNode, InvertNode) && Same(linearSpreadB, LinearSpreadB) && Same(slowLfo, __p_Es0wEndtEwKPaVg9iBMQro)
                 && Same(circleSpreadB, CircleSpreadB) && Same(loudEdge, EdgeToggleB) && Same(seedCacheC, __cache_UFfPgJZpXyjLl3tIsaXMla)
                 && Same(sparkRandom, RandomSpreadE) && Same(flashlightB, FlashlightB) && Same(loopLifetimeC, LoopLifetimeC)
                 && Same(renderersC, RendererCollectionC) && Same(spectralGroupC, SpectralGroupC) && Same(renderTextureF, RenderTextureF)
@@ -1131,7 +1131,7 @@ namespace __belvirix_.__auto
             _result.LowFrequencyOscillatorC = lfoC;
             _result.RandomSpread2DA = positionRandomB;
             _result.CacheB = seedCacheB;
-            _result.__p_SAbje3Allb2OM0bgkqlHCp = alphaRandomB;
+            _result.__p_SAbje3Allb2OM0bgkqlHCp = scaleRandomB;
             _result.HaloNodeC = haloC;
             _result.DamperF = pointsDamper;
             _result.__loop_J98KX81oDUPM2bTaAoMU73 = loopLifetimeB;
@@ -1142,7 +1142,7 @@ namespace __belvirix_.__auto
             _result.QuadRendererF = pointsQuad;
             _result.InvertNode = invertNode;
             _result.LinearSpreadB = linearSpreadB;
-            _result.__p_Es0wEndtEwKPaVg9iBMQro = lfoFast;
+            _result.__p_Es0wEndtEwKPaVg9iBMQro = slowLfo;
             _result.CircleSpreadB = circleSpreadB;
             _result.EdgeToggleB = loudEdge;
             _result.__cache_UFfPgJZpXyjLl3tIsaXMla = seedCacheC;
