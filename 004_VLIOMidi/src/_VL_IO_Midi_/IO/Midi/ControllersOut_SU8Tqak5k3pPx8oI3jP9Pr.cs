@@ -100,25 +100,25 @@ namespace _VL_IO_Midi_.IO.Midi
             // Update node storage
             if (__GetContext__().IsImmutable)
             {
-                var __node_copy__ = false;
+                var __unchanged__ = false;
                 if (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(__cp_FwaHYLXBxg4OEl8hhlYY3a, this.__cp_FwaHYLXBxg4OEl8hhlYY3a))
                 {
                     
                     if (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Reactive.ToObservableSequence<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(__p_EWSiMiUlONUOEIweO7NZVK, this.__p_EWSiMiUlONUOEIweO7NZVK))
                     {
-                        __node_copy__ = true;
+                        __unchanged__ = true;
                     }
                 }
-                if (__node_copy__)
+                if (__unchanged__)
                 {
                     __this__ = this;
                 }
                 else
                 {
-                    var __city__ = new ControllersOut_SU8Tqak5k3pPx8oI3jP9Pr(this);
-                    __city__.__cp_FwaHYLXBxg4OEl8hhlYY3a = __cp_FwaHYLXBxg4OEl8hhlYY3a;
-                    __city__.__p_EWSiMiUlONUOEIweO7NZVK = __p_EWSiMiUlONUOEIweO7NZVK;
-                    __this__ = __city__;
+                    var __copy__ = new ControllersOut_SU8Tqak5k3pPx8oI3jP9Pr(this);
+                    __copy__.__cp_FwaHYLXBxg4OEl8hhlYY3a = __cp_FwaHYLXBxg4OEl8hhlYY3a;
+                    __copy__.__p_EWSiMiUlONUOEIweO7NZVK = __p_EWSiMiUlONUOEIweO7NZVK;
+                    __this__ = __copy__;
                 }
             }
             else
@@ -201,25 +201,25 @@ namespace _VL_IO_Midi_.IO.Midi
             var __this__ = this;
             if (__GetContext__().IsImmutable)
             {
-                var __node_copy__ = false;
+                var __unchanged__ = false;
                 if (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(__cp_FwaHYLXBxg4OEl8hhlYY3a, this.__cp_FwaHYLXBxg4OEl8hhlYY3a))
                 {
                     
                     if (global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Reactive.ToObservableSequence<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(__p_EWSiMiUlONUOEIweO7NZVK, this.__p_EWSiMiUlONUOEIweO7NZVK))
                     {
-                        __node_copy__ = true;
+                        __unchanged__ = true;
                     }
                 }
-                if (__node_copy__)
+                if (__unchanged__)
                 {
                     __this__ = this;
                 }
                 else
                 {
-                    var __city__ = new ControllersOut_SU8Tqak5k3pPx8oI3jP9Pr(this);
-                    __city__.__cp_FwaHYLXBxg4OEl8hhlYY3a = __cp_FwaHYLXBxg4OEl8hhlYY3a;
-                    __city__.__p_EWSiMiUlONUOEIweO7NZVK = __p_EWSiMiUlONUOEIweO7NZVK;
-                    __this__ = __city__;
+                    var __copy__ = new ControllersOut_SU8Tqak5k3pPx8oI3jP9Pr(this);
+                    __copy__.__cp_FwaHYLXBxg4OEl8hhlYY3a = __cp_FwaHYLXBxg4OEl8hhlYY3a;
+                    __copy__.__p_EWSiMiUlONUOEIweO7NZVK = __p_EWSiMiUlONUOEIweO7NZVK;
+                    __this__ = __copy__;
                 }
             }
             else
